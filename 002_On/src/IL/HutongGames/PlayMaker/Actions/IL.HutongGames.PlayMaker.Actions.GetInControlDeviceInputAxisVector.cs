@@ -1,0 +1,40 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using MonoMod;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Utils;
+using HutongGames.PlayMaker;
+using UnityEngine;
+using HutongGames.PlayMaker.Actions;
+
+namespace IL.HutongGames.PlayMaker.Actions {
+  /// <summary>
+  /// This class contains all event declarations for the type HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.
+  /// </summary>
+  public static class GetInControlDeviceInputAxisVector {
+    /// <summary>
+    /// Apply a manipulator on the respective method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.Reset.
+    /// </summary>
+    public static event MonoMod.Cil.ILContext.Manipulator Reset {
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+    }
+    /// <summary>
+    /// Apply a manipulator on the respective method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.OnUpdate.
+    /// </summary>
+    public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+    }
+    /// <summary>
+    /// Apply a manipulator on the respective .ctor method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.
+    /// </summary>
+    public static event MonoMod.Cil.ILContext.Manipulator ctor {
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+    }
+  }
+}

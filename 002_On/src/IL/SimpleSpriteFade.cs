@@ -1,0 +1,181 @@
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.Reflection;
+using System.ComponentModel;
+
+namespace IL
+{
+    /// <summary>
+    /// IL hooks for SimpleSpriteFade; unlike SimpleFadeOut, this type also exposes FadeIn, so both
+    /// directions can be edited.
+    /// </summary>
+    public static class SimpleSpriteFade
+    {
+        /// <summary>
+        /// Manipulators rewrite the shared method body, so the change applies to all
+        /// SimpleSpriteFade instances until it is removed.
+        /// </summary>
+        public static event ILContext.Manipulator Awake
+        {
+            // The empty parameter list picks only the parameterless Awake.
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+        /// <summary>
+        /// OnEnable may run again when the component is re-enabled, so edits here can take effect
+        /// more than once per object.
+        /// </summary>
+        public static event ILContext.Manipulator OnEnable
+        {
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+        /// <summary>
+        /// Update is per-frame; extra instructions inserted here run on every frame for every
+        /// enabled instance.
+        /// </summary>
+        public static event ILContext.Manipulator Update
+        {
+            // A lookup that finds no method passes null straight to the endpoint manager with no
+            // check.
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+        /// <summary>
+        /// FadeIn and FadeOut are separate endpoints, so editing one leaves the other untouched.
+        /// </summary>
+        public static event ILContext.Manipulator FadeIn
+        {
+            // The name must match the game method exactly, since a mismatch only shows up when the
+            // handler is attached.
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+        /// <summary>
+        /// Only the overload with no arguments is targeted.
+        /// </summary>
+        public static event ILContext.Manipulator FadeOut
+        {
+            // Unmodify must receive the same manipulator instance passed to Modify for the edit to
+            // be removed.
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+        public static event ILContext.Manipulator ctor
+        {
+            // Constructor edits affect field setup for every new instance, including those Unity
+            // creates when loading a scene.
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+    }
+}
+
+namespace On
+{
+    /// <summary>
+    /// Call hooks for SimpleSpriteFade; every hook receives orig and self and returns nothing, like
+    /// the methods it wraps.
+    /// </summary>
+    public static class SimpleSpriteFade
+    {
+        /// <summary>
+        /// Kept out of editor completion because handlers receive orig and never build it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Awake(global::SimpleSpriteFade self);
+        /// <summary>
+        /// Not calling orig in a handler stops the original Awake from running for that instance.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::SimpleSpriteFade self);
+        public static event hook_Awake Awake
+        {
+            // With more than one handler attached, each handler's orig runs the next handler and
+            // finally the original body.
+            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+
+        /// <summary>
+        /// Because OnEnable can repeat on re-enable, handlers should allow being called more than
+        /// once per object.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnable(global::SimpleSpriteFade self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnable(orig_OnEnable orig, global::SimpleSpriteFade self);
+        /// <summary>
+        /// The event's add and remove forward straight to the endpoint manager; nothing is stored
+        /// in this class.
+        /// </summary>
+        public static event hook_OnEnable OnEnable
+        {
+            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Update(global::SimpleSpriteFade self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::SimpleSpriteFade self);
+        /// <summary>
+        /// Handlers on Update run every frame, so their cost is multiplied by the number of active
+        /// instances.
+        /// </summary>
+        public static event hook_Update Update
+        {
+            // Public and non-public instance methods are searched, matching Unity's private
+            // message methods.
+            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FadeIn(global::SimpleSpriteFade self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FadeIn(orig_FadeIn orig, global::SimpleSpriteFade self);
+        /// <summary>
+        /// A handler may call orig once, several times or not at all, and each choice changes how
+        /// the fade-in runs.
+        /// </summary>
+        public static event hook_FadeIn FadeIn
+        {
+            // This lookup has to agree with the orig_FadeIn signature, which takes only the
+            // instance.
+            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+
+        /// <summary>
+        /// FadeOut hooks are separate from FadeIn hooks; attaching to one never wraps the other.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FadeOut(global::SimpleSpriteFade self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_FadeOut(orig_FadeOut orig, global::SimpleSpriteFade self);
+        public static event hook_FadeOut FadeOut
+        {
+            // Detaching needs the same delegate instance; a new lambda with an identical body is
+            // not removed.
+            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SimpleSpriteFade self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SimpleSpriteFade self);
+        /// <summary>
+        /// Constructor hooks run once per new object and before its Awake.
+        /// </summary>
+        public static event hook_ctor ctor
+        {
+            // Instance flags exclude the static constructor, so only object construction is
+            // wrapped.
+            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+    }
+}

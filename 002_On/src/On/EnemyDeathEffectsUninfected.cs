@@ -1,0 +1,21 @@
+using MonoMod;using System;using System.Collections;using System.Linq;using System.Text;using System.Text.RegularExpressions;using System.Threading;using System.Threading.Tasks;using System.Collections.Generic;using System.Diagnostics;using System.Diagnostics.CodeAnalysis;using System.Reflection;using System.Runtime.CompilerServices;using System.Runtime.Serialization;using System.Xml;using System.Xml.Serialization;using MonoMod.Cil;using MonoMod.RuntimeDetour;using On;using MonoMod.RuntimeDetour.HookGen;
+namespace On{public static class EnemyDeathEffectsUninfected{[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void orig_EmitEffects(global::EnemyDeathEffectsUninfected self);[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void hook_EmitEffects(orig_EmitEffects orig, global::EnemyDeathEffectsUninfected self);public static event hook_EmitEffects EmitEffects {add {HookEndpointManager.Add<hook_EmitEffects>(typeof(global::EnemyDeathEffectsUninfected).GetMethod("EmitEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);}remove{HookEndpointManager.Remove<hook_EmitEffects>(typeof(global::EnemyDeathEffectsUninfected).GetMethod("EmitEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);}}
+
+/// <summary>
+/// Hooks the parameterless instance constructor, found with GetConstructor rather than GetMethod.
+/// The hook receives an orig_ctor that runs the real constructor body on self. If the hook never
+/// calls orig, that body never runs for the new object. Add and remove must look the constructor up
+/// with identical flags and an empty parameter list so that both resolve to the same target.
+/// </summary>
+[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void orig_ctor(global::EnemyDeathEffectsUninfected self);[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]public delegate void hook_ctor(orig_ctor orig, global::EnemyDeathEffectsUninfected self);public static event hook_ctor ctor {add {HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyDeathEffectsUninfected).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);}remove{HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyDeathEffectsUninfected).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);}}
+}}
+namespace IL{public static class EnemyDeathEffectsUninfected{public static event MonoMod.Cil.ILContext.Manipulator EmitEffects {add {HookEndpointManager.Modify<global::On.EnemyDeathEffectsUninfected.hook_EmitEffects>(typeof(global::EnemyDeathEffectsUninfected).GetMethod("EmitEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);}remove{HookEndpointManager.Unmodify<global::On.EnemyDeathEffectsUninfected.hook_EmitEffects>(typeof(global::EnemyDeathEffectsUninfected).GetMethod("EmitEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);}}
+
+/// <summary>
+/// The IL variant of the constructor hook is keyed by the On hook_ctor delegate type.
+/// HookEndpointManager.Modify pairs the manipulator with that type, so On and IL hooks on the same
+/// constructor share one endpoint. Removal through Unmodify has to pass the same manipulator
+/// instance that was added, or nothing is detached.
+/// </summary>
+public static event MonoMod.Cil.ILContext.Manipulator ctor {add {HookEndpointManager.Modify<global::On.EnemyDeathEffectsUninfected.hook_ctor>(typeof(global::EnemyDeathEffectsUninfected).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);}remove{HookEndpointManager.Unmodify<global::On.EnemyDeathEffectsUninfected.hook_ctor>(typeof(global::EnemyDeathEffectsUninfected).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);}}
+}}

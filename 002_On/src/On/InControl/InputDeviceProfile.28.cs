@@ -1,0 +1,27 @@
+using InControl;
+using InControl.NativeProfile;
+using MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace On.InControl
+{
+    public static partial class InputDeviceProfile
+    {
+        /// <summary>
+        /// Hooks RightStickUpMapping(int); RightStickUpMapping2 has its own event.
+        /// </summary>
+        public static event hook_RightStickUpMapping RightStickUpMapping
+        {
+            // Static lookup by name with one int parameter; add and remove must match.
+            add { HookEndpointManager.Add<hook_RightStickUpMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_RightStickUpMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value); }
+        }
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate InputControlMapping orig_RightStickUpMapping(int analog);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate InputControlMapping hook_RightStickUpMapping(orig_RightStickUpMapping orig, int analog);
+    }
+}

@@ -1,0 +1,61 @@
+using MonoMod;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using UnityEngine;
+
+namespace On.InControl.NativeDeviceProfiles
+{
+    /// <summary>
+    /// Hook events for the LogitechF310ModeD profile; each event pairs a profile method with a
+    /// handler that wraps it.
+    /// </summary>
+    public static class LogitechF310ModeDWindowsNativeProfile
+    {
+        public static event LogitechF310ModeDWindowsNativeProfile.hook_Define Define
+        {
+            add
+            {
+                // The empty Type array limits the lookup to a parameterless Define; an overload
+                // with parameters is never picked.
+                HookEndpointManager.Add<LogitechF310ModeDWindowsNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDWindowsNativeProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
+            }
+            remove
+            {
+                // Removal only succeeds with the same delegate instance that was added, so keep a
+                // reference to it.
+                HookEndpointManager.Remove<LogitechF310ModeDWindowsNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDWindowsNativeProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
+            }
+        }
+
+        public static event LogitechF310ModeDWindowsNativeProfile.hook_ctor ctor
+        {
+            add
+            {
+                // The Instance flag with an empty Type array selects the parameterless instance
+                // constructor, not a static one.
+                HookEndpointManager.Add<LogitechF310ModeDWindowsNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDWindowsNativeProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<LogitechF310ModeDWindowsNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDWindowsNativeProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Define(LogitechF310ModeDWindowsNativeProfile.orig_Define orig, global::InControl.NativeDeviceProfiles.LogitechF310ModeDWindowsNativeProfile self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(LogitechF310ModeDWindowsNativeProfile.orig_ctor orig, global::InControl.NativeDeviceProfiles.LogitechF310ModeDWindowsNativeProfile self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Define(global::InControl.NativeDeviceProfiles.LogitechF310ModeDWindowsNativeProfile self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InControl.NativeDeviceProfiles.LogitechF310ModeDWindowsNativeProfile self);
+    }
+}

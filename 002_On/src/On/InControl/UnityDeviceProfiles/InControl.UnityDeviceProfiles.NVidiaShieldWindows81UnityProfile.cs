@@ -1,0 +1,66 @@
+namespace On.InControl.UnityDeviceProfiles {
+    /// <summary>Contains helper methods and events that help with hooking and detouring.</summary>
+    public static class NVidiaShieldWindows81UnityProfile {
+        /// <summary>Add a manual hook to void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::Define()</summary>
+        public static event hook_Define Define {
+            // Only the parameterless instance Define is matched, independent of the Windows 10
+            // profile's hooks.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            // The same lookup as add is used so the handler can be removed.
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+        }
+        /// <summary>Add a manual hook to .ctor(System.Void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::ctor())</summary>
+        public static event hook_ctor ctor {
+            // This resolves the parameterless instance constructor, public or non-public.
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            // This must resolve the same constructor as add for the detour to be removed.
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+        }
+        /// <summary>Represents the details of the manually generated hook for void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::Define().</summary>
+        /// <remarks>
+        /// Use this delegate type to create a method that will be called instead of <see cref="On.InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile.orig_Define"/>.<br />
+        /// When creating a detour method to exchange the original, you can add <br />
+        /// <c>On.InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile.orig_Define orig, InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self</c> <br />
+        /// as the first parameters. <br />
+        /// This detour method will be called instead of the original method.<br />
+        /// When attached to an object, follow normal common language runtime (CLR) rules: <br />
+        /// If the hook is a static method, as in AssemblyName.Namespace.ClassName.NewMethodHook(orig_Define orig, InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self),
+        /// it will ignore the hooked object and apply it to all instances. <br />
+        /// If the hook is an instance method, and the class it belongs to is the one containing the original method, the hook will only be applied to that particular object instance.<br />
+        /// If the hook is an instance method, and the class it belongs to is different from the one containing the original method, the hook will be applied to all instances of the type that it is valid for.
+        /// </remarks>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Define(orig_Define orig, global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self);
+        /// <summary>Represents the details of the manually generated hook for void .ctor(System.Void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::ctor()).</summary>
+        /// <remarks>
+        /// Use this delegate type to create a method that will be called instead of <see cref="On.InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile.orig_ctor"/>.<br />
+        /// When creating a detour method to exchange the original, you can add <br />
+        /// <c>On.InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile.orig_ctor orig, InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self</c> <br />
+        /// as the first parameters. <br />
+        /// This detour method will be called instead of the original method.<br />
+        /// When attached to an object, follow normal common language runtime (CLR) rules: <br />
+        /// If the hook is a static method, as in AssemblyName.Namespace.ClassName.NewMethodHook(orig_ctor orig, InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self),
+        /// it will ignore the hooked object and apply it to all instances. <br />
+        /// If the hook is an instance method, and the class it belongs to is the one containing the original method, the hook will only be applied to that particular object instance.<br />
+        /// If the hook is an instance method, and the class it belongs to is different from the one containing the original method, the hook will be applied to all instances of the type that it is valid for.
+        /// </remarks>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self);
+        /// <summary>Represents the details of the manually generated orig method for void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::Define().</summary>
+        /// <remarks>
+        /// Call this delegate type to invoke the unmodified/original void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::Define(), skipping all hooks created with <see cref="On.InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile.Define"/>.<br />
+        /// When calling, you need to set the appropriate parameters as seen below:<br />
+        /// <c>InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self</c>
+        /// </remarks>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Define(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self);
+        /// <summary>Represents the details of the manually generated orig method for void .ctor(System.Void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::ctor()).</summary>
+        /// <remarks>
+        /// Call this delegate type to invoke the unmodified/original void .ctor(System.Void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::ctor()), skipping all hooks created with <see cref="On.InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile.ctor"/>.<br />
+        /// When calling, you need to set the appropriate parameters as seen below:<br />
+        /// <c>InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self</c>
+        /// </remarks>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile self);
+    }
+}

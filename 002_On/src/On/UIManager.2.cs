@@ -1,0 +1,344 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Reflection;
+using GlobalEnums;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using UnityEngine;
+
+namespace On {
+    public static partial class UIManager {
+        /// <summary>
+        /// Each hook delegate receives orig, the next handler in the chain or the game's own
+        /// method, followed by the instance. Skipping the call to orig replaces the original
+        /// behaviour entirely.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyAudioMenuSettings(orig_ApplyAudioMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyBrightnessSettings(orig_ApplyBrightnessSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyControllerMenuSettings(orig_ApplyControllerMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyGameMenuSettings(orig_ApplyGameMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyKeyboardMenuSettings(orig_ApplyKeyboardMenuSettings orig, global::UIManager self);
+
+        /// <summary>
+        /// goToBrightness is forwarded unchanged unless the hook alters it before calling orig.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyOverscanSettings(orig_ApplyOverscanSettings orig, global::UIManager self, bool goToBrightness);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyRemapGamepadMenuSettings(orig_ApplyRemapGamepadMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyVideoMenuSettings(orig_ApplyVideoMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AudioGoToGameplay(orig_AudioGoToGameplay orig, global::UIManager self, float duration);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AudioGoToPauseMenu(orig_AudioGoToPauseMenu orig, global::UIManager self, float duration);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Awake(orig_Awake orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ConfigureMenu(orig_ConfigureMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ContinueGame(orig_ContinueGame orig, global::UIManager self);
+
+        /// <summary>
+        /// Hooks the parameterless instance constructor; the lookup includes NonPublic so a private
+        /// or protected constructor is still found. Adding and removing must resolve the same
+        /// constructor, which they do because both pass an empty Type array.
+        /// </summary>
+        public static event hook_ctor ctor {
+            // If no parameterless constructor exists, GetConstructor returns null and the hook
+            // endpoint manager receives a null method, so registration fails rather than silently
+            // hooking another overload.
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::UIManager).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::UIManager).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+        } 
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DefaultAudioMenuSettings(orig_DefaultAudioMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DefaultGameMenuSettings(orig_DefaultGameMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DefaultGamepadMenuSettings(orig_DefaultGamepadMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DefaultKeyboardMenuSettings(orig_DefaultKeyboardMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DefaultVideoMenuSettings(orig_DefaultVideoMenuSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DisableChildren(orig_DisableChildren orig, global::UIManager self, Canvas parent);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DisableFrameCapSetting(orig_DisableFrameCapSetting orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DisableScreens(orig_DisableScreens orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DisableVsyncSetting(orig_DisableVsyncSetting orig, global::UIManager self);
+
+        /// <summary>
+        /// EnableChildren has two overloads, so the suffix naming the parameter type keeps the two
+        /// hook delegates distinct.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EnableChildren_Canvas(orig_EnableChildren_Canvas orig, global::UIManager self, Canvas parent);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EnableChildren_RectTransform(orig_EnableChildren_RectTransform orig, global::UIManager self, RectTransform parent);
+
+        /// <summary>
+        /// Coroutine hooks return the IEnumerator instead of running it; a hook that skips orig
+        /// must return its own enumerator, since returning null leaves the caller nothing to
+        /// iterate.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_FadeInCanvasGroup(orig_FadeInCanvasGroup orig, global::UIManager self, CanvasGroup cg);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_FadeInCanvasGroupAlpha(orig_FadeInCanvasGroupAlpha orig, global::UIManager self, CanvasGroup cg, float endAlpha);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_FadeInSprite(orig_FadeInSprite orig, global::UIManager self, SpriteRenderer sprite);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_FadeOutCanvasGroup(orig_FadeOutCanvasGroup orig, global::UIManager self, CanvasGroup cg);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_FadeOutMenuAudio(orig_FadeOutMenuAudio orig, global::UIManager self, float duration);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_FadeOutSprite(orig_FadeOutSprite orig, global::UIManager self, SpriteRenderer sprite);
+
+        /// <summary>
+        /// The hook must return a float; when orig is not called, the returned value is the only
+        /// result the caller sees.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate float hook_GetAnimationClipLength(orig_GetAnimationClipLength orig, global::UIManager self, Animator animator, string clipName);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToAchievementsMenu(orig_GoToAchievementsMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToAudioMenu(orig_GoToAudioMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToBrightnessMenu(orig_GoToBrightnessMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToControllerMenu(orig_GoToControllerMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToEngageMenu(orig_GoToEngageMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToExtrasContentMenu(orig_GoToExtrasContentMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToExtrasMenu(orig_GoToExtrasMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToGameOptionsMenu(orig_GoToGameOptionsMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToKeyboardMenu(orig_GoToKeyboardMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToMainMenu(orig_GoToMainMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToMenuCredits(orig_GoToMenuCredits orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToNoSaveMenu(orig_GoToNoSaveMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToOptionsMenu(orig_GoToOptionsMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToOverscanMenu(orig_GoToOverscanMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToPauseMenu(orig_GoToPauseMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToPlayModeMenu(orig_GoToPlayModeMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToProfileMenu(orig_GoToProfileMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToQuitGamePrompt(orig_GoToQuitGamePrompt orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToRemapControllerMenu(orig_GoToRemapControllerMenu orig, global::UIManager self);
+
+        /// <summary>
+        /// startTimer is passed through to orig as given; a hook that changes it alters how the
+        /// prompt behaves.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToResolutionPrompt(orig_GoToResolutionPrompt orig, global::UIManager self, bool startTimer);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToReturnMenuPrompt(orig_GoToReturnMenuPrompt orig, global::UIManager self);
+
+        /// <summary>
+        /// rollbackRes is forwarded to orig; the same flag appears on UIGoToVideoMenu.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_GoToVideoMenu(orig_GoToVideoMenu orig, global::UIManager self, bool rollbackRes);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_HideCanvas(orig_HideCanvas orig, global::UIManager self, Canvas canvas);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_HideCanvasGroup(orig_HideCanvasGroup orig, global::UIManager self, CanvasGroup cg);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_HideCurrentMenu(orig_HideCurrentMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_HideCutscenePrompt(orig_HideCutscenePrompt orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_HideMenu(orig_HideMenu orig, global::UIManager self, MenuScreen menu);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_HideMenuInstant(orig_HideMenuInstant orig, global::UIManager self, MenuScreen menu);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_HideSaveProfileMenu(orig_HideSaveProfileMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_LeaveExitToMenuPrompt(orig_LeaveExitToMenuPrompt orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_LeaveOptionsMenu(orig_LeaveOptionsMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LoadAudioSettings(orig_LoadAudioSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LoadControllerSettings(orig_LoadControllerSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LoadGameOptionsSettings(orig_LoadGameOptionsSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LoadStoredSettings(orig_LoadStoredSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_LoadVideoSettings(orig_LoadVideoSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_MakeMenuLean(orig_MakeMenuLean orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_PrepareSaveFilesInOrder(orig_PrepareSaveFilesInOrder orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_QuitGame(orig_QuitGame orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_RefreshAchievementsList(orig_RefreshAchievementsList orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_RefreshAudioControls(orig_RefreshAudioControls orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_RefreshGameOptionsControls(orig_RefreshGameOptionsControls orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_RefreshKeyboardControls(orig_RefreshKeyboardControls orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_RefreshVideoControls(orig_RefreshVideoControls orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_ReturnToMainMenu(orig_ReturnToMainMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SaveBrightnessSettings(orig_SaveBrightnessSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SaveOverscanSettings(orig_SaveOverscanSettings orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SceneInit(orig_SceneInit orig, global::UIManager self);
+
+        /// <summary>
+        /// Receives the requested MainMenuState before orig applies it, so a hook can inspect or
+        /// substitute the new state.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SetMenuState(orig_SetMenuState orig, global::UIManager self, MainMenuState newState);
+
+        /// <summary>
+        /// Receives the requested UIState before orig runs; not calling orig leaves the UI in its
+        /// previous state.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SetState(orig_SetState orig, global::UIManager self, UIState newState);
+
+        /// <summary>
+        /// gameState is the game's current state as passed in by the caller.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SetUIStartState(orig_SetUIStartState orig, global::UIManager self, GameState gameState);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_SetupRefs(orig_SetupRefs orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ShowCanvas(orig_ShowCanvas orig, global::UIManager self, Canvas canvas);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ShowCanvasGroup(orig_ShowCanvasGroup orig, global::UIManager self, CanvasGroup cg);
+
+        /// <summary>
+        /// The Texts value chooses which prompt text is shown; it is forwarded unchanged unless
+        /// altered before calling orig.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ShowCutscenePrompt(orig_ShowCutscenePrompt orig, global::UIManager self, CinematicSkipPopup.Texts text);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_ShowMainMenuHome(orig_ShowMainMenuHome orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_ShowMenu(orig_ShowMenu orig, global::UIManager self, MenuScreen menu);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Start(orig_Start orig, global::UIManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void br(bq orig, global::UIManager self);
+        /// <summary>
+        /// Hooks the compiler-generated lambda body created inside Start. The event and delegate
+        /// names are kept as they stand; subscribers must match the br signature with a bq orig.
+        /// </summary>
+        public static event br ot {
+            // The member name is produced by the C# compiler and depends on the lambda's position
+            // and the containing class's member order; any change to Start or the surrounding
+            // class can rename it, making GetMethod return null.
+            add => HookEndpointManager.Add<br>(typeof(global::UIManager).GetMethod("<Start>b__105_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+            // Remove must look up exactly the same name and empty parameter list as add, otherwise
+            // the detour stays attached.
+            remove => HookEndpointManager.Remove<br>(typeof(global::UIManager).GetMethod("<Start>b__105_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+        }
+        /// <summary>
+        /// Second compiler-generated lambda from Start, taking one bool. The parameter list in the
+        /// delegate must stay in step with the Type array used in the lookup below.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void bu(bt orig, global::UIManager self, bool isVisible);
+        public static event bu ou {
+            // The Type array with typeof(bool) selects the one-argument overload; if the lambda's
+            // parameter type changes, the lookup finds nothing.
+            add => HookEndpointManager.Add<bu>(typeof(global::UIManager).GetMethod("<Start>b__105_1", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<bu>(typeof(global::UIManager).GetMethod("<Start>b__105_1", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+        }
+
+        /// <summary>
+        /// Returns the Unity Coroutine handle; a hook replacing orig must still start the routine
+        /// on a MonoBehaviour if callers rely on the handle to stop or wait on it.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate Coroutine hook_StartMenuAnimationCoroutine(orig_StartMenuAnimationCoroutine orig, global::UIManager self, IEnumerator routine);
+
+        /// <summary>
+        /// Wraps the routine passed to StartMenuAnimationCoroutine; hooking both this and the outer
+        /// method runs the two hooks at different points, one when starting and one as the worker
+        /// enumerates.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_StartMenuAnimationCoroutineWorker(orig_StartMenuAnimationCoroutineWorker orig, global::UIManager self, IEnumerator routine);
+
+        /// <summary>
+        /// Both flags go to orig as given; a hook can force either mode by passing different
+        /// values.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_StartNewGame(orig_StartNewGame orig, global::UIManager self, bool permaDeath, bool bossRush);
+
+        /// <summary>
+        /// A single toggle: calling orig twice within one hook flips the pause state back.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_TogglePauseGame(orig_TogglePauseGame orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIClearPauseMenu(orig_UIClearPauseMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIClosePauseMenu(orig_UIClosePauseMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIExplicitSwitchUser(orig_UIExplicitSwitchUser orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToAchievementsMenu(orig_UIGoToAchievementsMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToAudioMenu(orig_UIGoToAudioMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToBrightnessMenu(orig_UIGoToBrightnessMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToControllerMenu(orig_UIGoToControllerMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToEngageMenu(orig_UIGoToEngageMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToExtrasContentMenu(orig_UIGoToExtrasContentMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToExtrasMenu(orig_UIGoToExtrasMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToGameOptionsMenu(orig_UIGoToGameOptionsMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToKeyboardMenu(orig_UIGoToKeyboardMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToMainMenu(orig_UIGoToMainMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToMenuCredits(orig_UIGoToMenuCredits orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToNoSaveMenu(orig_UIGoToNoSaveMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToOptionsMenu(orig_UIGoToOptionsMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToOverscanMenu(orig_UIGoToOverscanMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToPauseMenu(orig_UIGoToPauseMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToPlayModeMenu(orig_UIGoToPlayModeMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToProfileMenu(orig_UIGoToProfileMenu orig, global::UIManager self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToRemapControllerMenu(orig_UIGoToRemapControllerMenu orig, global::UIManager self);
+
+        /// <summary>
+        /// The UI-prefixed methods take no return value, unlike the IEnumerator GoTo methods with
+        /// the same names, so hooking one form does not intercept the other.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_UIGoToVideoMenu(orig_UIGoToVideoMenu orig, global::UIManager self, bool rollbackRes);
+    }
+}
