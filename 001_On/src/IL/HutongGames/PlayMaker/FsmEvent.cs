@@ -9,7 +9,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine;
 
 namespace IL.HutongGames.PlayMaker {

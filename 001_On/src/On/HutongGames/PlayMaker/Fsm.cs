@@ -1,7 +1,6 @@
 using System;
 using MonoMod;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 using System.ComponentModel;
 using System.Reflection;

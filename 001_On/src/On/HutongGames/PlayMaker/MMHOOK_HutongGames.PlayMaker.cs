@@ -5,16 +5,12 @@ using HutongGames.PlayMaker;
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using HutongGames.Extensions;
 using UnityEngine;
-using UnityEngine.Scripting;
 using System.Security;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.ComponentModel;
 using System.Collections;
-using UnityEngine.Playables;
 
 namespace On.HutongGames.PlayMaker {
     /// <summary>

@@ -3,7 +3,6 @@ using System . ComponentModel ;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using MonoMod ;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine ;

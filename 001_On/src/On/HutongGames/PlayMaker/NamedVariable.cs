@@ -7,7 +7,6 @@ using System.ComponentModel;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 #pragma warning disable CS0108
 namespace On.HutongGames.PlayMaker

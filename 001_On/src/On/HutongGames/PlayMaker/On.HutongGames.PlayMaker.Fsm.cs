@@ -6,7 +6,6 @@ using UnityEngine;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using Mono.Collections.Generic;
-using UnityEngine.Profiling;
 using System.Collections.Generic;
 
 namespace On.HutongGames.PlayMaker {

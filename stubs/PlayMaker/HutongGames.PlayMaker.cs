@@ -1,0 +1,54 @@
+// Stand-in for the game's PlayMaker assembly: types the hook files name, no game logic.
+
+namespace HutongGames.PlayMaker
+{
+    public class ActionData
+    {
+        public class Context { }
+    }
+    public class ActionReport { }
+    public class DelayedEvent { }
+    public class Fsm { }
+    public class FsmArray { }
+    public class FsmBool { }
+    public class FsmColor { }
+    public class FsmDebugUtility { }
+    public class FsmEnum { }
+    public class FsmEvent { }
+    public class FsmEventData { }
+    public class FsmEventTarget { }
+    public class FsmExecutionStack { }
+    public class FsmFloat { }
+    public class FsmGameObject { }
+    public class FsmInt { }
+    public class FsmLog { }
+    public class FsmLogEntry { }
+    public class FsmLogType { }
+    public class FsmMaterial { }
+    public class FsmObject { }
+    public class FsmOwnerDefault { }
+    public class FsmProperty { }
+    public class FsmQuaternion { }
+    public class FsmRect { }
+    public class FsmState { }
+    public class FsmStateAction { }
+    public class FsmString { }
+    public class FsmTemplateControl { }
+    public class FsmTexture { }
+    public class FsmTransition { }
+    public class FsmUtility
+    {
+        public class BitConverter { }
+    }
+    public class FsmVar { }
+    public class FsmVariables { }
+    public class FsmVector2 { }
+    public class FsmVector3 { }
+    public class FunctionCall { }
+    public class INamedVariable { }
+    public class LayoutOption { }
+    public class NamedVariable { }
+    public class ParamDataType { }
+    public class ReflectionUtils { }
+    public class VariableType { }
+}

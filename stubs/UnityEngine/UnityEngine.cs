@@ -1,0 +1,61 @@
+// Stand-in for the game's UnityEngine assemblies: types the hook files name, no engine logic.
+
+namespace UnityEngine
+{
+    public class AnimationClip { }
+    public class AnimationCurve { }
+    public class Animator { }
+    public class AsyncOperation { }
+    public class AudioClip { }
+    public class AudioSource { }
+    public class Bounds { }
+    public class Camera { }
+    public class Canvas { }
+    public class CanvasGroup { }
+    public class Collider { }
+    public class Collider2D { }
+    public class Collision { }
+    public class Collision2D { }
+    public struct Color { }
+    public class Color32 { }
+    public class Component { }
+    public class ControllerColliderHit { }
+    public class Coroutine { }
+    public class EdgeCollider2D { }
+    public class Event { }
+    public class GUIContent { }
+    public class GUISkin { }
+    public class GameObject { }
+    public class Joint2D { }
+    public class KeyCode { }
+    public class Keyframe { }
+    public class LayerMask { }
+    public class Material { }
+    public class Matrix4x4 { }
+    public class Mesh { }
+    public class MeshCollider { }
+    public class MeshRenderer { }
+    public class MonoBehaviour { }
+    public class Object { }
+    public class ParticleSystem { }
+    public class Quaternion { }
+    public class RaycastHit2D { }
+    public class Rect { }
+    public class RectTransform { }
+    public class RenderTexture { }
+    public class RuntimePlatform { }
+    public class Sprite { }
+    public class SpriteRenderer { }
+    public class SystemLanguage { }
+    public class TextAsset { }
+    public class Texture { }
+    public class Texture2D { }
+    public class Touch { }
+    public class TouchPhase { }
+    public class Transform { }
+    public class UIVertex { }
+    public struct Vector2 { }
+    public class Vector3 { }
+    public class Vector4 { }
+    public class WWW { }
+}
