@@ -1,5 +1,7 @@
 // Stand-in for the game's PlayMaker assembly: types the hook files name, no game logic.
 
+using System.Runtime.CompilerServices;
+
 namespace HutongGames.PlayMaker
 {
     public class ActionData
@@ -18,7 +20,17 @@ namespace HutongGames.PlayMaker
     public class FsmEventData { }
     public class FsmEventTarget { }
     public class FsmExecutionStack { }
-    public class FsmFloat { }
+    // Members used by the example and the tests; NoInlining keeps the detours from being bypassed.
+    public class FsmFloat
+    {
+        public string Name;
+        public float Value;
+        public FsmFloat() { }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FsmFloat(string name) { Name = name; }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int ToInt() => (int)Value;
+    }
     public class FsmGameObject { }
     public class FsmInt { }
     public class FsmLog { }
@@ -30,7 +42,12 @@ namespace HutongGames.PlayMaker
     public class FsmProperty { }
     public class FsmQuaternion { }
     public class FsmRect { }
-    public class FsmState { }
+    public class FsmState
+    {
+        public string Name;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static string GetFullStateLabel(FsmState state) => state.Name;
+    }
     public class FsmStateAction { }
     public class FsmString { }
     public class FsmTemplateControl { }
