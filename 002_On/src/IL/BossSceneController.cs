@@ -8,7 +8,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod;
-using MonoMod.Utils;
 
 namespace IL {
     /// <summary>
@@ -163,8 +162,8 @@ namespace IL {
 		public static event ILContext.Manipulator AwakeAnonymousMethod {
 			// The delegate type argument is the On-side hook type named bd, which has to match
 			// this member's signature.
-			add => HookEndpointManager.Modify<On.BossSceneController.bd>(typeof(global::BossSceneController).GetMethod("<Awake>b__50_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<On.BossSceneController.bd>(typeof(global::BossSceneController).GetMethod("<Awake>b__50_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify<On.BossSceneController.hook_AwakeCallback>(typeof(global::BossSceneController).GetMethod("<Awake>b__50_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<On.BossSceneController.hook_AwakeCallback>(typeof(global::BossSceneController).GetMethod("<Awake>b__50_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		/// <summary>
@@ -172,8 +171,8 @@ namespace IL {
 		/// type.
 		/// </summary>
 		public static event ILContext.Manipulator SetupAnonymousMethod {
-			add => HookEndpointManager.Modify<On.BossSceneController.bf>(typeof(global::BossSceneController).GetMethod("<Setup>b__54_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<On.BossSceneController.bf>(typeof(global::BossSceneController).GetMethod("<Setup>b__54_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify<On.BossSceneController.hook_SetupCallback>(typeof(global::BossSceneController).GetMethod("<Setup>b__54_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<On.BossSceneController.hook_SetupCallback>(typeof(global::BossSceneController).GetMethod("<Setup>b__54_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		/// <summary>

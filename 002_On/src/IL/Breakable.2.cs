@@ -109,8 +109,8 @@ namespace IL
         {
             // The type argument ties this manipulator to the same hook endpoint as the matching On
             // delegate.
-            add => HookEndpointManager.Modify<On.Breakable.cj>(typeof(global::Breakable).GetMethod("<Awake>b__27_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(bool).MakeByRefType()}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Breakable.cj>(typeof(global::Breakable).GetMethod("<Awake>b__27_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(bool).MakeByRefType()}, null), value);
+            add => HookEndpointManager.Modify<On.Breakable.hook_AwakeLambda0>(typeof(global::Breakable).GetMethod("<Awake>b__27_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(bool).MakeByRefType()}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Breakable.hook_AwakeLambda0>(typeof(global::Breakable).GetMethod("<Awake>b__27_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(bool).MakeByRefType()}, null), value);
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator pk
         {
-            add => HookEndpointManager.Modify<On.Breakable.cl>(typeof(global::Breakable).GetMethod("<Awake>b__27_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(bool)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.Breakable.cl>(typeof(global::Breakable).GetMethod("<Awake>b__27_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(bool)}, null), value);
+            add => HookEndpointManager.Modify<On.Breakable.hook_AwakeLambda1>(typeof(global::Breakable).GetMethod("<Awake>b__27_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(bool)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.Breakable.hook_AwakeLambda1>(typeof(global::Breakable).GetMethod("<Awake>b__27_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(bool)}, null), value);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Reflection;
 using HutongGames.PlayMaker;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
-using Random = UnityEngine.Random;
 
 namespace IL
 {

@@ -1,7 +1,6 @@
 using System;
 using MonoMod.Cil;
 using System.Reflection;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
 using GlobalEnums;

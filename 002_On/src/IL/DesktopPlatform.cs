@@ -177,8 +177,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator pa
         {
-            add { HookEndpointManager.Modify<On.DesktopPlatform.bw>(Target("<CreateOnlineSubsystem>b__7_0"), value); }
-            remove { HookEndpointManager.Unmodify<On.DesktopPlatform.bw>(Target("<CreateOnlineSubsystem>b__7_0"), value); }
+            add { HookEndpointManager.Modify<On.DesktopPlatform.hook_CreateOnlineSubsystemLambda0>(Target("<CreateOnlineSubsystem>b__7_0"), value); }
+            remove { HookEndpointManager.Unmodify<On.DesktopPlatform.hook_CreateOnlineSubsystemLambda0>(Target("<CreateOnlineSubsystem>b__7_0"), value); }
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator pb
         {
-            add { HookEndpointManager.Modify<On.DesktopPlatform.bz>(Target("<CreateOnlineSubsystem>b__7_1"), value); }
-            remove { HookEndpointManager.Unmodify<On.DesktopPlatform.bz>(Target("<CreateOnlineSubsystem>b__7_1"), value); }
+            add { HookEndpointManager.Modify<On.DesktopPlatform.hook_CreateOnlineSubsystemLambda1>(Target("<CreateOnlineSubsystem>b__7_1"), value); }
+            remove { HookEndpointManager.Unmodify<On.DesktopPlatform.hook_CreateOnlineSubsystemLambda1>(Target("<CreateOnlineSubsystem>b__7_1"), value); }
         }
 
         /// <summary>
@@ -196,8 +196,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator pc
         {
-            add { HookEndpointManager.Modify<On.DesktopPlatform.cb>(Target("<CreateOnlineSubsystem>b__7_2"), value); }
-            remove { HookEndpointManager.Unmodify<On.DesktopPlatform.cb>(Target("<CreateOnlineSubsystem>b__7_2"), value); }
+            add { HookEndpointManager.Modify<On.DesktopPlatform.hook_CreateOnlineSubsystemLambda2>(Target("<CreateOnlineSubsystem>b__7_2"), value); }
+            remove { HookEndpointManager.Unmodify<On.DesktopPlatform.hook_CreateOnlineSubsystemLambda2>(Target("<CreateOnlineSubsystem>b__7_2"), value); }
         }
 
         /// <summary>

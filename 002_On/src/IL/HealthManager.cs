@@ -363,11 +363,11 @@ namespace IL
         // that name breaks the lookup. Its parameter is a by-reference bool. That requires
         // typeof(bool).MakeByRefType(), because a plain bool type would not match a ref or out
         // parameter.
-        HookEndpointManager.Modify<On.HealthManager.ak>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_0", AnyInstance, null, new Type[] { typeof (bool).MakeByRefType() }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Awake_d__69_arg0>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_0", AnyInstance, null, new Type[] { typeof (bool).MakeByRefType() }, null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.ak>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_0", AnyInstance, null, new Type[] { typeof (bool).MakeByRefType() }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Awake_d__69_arg0>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_0", AnyInstance, null, new Type[] { typeof (bool).MakeByRefType() }, null), (Delegate) value);
       }
     }
 
@@ -377,11 +377,11 @@ namespace IL
       {
         // This target has a similar name but takes its bool by value. It therefore uses plain
         // typeof(bool), unlike the handler just above.
-        HookEndpointManager.Modify<On.HealthManager.am>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_1", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Awake_d__69_arg1>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_1", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.am>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_1", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Awake_d__69_arg1>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_1", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
       }
     }
 

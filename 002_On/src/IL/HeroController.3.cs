@@ -1,5 +1,4 @@
 using MonoMod.Cil;
-using MonoMod.ModInterop;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System;
@@ -19,10 +18,10 @@ namespace IL {
             // The generic argument supplies the delegate type the endpoint manager files this
             // manipulator under. Add and remove must use the same type argument and resolve the
             // same MethodBase, or the removal will not find the entry that the add created.
-            add => HookEndpointManager.Modify<On.HeroController.aa>((MethodBase)typeof(global::HeroController).GetMethod("<Start>b__383_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,new Type[] { typeof(bool), }, null), value);
+            add => HookEndpointManager.Modify<On.HeroController.hook_StartCallback>((MethodBase)typeof(global::HeroController).GetMethod("<Start>b__383_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,new Type[] { typeof(bool), }, null), value);
             // This repeats the lookup from the add accessor exactly. Unmodify only works when it
             // is given the same method and the same manipulator instance that Modify received.
-            remove => HookEndpointManager.Unmodify<On.HeroController.aa>((MethodBase)typeof(global::HeroController).GetMethod("<Start>b__383_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,new Type[] { typeof(bool), }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HeroController.hook_StartCallback>((MethodBase)typeof(global::HeroController).GetMethod("<Start>b__383_0", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null,new Type[] { typeof(bool), }, null), value);
         }
         // .ctor
         public static event MonoMod.Cil.ILContext.Manipulator ctor {

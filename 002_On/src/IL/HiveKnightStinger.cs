@@ -1,7 +1,6 @@
 using MonoMod.Cil;
 using System;
 using System.Reflection;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 

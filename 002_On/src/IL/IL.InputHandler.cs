@@ -6,8 +6,6 @@ using MonoMod.Cil;
 using System.Collections;
 using System.Reflection;
 using System.Collections.Generic;
-using MonoMod.RuntimeDetour.Platforms;
-using static MonoMod.Cil.RuntimeILReferenceBag.FastDelegateInvokers;
 ///<summary>
 ///Type for hooking events related to the InputHandler class.
 ///</summary>

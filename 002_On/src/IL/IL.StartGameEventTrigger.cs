@@ -4,10 +4,8 @@ using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
-using JetBrains.Annotations;
 using System.Reflection;
 using UnityEngine.EventSystems;
-using TMProOld;
 
 namespace IL{
     /// <summary>

@@ -4,7 +4,6 @@ using MonoMod.Cil;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
 using System.Reflection;
-using MonoMod.Utils;
 using System.Runtime.CompilerServices;
 using System.Reflection.Emit;
 using Mono.Cecil.Rocks;
@@ -14,7 +13,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Playables;
 #pragma warning disable CS0435
 namespace IL
 {

@@ -5,10 +5,8 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using UnityEngine.UI;
-using JetBrains.Annotations;
 using System.Reflection;
 using UnityEngine.EventSystems;
-using TMProOld;
 
 namespace IL{
     /// <summary>

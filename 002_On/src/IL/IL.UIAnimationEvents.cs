@@ -5,11 +5,9 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using UnityEngine.UI;
-using JetBrains.Annotations;
 using UnityEngine;
 using System.Reflection;
 using UnityEngine.EventSystems;
-using TMProOld;
 
 namespace IL{
     /// <summary>

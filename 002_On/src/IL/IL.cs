@@ -4,7 +4,7 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using System.Runtime.CompilerServices;
-using MonoMod.RuntimeDetour;using MonoMod.Utils;
+using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace IL {
@@ -167,7 +167,7 @@ namespace IL {
                 // The hook type carries the same _PlayerAction suffix so each overload has its own
                 // key.
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetButtonSkinFor_PlayerAction>(
-                    typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(InControl.PlayerAction) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
                     (ILContext.Manipulator)value
                 );
             }
@@ -175,7 +175,7 @@ namespace IL {
             // overload.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetButtonSkinFor_PlayerAction>(
-                    typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(InControl.PlayerAction) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
                     (ILContext.Manipulator)value
                 );
             }
@@ -187,14 +187,14 @@ namespace IL {
             // Matched by name and a single PlayerAction parameter.
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetKeyboardSkinFor>(
-                    typeof(global::UIButtonSkins).GetMethod("GetKeyboardSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(InControl.PlayerAction) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("GetKeyboardSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
                     (ILContext.Manipulator)value
                 );
             }
             // Remove with the delegate instance given to add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetKeyboardSkinFor>(
-                    typeof(global::UIButtonSkins).GetMethod("GetKeyboardSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(InControl.PlayerAction) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("GetKeyboardSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
                     (ILContext.Manipulator)value
                 );
             }
@@ -206,14 +206,14 @@ namespace IL {
             // Matched by name and a single PlayerAction parameter.
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetControllerButtonSkinFor>(
-                    typeof(global::UIButtonSkins).GetMethod("GetControllerButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(InControl.PlayerAction) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("GetControllerButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
                     (ILContext.Manipulator)value
                 );
             }
             // Must use the same signature as add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetControllerButtonSkinFor>(
-                    typeof(global::UIButtonSkins).GetMethod("GetControllerButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(InControl.PlayerAction) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("GetControllerButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
                     (ILContext.Manipulator)value
                 );
             }
@@ -343,14 +343,14 @@ namespace IL {
             // Matched by its single MappableControllerButton parameter.
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_ListeningForButtonRebind>(
-                    typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(MappableControllerButton) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MappableControllerButton) }, null),
                     (ILContext.Manipulator)value
                 );
             }
             // Keep the parameter type identical to add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_ListeningForButtonRebind>(
-                    typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(MappableControllerButton) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MappableControllerButton) }, null),
                     (ILContext.Manipulator)value
                 );
             }
@@ -402,14 +402,14 @@ namespace IL {
             add {
                 // The _InputControlType hook key is distinct from the other GetButtonSkinFor keys.
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetButtonSkinFor_InputControlType>(
-                    typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(InControl.InputControlType) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.InputControlType) }, null),
                     (ILContext.Manipulator)value
                 );
             }
             // Must name InputControlType again to reach the same overload.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetButtonSkinFor_InputControlType>(
-                    typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(InControl.InputControlType) }, null),
+                    typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.InputControlType) }, null),
                     (ILContext.Manipulator)value
                 );
             }

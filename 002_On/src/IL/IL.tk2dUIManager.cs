@@ -45,14 +45,14 @@ namespace IL {
             // The parameter type array must stay exactly { tk2dUICamera } to select this overload.
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("RegisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
             {
-              typeof (tk2dUICamera)
+              typeof (global::tk2dUICamera)
             }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
           }
           remove
           {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("RegisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
             {
-              typeof (tk2dUICamera)
+              typeof (global::tk2dUICamera)
             }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
           }
         }
@@ -67,14 +67,14 @@ namespace IL {
           {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("UnregisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
             {
-              typeof (tk2dUICamera)
+              typeof (global::tk2dUICamera)
             }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
           }
           remove
           {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("UnregisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
             {
-              typeof (tk2dUICamera)
+              typeof (global::tk2dUICamera)
             }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
           }
         }
@@ -236,14 +236,14 @@ namespace IL {
           {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("OverrideClearAllChildrenPresses", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
             {
-              typeof (tk2dUIItem)
+              typeof (global::tk2dUIItem)
             }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
           }
           remove
           {
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("OverrideClearAllChildrenPresses", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
             {
-              typeof (tk2dUIItem)
+              typeof (global::tk2dUIItem)
             }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
           }
         }

@@ -258,14 +258,14 @@ namespace IL
             // The suffix _0 selects the first of these four callbacks. Changing the suffix
             // retargets the hook onto another callback with the same parameter list, which the
             // lookup cannot detect because all four signatures match.
-            add => HookEndpointManager.Modify<On.KnightHatchling.ao>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Modify<On.KnightHatchling.hook_StartLambda0>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Collider2D),
                 typeof(GameObject)
             }, null), value);
             // The name and parameter list must match those used in add, or a different method
             // would be unmodified.
-            remove => HookEndpointManager.Unmodify<On.KnightHatchling.ao>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Unmodify<On.KnightHatchling.hook_StartLambda0>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Collider2D),
                 typeof(GameObject)
@@ -278,13 +278,13 @@ namespace IL
         public static event MonoMod.Cil.ILContext.Manipulator StartCallback1
         {
             // Keep this name in step with the one in remove.
-            add => HookEndpointManager.Modify<On.KnightHatchling.aq>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Modify<On.KnightHatchling.hook_StartLambda1>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Collider2D),
                 typeof(GameObject)
             }, null), value);
             // This must mirror the lookup in add.
-            remove => HookEndpointManager.Unmodify<On.KnightHatchling.aq>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Unmodify<On.KnightHatchling.hook_StartLambda1>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_1", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Collider2D),
                 typeof(GameObject)
@@ -297,13 +297,13 @@ namespace IL
         public static event MonoMod.Cil.ILContext.Manipulator StartCallback2
         {
             // Keep this name in step with the one in remove.
-            add => HookEndpointManager.Modify<On.KnightHatchling.at>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Modify<On.KnightHatchling.hook_StartLambda2>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Collider2D),
                 typeof(GameObject)
             }, null), value);
             // This must mirror the lookup in add.
-            remove => HookEndpointManager.Unmodify<On.KnightHatchling.at>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Unmodify<On.KnightHatchling.hook_StartLambda2>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Collider2D),
                 typeof(GameObject)
@@ -316,13 +316,13 @@ namespace IL
         public static event MonoMod.Cil.ILContext.Manipulator StartCallback3
         {
             // Keep this name in step with the one in remove.
-            add => HookEndpointManager.Modify<On.KnightHatchling.av>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            add => HookEndpointManager.Modify<On.KnightHatchling.hook_StartLambda3>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Collider2D),
                 typeof(GameObject)
             }, null), value);
             // This must mirror the lookup in add.
-            remove => HookEndpointManager.Unmodify<On.KnightHatchling.av>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+            remove => HookEndpointManager.Unmodify<On.KnightHatchling.hook_StartLambda3>(typeof(global::KnightHatchling).GetMethod("<Start>b__49_3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
                 typeof(Collider2D),
                 typeof(GameObject)

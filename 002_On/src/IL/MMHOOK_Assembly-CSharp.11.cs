@@ -1,54 +1,5 @@
 namespace IL
 {
-    /// <summary>
-    /// This class exposes only instruction-editing (IL) events for BreakablePoleSimple. Each
-    /// handler receives an ILContext and rewrites the method body instead of wrapping the call.
-    /// </summary>
-    public static class BreakablePoleSimple
-    {
-        /// <summary>
-        /// Awake takes no parameters, so the Type array is empty. An empty array selects the
-        /// parameterless overload, which is not the same as passing null for the types.
-        /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Awake
-        {
-            // Instance together with both Public and NonPublic finds the method whatever its
-            // access level. Unity message methods such as Awake are usually private, so dropping
-            // NonPublic would make the lookup return null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakablePoleSimple.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleSimple).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            // Removal repeats the lookup from the add accessor rather than caching it. The flags
-            // and parameter types here must stay identical to the add side, or the handler is
-            // removed from a different method, or from none.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakablePoleSimple.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleSimple).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-        }
-
-        public static event MonoMod.Cil.ILContext.Manipulator Start
-        {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakablePoleSimple.hook_Start>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleSimple).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakablePoleSimple.hook_Start>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleSimple).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-        }
-
-        public static event MonoMod.Cil.ILContext.Manipulator OnTriggerEnter2D
-        {
-            // Only the overload taking a single Collider2D is matched. If the game method's
-            // signature changes, GetMethod returns null and this hook no longer binds to anything.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakablePoleSimple.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleSimple).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakablePoleSimple.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleSimple).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
-        }
-
-        /// <summary>
-        /// The event is named ctor because it targets the instance constructor, which has no
-        /// ordinary method name. It is resolved through GetConstructor rather than GetMethod.
-        /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
-        {
-            // GetConstructor with an empty Type array selects only the parameterless instance
-            // constructor. A static constructor is never matched, because the flags include
-            // Instance and not Static.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakablePoleSimple.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleSimple).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakablePoleSimple.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleSimple).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-        }
-    }
 }
 namespace On
 {

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
-using ILLabel = MonoMod.Cil.ILLabel;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 namespace IL

@@ -53,9 +53,9 @@ typeof(global::UnityEngine.GameObject)}, null), value);
 		{
 			// The target is looked up by this exact name string with no parameters, so any rename
 			// of the target makes GetMethod return null before it reaches the endpoint manager.
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossStatueExtraFlashEffect.bl>(typeof(global::BossStatueExtraFlashEffect).GetMethod("<Start>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossStatueExtraFlashEffect.hook_StartLambda>(typeof(global::BossStatueExtraFlashEffect).GetMethod("<Start>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
 				, null, new global::System.Type[0], null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossStatueExtraFlashEffect.bl>(typeof(global::BossStatueExtraFlashEffect).GetMethod("<Start>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossStatueExtraFlashEffect.hook_StartLambda>(typeof(global::BossStatueExtraFlashEffect).GetMethod("<Start>b__5_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance
 				, null, new global::System.Type[0], null), value);
 		}
 	}

@@ -95,13 +95,13 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator StartTriggerLambda { // Start
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.bb>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("<Start>b__6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D), typeof(global::UnityEngine.GameObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_StartCallback>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("<Start>b__6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D), typeof(global::UnityEngine.GameObject) }, null), value);
             }
             // Remove repeats the exact name and parameter list used by add. If one lookup changes
             // without the other, removal resolves a different method from the one that was
             // modified.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.bb>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("<Start>b__6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D), typeof(global::UnityEngine.GameObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_StartCallback>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("<Start>b__6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D), typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
 

@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using MonoMod;
 using MonoMod.RuntimeDetour;
-using Modding;
 using System.Reflection;
 using System.Reflection.Emit;
 

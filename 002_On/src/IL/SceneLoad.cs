@@ -7,12 +7,10 @@ using System.Runtime.CompilerServices;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using Assembly = System.Reflection.Assembly;
 using BindingFlags = System.Reflection.BindingFlags;
 using FieldInfo = System.Reflection.FieldInfo;
 using MethodBase = System.Reflection.MethodBase;
-using Debug = UnityEngine.Debug;
 #pragma warning disable CS0433
 
 namespace IL

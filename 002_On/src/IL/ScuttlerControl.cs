@@ -42,10 +42,10 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator Hit { add => HookEndpointManager.Modify<On.ScuttlerControl.hook_Hit>(typeof(global::ScuttlerControl).GetMethod("Hit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 	{
-		typeof(HitInstance)
+		typeof(global::HitInstance)
 	}, null), value); remove => HookEndpointManager.Unmodify<On.ScuttlerControl.hook_Hit>(typeof(global::ScuttlerControl).GetMethod("Hit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 	{
-		typeof(HitInstance)
+		typeof(global::HitInstance)
 	}, null), value); }
 		/// <summary>
 		/// GetConstructor with an empty Type array targets only the parameterless instance
@@ -56,11 +56,11 @@ namespace IL
 		/// This targets a compiler-named lambda inside Start by its literal name; the name depends
 		/// on how Start is compiled, so a change to Start can leave this lookup finding nothing.
 		/// </summary>
-		public static event ILContext.Manipulator StartCollisionLambda { add => HookEndpointManager.Modify<On.ScuttlerControl.dl>(typeof(global::ScuttlerControl).GetMethod("<Start>b__38_1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+		public static event ILContext.Manipulator StartCollisionLambda { add => HookEndpointManager.Modify<On.ScuttlerControl.hook_StartCollisionHandler>(typeof(global::ScuttlerControl).GetMethod("<Start>b__38_1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 	{
 		typeof(CollisionEnterEvent.Direction),
 		typeof(Collision2D)
-	}, null), value); remove => HookEndpointManager.Unmodify<On.ScuttlerControl.dl>(typeof(global::ScuttlerControl).GetMethod("<Start>b__38_1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+	}, null), value); remove => HookEndpointManager.Unmodify<On.ScuttlerControl.hook_StartCollisionHandler>(typeof(global::ScuttlerControl).GetMethod("<Start>b__38_1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 	{
 		typeof(CollisionEnterEvent.Direction),
 		typeof(Collision2D)
@@ -69,11 +69,11 @@ namespace IL
 		/// Same pattern as the other Start lambda, matched by its Collider2D and GameObject
 		/// parameters; the generic argument given to Modify here is dn, not a hook_ delegate.
 		/// </summary>
-		public static event ILContext.Manipulator StartColliderLambda { add => HookEndpointManager.Modify<On.ScuttlerControl.dn>(typeof(global::ScuttlerControl).GetMethod("<Start>b__38_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+		public static event ILContext.Manipulator StartColliderLambda { add => HookEndpointManager.Modify<On.ScuttlerControl.hook_StartTriggerHandler>(typeof(global::ScuttlerControl).GetMethod("<Start>b__38_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 	{
 		typeof(Collider2D),
 		typeof(GameObject)
-	}, null), value); remove => HookEndpointManager.Unmodify<On.ScuttlerControl.dn>(typeof(global::ScuttlerControl).GetMethod("<Start>b__38_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+	}, null), value); remove => HookEndpointManager.Unmodify<On.ScuttlerControl.hook_StartTriggerHandler>(typeof(global::ScuttlerControl).GetMethod("<Start>b__38_0", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 	{
 		typeof(Collider2D),
 		typeof(GameObject)

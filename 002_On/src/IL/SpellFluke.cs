@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Reflection;
-using MonoMod.Utils;
 using UnityEngine.SceneManagement;
 using UnityEngine;
 using MonoMod.RuntimeDetour.HookGen;

@@ -4,7 +4,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using MonoMod.Utils;
 using UnityEngine;
 using UnityEngine.Video;
 using UnityEngine.UI;

@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour.HookGen;
 using Mono.Cecil;

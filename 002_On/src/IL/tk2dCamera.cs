@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using ReflectionHelper = MonoMod.Utils.ReflectionHelper;
 using UnityEngine;
 using UnityEngine.Video;
 

@@ -3,7 +3,6 @@ using System.Reflection;
 using UnityEngine;
 using MonoMod;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using IL;

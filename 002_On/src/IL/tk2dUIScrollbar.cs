@@ -3,7 +3,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using Mono.Cecil.Cil;
 using static Mono.Cecil.Cil.Instruction;
-using MonoMod.Utils;
 using System.Reflection;
 
 namespace IL {

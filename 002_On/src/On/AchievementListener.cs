@@ -3,9 +3,7 @@ using System.ComponentModel;
 using MonoMod;
 using System.Runtime.CompilerServices;
 using System.Reflection;
-using Modding.Patches;
 using UnityEngine.Events;
-using JetBrains.Annotations;
 using UnityEngine;
 
 namespace On

@@ -109,19 +109,19 @@ namespace On
         /// to orig, so a handler can swap it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Hit(global::Breakable self, HitInstance damageInstance);
+        public delegate void orig_Hit(global::Breakable self, global::HitInstance damageInstance);
 
         /// <summary>
         /// Resolves the Hit overload that takes a single HitInstance.
         /// </summary>
         public static event hook_Hit Hit
         {
-            add => HookEndpointManager.Add<hook_Hit>(typeof(global::Breakable).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(HitInstance) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Hit>(typeof(global::Breakable).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(HitInstance) }, null), value);
+            add => HookEndpointManager.Add<hook_Hit>(typeof(global::Breakable).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HitInstance) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Hit>(typeof(global::Breakable).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HitInstance) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Hit(orig_Hit orig, global::Breakable self, HitInstance damageInstance);
+        public delegate void hook_Hit(orig_Hit orig, global::Breakable self, global::HitInstance damageInstance);
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]

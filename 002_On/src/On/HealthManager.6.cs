@@ -146,34 +146,34 @@ namespace On
         /// changed copy to orig for it to take effect.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Hit(global::HealthManager self, HitInstance hitInstance);
+        public delegate void orig_Hit(global::HealthManager self, global::HitInstance hitInstance);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Hit(orig_Hit orig, global::HealthManager self, HitInstance hitInstance);
+        public delegate void hook_Hit(orig_Hit orig, global::HealthManager self, global::HitInstance hitInstance);
         public static event hook_Hit Hit
         {
             add
             {
-                HookEndpointManager.Add<hook_Hit>(typeof(global::HealthManager).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(HitInstance) }, null), value);
+                HookEndpointManager.Add<hook_Hit>(typeof(global::HealthManager).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::HitInstance) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Hit>(typeof(global::HealthManager).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(HitInstance) }, null), value);
+                HookEndpointManager.Remove<hook_Hit>(typeof(global::HealthManager).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::HitInstance) }, null), value);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invincible(global::HealthManager self, HitInstance hitInstance);
+        public delegate void orig_Invincible(global::HealthManager self, global::HitInstance hitInstance);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invincible(orig_Invincible orig, global::HealthManager self, HitInstance hitInstance);
+        public delegate void hook_Invincible(orig_Invincible orig, global::HealthManager self, global::HitInstance hitInstance);
         public static event hook_Invincible Invincible
         {
             add
             {
-                HookEndpointManager.Add<hook_Invincible>(typeof(global::HealthManager).GetMethod("Invincible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(HitInstance) }, null), value);
+                HookEndpointManager.Add<hook_Invincible>(typeof(global::HealthManager).GetMethod("Invincible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::HitInstance) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Invincible>(typeof(global::HealthManager).GetMethod("Invincible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(HitInstance) }, null), value);
+                HookEndpointManager.Remove<hook_Invincible>(typeof(global::HealthManager).GetMethod("Invincible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::HitInstance) }, null), value);
             }
         }
 
@@ -406,18 +406,18 @@ namespace On
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TakeDamage(global::HealthManager self, HitInstance hitInstance);
+        public delegate void orig_TakeDamage(global::HealthManager self, global::HitInstance hitInstance);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TakeDamage(orig_TakeDamage orig, global::HealthManager self, HitInstance hitInstance);
+        public delegate void hook_TakeDamage(orig_TakeDamage orig, global::HealthManager self, global::HitInstance hitInstance);
         public static event hook_TakeDamage TakeDamage
         {
             add
             {
-                HookEndpointManager.Add<hook_TakeDamage>(typeof(global::HealthManager).GetMethod("TakeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(HitInstance) }, null), value);
+                HookEndpointManager.Add<hook_TakeDamage>(typeof(global::HealthManager).GetMethod("TakeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::HitInstance) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_TakeDamage>(typeof(global::HealthManager).GetMethod("TakeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(HitInstance) }, null), value);
+                HookEndpointManager.Remove<hook_TakeDamage>(typeof(global::HealthManager).GetMethod("TakeDamage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::HitInstance) }, null), value);
             }
         }
 

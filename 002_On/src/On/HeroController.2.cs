@@ -354,37 +354,73 @@ namespace On {
         public delegate void orig_AddGeo(global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddGeo(orig_AddGeo orig, global::HeroController self, int amount);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddGeoQuietly(global::HeroController self, int amount);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddGeoQuietly(orig_AddGeoQuietly orig, global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddGeoToCounter(global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddGeoToCounter(orig_AddGeoToCounter orig, global::HeroController self, int amount);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddHealth(global::HeroController self, int amount);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddHealth(orig_AddHealth orig, global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddMPCharge(global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddMPCharge(orig_AddMPCharge orig, global::HeroController self, int amount);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddMPChargeSpa(global::HeroController self, int amount);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddMPChargeSpa(orig_AddMPChargeSpa orig, global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddToMaxHealth(global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddToMaxHealth(orig_AddToMaxHealth orig, global::HeroController self, int amount);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddToMaxMPReserve(global::HeroController self, int amount);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AddToMaxMPReserve(orig_AddToMaxMPReserve orig, global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AffectedByGravity(global::HeroController self, bool gravityApplies);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_AffectedByGravity(orig_AffectedByGravity orig, global::HeroController self, bool gravityApplies);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Attack(global::HeroController self, global::GlobalEnums.AttackDirection attackDir);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Attack(orig_Attack orig, global::HeroController self, global::GlobalEnums.AttackDirection attackDir);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Awake(orig_Awake orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BackDash(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BackDash(orig_BackDash orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BackOnGround(global::HeroController self);
@@ -397,13 +433,25 @@ namespace On {
         public delegate global::System.Collections.IEnumerator orig_BetaLeave(global::HeroController self, global::EndBeta betaEndTrigger);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Collections.IEnumerator hook_BetaLeave(orig_BetaLeave orig, global::HeroController self, global::EndBeta betaEndTrigger);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator orig_BetaReturn(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Collections.IEnumerator hook_BetaReturn(orig_BetaReturn orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Bounce(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Bounce(orig_Bounce orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BounceHigh(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_BounceHigh(orig_BounceHigh orig, global::HeroController self);
 
         /// <summary>
         /// The Can... orig delegates return the original's decision. A hook may call orig and then
@@ -411,6 +459,9 @@ namespace On {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanAttack(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanAttack(orig_CanAttack orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanBackDash(global::HeroController self);
@@ -422,7 +473,13 @@ namespace On {
         public delegate bool orig_CanDash(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanDash(orig_CanDash orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanDoubleJump(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanDoubleJump(orig_CanDoubleJump orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanDreamGate(global::HeroController self);
@@ -437,7 +494,13 @@ namespace On {
         public delegate bool orig_CanInfiniteAirJump(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanInfiniteAirJump(orig_CanInfiniteAirJump orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanInput(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanInput(orig_CanInput orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanInspect(global::HeroController self);
@@ -449,10 +512,16 @@ namespace On {
         public delegate bool orig_CanJump(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanJump(orig_CanJump orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanNailArt(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanNailCharge(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanNailCharge(orig_CanNailCharge orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanOpenInventory(global::HeroController self);
@@ -466,6 +535,9 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanSwim(global::HeroController self);
 
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanSwim(orig_CanSwim orig, global::HeroController self);
+
         /// <summary>
         /// A hook that returns false for CanTakeDamage changes only what this method reports. It
         /// has no effect on callers that do not consult it.
@@ -474,22 +546,43 @@ namespace On {
         public delegate bool orig_CanTakeDamage(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanTakeDamage(orig_CanTakeDamage orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanTalk(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanTalk(orig_CanTalk orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanWallJump(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanWallJump(orig_CanWallJump orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanWallSlide(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_CanWallSlide(orig_CanWallSlide orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelAttack(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelAttack(orig_CancelAttack orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelBackDash(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelBackDash(orig_CancelBackDash orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelBounce(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelBounce(orig_CancelBounce orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelDamageRecoil(global::HeroController self);
@@ -498,10 +591,19 @@ namespace On {
         public delegate void orig_CancelDash(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelDash(orig_CancelDash orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelDoubleJump(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelDoubleJump(orig_CancelDoubleJump orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelDownAttack(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelDownAttack(orig_CancelDownAttack orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelFallEffects(global::HeroController self);
@@ -510,22 +612,43 @@ namespace On {
         public delegate void orig_CancelHeroJump(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelHeroJump(orig_CancelHeroJump orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelJump(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelJump(orig_CancelJump orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelParryInvuln(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelParryInvuln(orig_CancelParryInvuln orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelRecoilHorizontal(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelRecoilHorizontal(orig_CancelRecoilHorizontal orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelSuperDash(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelSuperDash(orig_CancelSuperDash orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelWallsliding(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CancelWallsliding(orig_CancelWallsliding orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CharmUpdate(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CharmUpdate(orig_CharmUpdate orig, global::HeroController self);
 
         /// <summary>
         /// CheckForBump returns bool from a single CollisionSide. The side passed to orig is the
@@ -564,16 +687,31 @@ namespace On {
         public delegate void orig_ClearMP(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ClearMP(orig_ClearMP orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ClearMPSendEvents(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ClearMPSendEvents(orig_ClearMPSendEvents orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ConfirmOutOfBounds(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ConfirmOutOfBounds(orig_ConfirmOutOfBounds orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CycloneInvuln(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_CycloneInvuln(orig_CycloneInvuln orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dash(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Dash(orig_Dash orig, global::HeroController self);
 
         /// <summary>
         /// Die returns an IEnumerator. The original death sequence advances only as this enumerator
@@ -581,6 +719,9 @@ namespace On {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator orig_Die(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Collections.IEnumerator hook_Die(orig_Die orig, global::HeroController self);
 
         /// <summary>
         /// DieFromHazard takes both hazardType and angle. Both must be forwarded for the original
@@ -590,15 +731,30 @@ namespace On {
         public delegate global::System.Collections.IEnumerator orig_DieFromHazard(global::HeroController self, global::GlobalEnums.HazardType hazardType, float angle);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::System.Collections.IEnumerator hook_DieFromHazard(orig_DieFromHazard orig, global::HeroController self, global::GlobalEnums.HazardType hazardType, float angle);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DoAttack(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DoAttack(orig_DoAttack orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DoDoubleJump(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DoDoubleJump(orig_DoDoubleJump orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DoHardLanding(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DoHardLanding(orig_DoHardLanding orig, global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DoWallJump(global::HeroController self);
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DoWallJump(orig_DoWallJump orig, global::HeroController self);
     }
 }

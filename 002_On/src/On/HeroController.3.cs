@@ -10,13 +10,25 @@ namespace On {
         public delegate void orig_DoubleJump(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_DoubleJump(orig_DoubleJump orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EnableRenderer(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EnableRenderer(orig_EnableRenderer orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EndCyclone(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EndCyclone(orig_EndCyclone orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EndTakeNoDamage(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EndTakeNoDamage(orig_EndTakeNoDamage orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EnterAcid(global::HeroController self);
@@ -30,10 +42,19 @@ namespace On {
         public delegate System.Collections.IEnumerator orig_EnterScene(global::HeroController self, global::TransitionPoint enterGate, float delayBeforeEnter);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.Collections.IEnumerator hook_EnterScene(orig_EnterScene orig, global::HeroController self, global::TransitionPoint enterGate, float delayBeforeEnter);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EnterSceneDreamGate(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EnterSceneDreamGate(orig_EnterSceneDreamGate orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EnterWithoutInput(global::HeroController self, bool flag);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EnterWithoutInput(orig_EnterWithoutInput orig, global::HeroController self, bool flag);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ExitAcid(global::HeroController self);
@@ -42,16 +63,31 @@ namespace On {
         public delegate void orig_FaceLeft(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FaceLeft(orig_FaceLeft orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FaceRight(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FaceRight(orig_FaceRight orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FailSafeChecks(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FailSafeChecks(orig_FailSafeChecks orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FallCheck(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FallCheck(orig_FallCheck orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FilterInput(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FilterInput(orig_FilterInput orig, global::HeroController self);
 
         /// <summary>
         /// The hook receives the Unity Collision2D as given, and the result is a
@@ -70,13 +106,22 @@ namespace On {
         public delegate global::UnityEngine.Vector3 orig_FindGroundPoint(global::HeroController self, global::UnityEngine.Vector2 startPoint, bool useExtended);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Vector3 hook_FindGroundPoint(orig_FindGroundPoint orig, global::HeroController self, global::UnityEngine.Vector2 startPoint, bool useExtended);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float orig_FindGroundPointY(global::HeroController self, float x, float y, bool useExtended);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate float hook_FindGroundPointY(orig_FindGroundPointY orig, global::HeroController self, float x, float y, bool useExtended);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FinishedDashing(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FinishedEnteringScene(global::HeroController self, bool setHazardMarker, bool preventRunBob);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FinishedEnteringScene(orig_FinishedEnteringScene orig, global::HeroController self, bool setHazardMarker, bool preventRunBob);
 
         /// <summary>
         /// This is another IEnumerator entry point. Wrap the returned enumerator rather than
@@ -86,13 +131,25 @@ namespace On {
         public delegate System.Collections.IEnumerator orig_FirstFadeIn(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.Collections.IEnumerator hook_FirstFadeIn(orig_FirstFadeIn orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FixedUpdate(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FlipSprite(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_FlipSprite(orig_FlipSprite orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ForceHardLanding(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ForceHardLanding(orig_ForceHardLanding orig, global::HeroController self);
 
         /// <summary>
         /// GetCState and GetState both look a state up by a string name and return bool. The name
@@ -102,10 +159,19 @@ namespace On {
         public delegate bool orig_GetCState(global::HeroController self, string stateName);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_GetCState(orig_GetCState orig, global::HeroController self, string stateName);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetEntryGateName(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate string hook_GetEntryGateName(orig_GetEntryGateName orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_GetState(global::HeroController self, string stateName);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_GetState(orig_GetState orig, global::HeroController self, string stateName);
 
         /// <summary>
         /// Hazard respawn returns an IEnumerator. The same rule applies as for EnterScene: pass the
@@ -115,13 +181,25 @@ namespace On {
         public delegate System.Collections.IEnumerator orig_HazardRespawn(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.Collections.IEnumerator hook_HazardRespawn(orig_HazardRespawn orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_HeroDash(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_HeroDash(orig_HeroDash orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_HeroJump(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_HeroJump(orig_HeroJump orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_HeroJumpNoEffect(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_HeroJumpNoEffect(orig_HeroJumpNoEffect orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_IgnoreInput(global::HeroController self);
@@ -136,6 +214,9 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate System.Collections.IEnumerator orig_Invulnerable(global::HeroController self, float duration);
 
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.Collections.IEnumerator hook_Invulnerable(orig_Invulnerable orig, global::HeroController self, float duration);
+
         /// <summary>
         /// IsSwimming returns void despite its name, so it cannot be hooked as a bool query.
         /// </summary>
@@ -143,7 +224,13 @@ namespace On {
         public delegate void orig_IsSwimming(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IsSwimming(orig_IsSwimming orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Jump(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Jump(orig_Jump orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_JumpReleased(global::HeroController self);
@@ -156,19 +243,37 @@ namespace On {
         public delegate void orig_LeaveScene(global::HeroController self, System.Nullable<GlobalEnums.GatePosition> gate);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LeaveScene(orig_LeaveScene orig, global::HeroController self, System.Nullable<GlobalEnums.GatePosition> gate);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Transform orig_LocateSpawnPoint(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::UnityEngine.Transform hook_LocateSpawnPoint(orig_LocateSpawnPoint orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LookForInput(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LookForInput(orig_LookForInput orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LookForQueueInput(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LookForQueueInput(orig_LookForQueueInput orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_MaxHealth(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_MaxHealth(orig_MaxHealth orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_MaxHealthKeepBlue(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_MaxHealthKeepBlue(orig_MaxHealthKeepBlue orig, global::HeroController self);
 
         /// <summary>
         /// move_direction is a plain float. Its sign and scale are whatever the caller passes, and
@@ -178,10 +283,19 @@ namespace On {
         public delegate void orig_Move(global::HeroController self, float move_direction);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Move(orig_Move orig, global::HeroController self, float move_direction);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_NailParry(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_NailParry(orig_NailParry orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_NailParryRecover(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_NailParryRecover(orig_NailParryRecover orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_NearBench(global::HeroController self, bool isNearBench);
@@ -190,22 +304,43 @@ namespace On {
         public delegate void orig_NotSwimming(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_NotSwimming(orig_NotSwimming orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnCollisionEnter2D(global::HeroController self, global::UnityEngine.Collision2D collision);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnCollisionEnter2D(orig_OnCollisionEnter2D orig, global::HeroController self, global::UnityEngine.Collision2D collision);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnCollisionExit2D(global::HeroController self, global::UnityEngine.Collision2D collision);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnCollisionExit2D(orig_OnCollisionExit2D orig, global::HeroController self, global::UnityEngine.Collision2D collision);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnCollisionStay2D(global::HeroController self, global::UnityEngine.Collision2D collision);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnCollisionStay2D(orig_OnCollisionStay2D orig, global::HeroController self, global::UnityEngine.Collision2D collision);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnDisable(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(orig_OnDisable orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnLevelUnload(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnLevelUnload(orig_OnLevelUnload orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OutOfBoundsCheck(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OutOfBoundsCheck(orig_OutOfBoundsCheck orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Pause(global::HeroController self);
@@ -214,7 +349,13 @@ namespace On {
         public delegate void orig_PauseAudio(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PauseAudio(orig_PauseAudio orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PauseInput(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PauseInput(orig_PauseInput orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PreventCastByDialogueEnd(global::HeroController self);
@@ -223,13 +364,25 @@ namespace On {
         public delegate void orig_QuakeInvuln(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_QuakeInvuln(orig_QuakeInvuln orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RecoilDown(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecoilDown(orig_RecoilDown orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RecoilLeft(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecoilLeft(orig_RecoilLeft orig, global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RecoilLeftLong(global::HeroController self);
+
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RecoilLeftLong(orig_RecoilLeftLong orig, global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RecoilRight(global::HeroController self);

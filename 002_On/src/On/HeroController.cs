@@ -293,6 +293,8 @@ public static partial class HeroController {
 		/// of HeroDeathEvent with matching signatures.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::HeroController.HeroDeathEvent self, object @object, nint method);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(HeroController.HeroDeathEvent.orig_ctor orig, global::HeroController.HeroDeathEvent self, object @object, nint method);
 		public static event hook_ctor ctor {
 			add {
@@ -306,6 +308,8 @@ public static partial class HeroController {
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_Invoke(global::HeroController.HeroDeathEvent self);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Invoke(HeroController.HeroDeathEvent.orig_Invoke orig, global::HeroController.HeroDeathEvent self);
 		public static event hook_Invoke Invoke {
 			add {
@@ -317,6 +321,8 @@ public static partial class HeroController {
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HeroController.HeroDeathEvent self, global::System.AsyncCallback callback, object @object);
+		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::System.IAsyncResult hook_BeginInvoke(HeroController.HeroDeathEvent.orig_BeginInvoke orig, global::HeroController.HeroDeathEvent self, global::System.AsyncCallback callback, object @object);
 		public static event hook_BeginInvoke BeginInvoke {
 			add {
@@ -327,6 +333,8 @@ public static partial class HeroController {
 			}
 		}
 
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void orig_EndInvoke(global::HeroController.HeroDeathEvent self, global::System.IAsyncResult result);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_EndInvoke(HeroController.HeroDeathEvent.orig_EndInvoke orig, global::HeroController.HeroDeathEvent self, global::System.IAsyncResult result);
 		public static event hook_EndInvoke EndInvoke {

@@ -15,7 +15,6 @@ using global::System.Diagnostics;
 using global::MonoMod.RuntimeDetour;
 using global::On;
 using global::System.Reflection;
-using global::MonoMod.Utils;
 using global::MonoMod.Cil;
 
 namespace On {

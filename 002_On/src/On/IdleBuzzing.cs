@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On
 {

@@ -4,7 +4,6 @@
 using System;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
 using System.Runtime.CompilerServices;

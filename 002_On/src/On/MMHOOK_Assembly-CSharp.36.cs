@@ -17,7 +17,6 @@ using UnityEngine.UI;
 using UnityEngine.Video;
 using UnityEngine.SceneManagement;
 using System.Reflection;
-using Random = UnityEngine.Random;
 
 #pragma warning disable CS0108 // hides inherited member
 namespace On {

@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using MonoMod;
 using On;
 using UnityEngine;

@@ -6,7 +6,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using MonoMod;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using Microsoft.Win32.SafeHandles;

@@ -5,10 +5,8 @@ using Mono.Cecil.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
-using JetBrains.Annotations;
 using System.Reflection;
 using UnityEngine.EventSystems;
-using TMProOld;
 
 namespace On{
     /// <summary>

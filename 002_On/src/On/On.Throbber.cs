@@ -6,10 +6,8 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using JetBrains.Annotations;
 using System.Reflection;
 using UnityEngine.EventSystems;
-using TMProOld;
 
 namespace On{
     /// <summary>

@@ -6,11 +6,9 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using JetBrains.Annotations;
 using UnityEngine;
 using System.Reflection;
 using UnityEngine.EventSystems;
-using TMProOld;
 
 namespace On{
     /// <summary>

@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using MonoMod.RuntimeDetour;using MonoMod.Utils;
+using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On {

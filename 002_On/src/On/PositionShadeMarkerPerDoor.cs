@@ -9,7 +9,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using On;
 using UObject = UnityEngine.Object;
 using UnityEngine;

@@ -7,7 +7,6 @@ namespace On
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     using UnityEngine;
     /// <summary>
     /// Each event here wraps one member of the game's SceneColorManager: adding a handler attaches

@@ -38,11 +38,11 @@ namespace On
             /// <summary>
             /// Constructor lookup needs a string and an AsyncOperation, in that order.
             /// </summary>
-            public static event ScenePreloader.SceneLoadOp.hook_ctor ctor { add { HookEndpointManager.Add<ScenePreloader.SceneLoadOp.hook_ctor>((MethodBase)typeof(global::ScenePreloader.SceneLoadOp).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(AsyncOperation)}, null), (Delegate)value); } remove { HookEndpointManager.Remove<ScenePreloader.SceneLoadOp.hook_ctor>((MethodBase)typeof(global::ScenePreloader.SceneLoadOp).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(AsyncOperation)}, null), (Delegate)value); } }
+            public static event ScenePreloader.SceneLoadOp.hook_ctor ctor { add { HookEndpointManager.Add<ScenePreloader.SceneLoadOp.hook_ctor>((MethodBase)typeof(global::ScenePreloader.SceneLoadOp).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(global::UnityEngine.AsyncOperation)}, null), (Delegate)value); } remove { HookEndpointManager.Remove<ScenePreloader.SceneLoadOp.hook_ctor>((MethodBase)typeof(global::ScenePreloader.SceneLoadOp).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(global::UnityEngine.AsyncOperation)}, null), (Delegate)value); } }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::ScenePreloader.SceneLoadOp self, string sceneName, AsyncOperation operation);
+            public delegate void orig_ctor(global::ScenePreloader.SceneLoadOp self, string sceneName, global::UnityEngine.AsyncOperation operation);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::ScenePreloader.SceneLoadOp self, string sceneName, AsyncOperation operation);
+            public delegate void hook_ctor(orig_ctor orig, global::ScenePreloader.SceneLoadOp self, string sceneName, global::UnityEngine.AsyncOperation operation);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Cleanup();

@@ -8,7 +8,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using MonoMod;
-using Modding;
 using System.Reflection;
 
 namespace On {

@@ -236,13 +236,14 @@ namespace On {
         /// The Texts value chooses which prompt text is shown; it is forwarded unchanged unless
         /// altered before calling orig.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ShowCutscenePrompt(orig_ShowCutscenePrompt orig, global::UIManager self, CinematicSkipPopup.Texts text);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ShowCutscenePrompt(orig_ShowCutscenePrompt orig, global::UIManager self, global::CinematicSkipPopup.Texts text);
 
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_ShowMainMenuHome(orig_ShowMainMenuHome orig, global::UIManager self);
 
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_ShowMenu(orig_ShowMenu orig, global::UIManager self, MenuScreen menu);
 
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Start(orig_Start orig, global::UIManager self);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void bq(global::UIManager self);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void br(bq orig, global::UIManager self);
         /// <summary>
         /// Hooks the compiler-generated lambda body created inside Start. The event and delegate
@@ -261,6 +262,7 @@ namespace On {
         /// Second compiler-generated lambda from Start, taking one bool. The parameter list in the
         /// delegate must stay in step with the Type array used in the lookup below.
         /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void bt(global::UIManager self, bool isVisible);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void bu(bt orig, global::UIManager self, bool isVisible);
         public static event bu ou {
             // The Type array with typeof(bool) selects the one-argument overload; if the lambda's

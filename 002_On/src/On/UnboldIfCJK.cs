@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour.HookGen;
-using TMProOld;
 using UnityEngine;
 
 namespace On;

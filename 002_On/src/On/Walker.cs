@@ -1,6 +1,5 @@
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Reflection;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Reflection;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On {
     /// <summary>

@@ -20,10 +20,10 @@ namespace On {
 			add {
 				// The hook receives orig and must call it to run the real constructor. Skipping it
 				// leaves the object unconstructed.
-				HookEndpointManager.Add<hook_ctor>(typeof(global::XB1CinematicVideoPlayer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(CinematicVideoPlayerConfig)}, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::XB1CinematicVideoPlayer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::CinematicVideoPlayerConfig)}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_ctor>(typeof(global::XB1CinematicVideoPlayer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(CinematicVideoPlayerConfig)}, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::XB1CinematicVideoPlayer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::CinematicVideoPlayerConfig)}, null), value);
 			}
 		}
 
@@ -83,9 +83,9 @@ namespace On {
 		/// mirror the target method, with the instance passed first as self.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::XB1CinematicVideoPlayer self, CinematicVideoPlayerConfig config);
+		public delegate void orig_ctor(global::XB1CinematicVideoPlayer self, global::CinematicVideoPlayerConfig config);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(XB1CinematicVideoPlayer.orig_ctor orig, global::XB1CinematicVideoPlayer self, CinematicVideoPlayerConfig config);
+		public delegate void hook_ctor(XB1CinematicVideoPlayer.orig_ctor orig, global::XB1CinematicVideoPlayer self, global::CinematicVideoPlayerConfig config);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Dispose(global::XB1CinematicVideoPlayer self);

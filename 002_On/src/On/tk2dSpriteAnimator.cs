@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UObject = UnityEngine.Object;
 #pragma warning disable CS0618 // Type or member is obsolete
 #pragma warning disable CS0108 // hides inherited member

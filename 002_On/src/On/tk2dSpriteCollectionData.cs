@@ -13,7 +13,6 @@ using global::System.Runtime.InteropServices;
 using global::MonoMod;
 using global::MonoMod.RuntimeDetour;
 using global::MonoMod.RuntimeDetour.HookGen;
-using global::MonoMod.Utils;
 using MonoMod.Cil;
 
 namespace On;

@@ -7,61 +7,6 @@ using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On {
-    public static partial class tk2dUIToggleButton {
-        /// <summary>
-        /// Every lookup passes an empty Type array, so only the parameterless overload of the named
-        /// method matches; if it is renamed or gains parameters, GetMethod returns null and the
-        /// hook call receives null instead of a method.
-        /// </summary>
-        public static event hook_Start Start {
-            // Public, NonPublic and Instance are all set because Unity message methods such as
-            // Start are usually private; without NonPublic a private Start would not be found.
-            add => HookEndpointManager.Add<hook_Start>(typeof(global::tk2dUIToggleButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            // Removal must resolve exactly the same MethodBase and pass the same delegate instance
-            // as the add, or the handler stays attached.
-            remove => HookEndpointManager.Remove<hook_Start>(typeof(global::tk2dUIToggleButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        public static event hook_OnEnable OnEnable {
-            add => HookEndpointManager.Add<hook_OnEnable>(typeof(global::tk2dUIToggleButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnEnable>(typeof(global::tk2dUIToggleButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        public static event hook_OnDisable OnDisable {
-            add => HookEndpointManager.Add<hook_OnDisable>(typeof(global::tk2dUIToggleButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnDisable>(typeof(global::tk2dUIToggleButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        /// <summary>
-        /// ButtonClick, ButtonDown and ButtonToggle each resolve their own parameterless method, so
-        /// hooking one never intercepts the others even when one calls another.
-        /// </summary>
-        public static event hook_ButtonClick ButtonClick {
-            add => HookEndpointManager.Add<hook_ButtonClick>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_ButtonClick>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        public static event hook_ButtonDown ButtonDown {
-            add => HookEndpointManager.Add<hook_ButtonDown>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_ButtonDown>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        public static event hook_ButtonToggle ButtonToggle {
-            add => HookEndpointManager.Add<hook_ButtonToggle>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonToggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_ButtonToggle>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonToggle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        /// <summary>
-        /// SetState is looked up with no parameters; an overload of SetState taking arguments would
-        /// not be reached by this event.
-        /// </summary>
-        public static event hook_SetState SetState {
-            add => HookEndpointManager.Add<hook_SetState>(typeof(global::tk2dUIToggleButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetState>(typeof(global::tk2dUIToggleButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-        /// <summary>
-        /// GetConstructor with an empty Type array binds the parameterless instance constructor;
-        /// static initializers are not included because BindingFlags.Static is absent.
-        /// </summary>
-        public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::tk2dUIToggleButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::tk2dUIToggleButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
-        }
-    }
 }
 namespace IL {
     /// <summary>

@@ -3,7 +3,6 @@ using System;
 using MonoMod.Cil;
 using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace IL.InControl {
     /// <summary>

@@ -2,7 +2,6 @@ using global::System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Modding;
 using InControl;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -11,7 +10,6 @@ using GlobalEnums;
 using global::MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace IL.InControl
 {

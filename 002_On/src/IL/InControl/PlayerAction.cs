@@ -31,7 +31,7 @@ namespace IL.InControl
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ctor>((MethodBase)typeof(global::InControl.PlayerAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(string),
-                    typeof(PlayerActionSet)
+                    typeof(global::InControl.PlayerActionSet)
                 }, null), (Delegate)value);
             }
             // Remove must resolve the very same constructor and receive the same delegate instance
@@ -42,7 +42,7 @@ namespace IL.InControl
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ctor>((MethodBase)typeof(global::InControl.PlayerAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(string),
-                    typeof(PlayerActionSet)
+                    typeof(global::InControl.PlayerActionSet)
                 }, null), (Delegate)value);
             }
         }
@@ -61,14 +61,14 @@ namespace IL.InControl
                 // convert.
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_BindingSource>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_BindingSource>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -170,14 +170,14 @@ namespace IL.InControl
             {
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -193,7 +193,7 @@ namespace IL.InControl
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_InsertBindingAt>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("InsertBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int),
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             remove
@@ -201,7 +201,7 @@ namespace IL.InControl
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_InsertBindingAt>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("InsertBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int),
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -216,8 +216,8 @@ namespace IL.InControl
             {
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ReplaceBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ReplaceBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource),
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource),
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             // The Type array here must stay identical to the one in add, since removal relies on
@@ -226,8 +226,8 @@ namespace IL.InControl
             {
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ReplaceBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ReplaceBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource),
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource),
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -238,14 +238,14 @@ namespace IL.InControl
             {
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_HasBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("HasBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_HasBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("HasBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -260,14 +260,14 @@ namespace IL.InControl
             {
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_FindBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("FindBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_FindBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("FindBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -278,14 +278,14 @@ namespace IL.InControl
             {
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_HardRemoveBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("HardRemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_HardRemoveBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("HardRemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -296,14 +296,14 @@ namespace IL.InControl
             {
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -434,14 +434,14 @@ namespace IL.InControl
             {
                 HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ListenForBindingReplacing>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ListenForBindingReplacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ListenForBindingReplacing>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ListenForBindingReplacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BindingSource)
+                    typeof(global::InControl.BindingSource)
                 }, null), (Delegate)value);
             }
         }
@@ -484,7 +484,7 @@ namespace IL.InControl
                 {
                     typeof(ulong),
                     typeof(float),
-                    typeof(InputDevice)
+                    typeof(global::InControl.InputDevice)
                 }, null), (Delegate)value);
             }
             remove
@@ -493,7 +493,7 @@ namespace IL.InControl
                 {
                     typeof(ulong),
                     typeof(float),
-                    typeof(InputDevice)
+                    typeof(global::InControl.InputDevice)
                 }, null), (Delegate)value);
             }
         }

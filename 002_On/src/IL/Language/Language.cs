@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using System.Reflection;
 using System.Reflection.Emit;
 using UnityEngine;

@@ -1,14 +1,11 @@
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Scripting;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 
 namespace IL.TMPro {

@@ -4,14 +4,12 @@ using System;
 using MonoMod;
 using Mono.Cecil;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Collections.Generic;
 using UnityEngine.EventSystems;
-using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 
 namespace IL.TMPro {

@@ -1,5 +1,4 @@
 using InControl;
-using InControl.NativeProfile;
 using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.Collections.Generic;

@@ -99,8 +99,8 @@ namespace On.InControl {
         /// </summary>
         public static event hook_AddDeviceManager AddDeviceManager
         {
-            add { HookEndpointManager.Add<hook_AddDeviceManager>(GetTarget("AddDeviceManager", typeof(InputDeviceManager)), value); }
-            remove { HookEndpointManager.Remove<hook_AddDeviceManager>(GetTarget("AddDeviceManager", typeof(InputDeviceManager)), value); }
+            add { HookEndpointManager.Add<hook_AddDeviceManager>(GetTarget("AddDeviceManager", typeof(global::InControl.InputDeviceManager)), value); }
+            remove { HookEndpointManager.Remove<hook_AddDeviceManager>(GetTarget("AddDeviceManager", typeof(global::InControl.InputDeviceManager)), value); }
         }
         public static event hook_UpdateCurrentTime UpdateCurrentTime
         {
@@ -154,13 +154,13 @@ namespace On.InControl {
         /// </summary>
         public static event hook_AttachDevice AttachDevice
         {
-            add { HookEndpointManager.Add<hook_AttachDevice>(GetTarget("AttachDevice", typeof(InputDevice)), value); }
-            remove { HookEndpointManager.Remove<hook_AttachDevice>(GetTarget("AttachDevice", typeof(InputDevice)), value); }
+            add { HookEndpointManager.Add<hook_AttachDevice>(GetTarget("AttachDevice", typeof(global::InControl.InputDevice)), value); }
+            remove { HookEndpointManager.Remove<hook_AttachDevice>(GetTarget("AttachDevice", typeof(global::InControl.InputDevice)), value); }
         }
         public static event hook_DetachDevice DetachDevice
         {
-            add { HookEndpointManager.Add<hook_DetachDevice>(GetTarget("DetachDevice", typeof(InputDevice)), value); }
-            remove { HookEndpointManager.Remove<hook_DetachDevice>(GetTarget("DetachDevice", typeof(InputDevice)), value); }
+            add { HookEndpointManager.Add<hook_DetachDevice>(GetTarget("DetachDevice", typeof(global::InControl.InputDevice)), value); }
+            remove { HookEndpointManager.Remove<hook_DetachDevice>(GetTarget("DetachDevice", typeof(global::InControl.InputDevice)), value); }
         }
         /// <summary>
         /// The argument is a runtime System.Type. The lookup is keyed on that parameter type, not
@@ -177,13 +177,13 @@ namespace On.InControl {
         /// </summary>
         public static event hook_AttachPlayerActionSet AttachPlayerActionSet
         {
-            add { HookEndpointManager.Add<hook_AttachPlayerActionSet>(GetTarget("AttachPlayerActionSet", typeof(PlayerActionSet)), value); }
-            remove { HookEndpointManager.Remove<hook_AttachPlayerActionSet>(GetTarget("AttachPlayerActionSet", typeof(PlayerActionSet)), value); }
+            add { HookEndpointManager.Add<hook_AttachPlayerActionSet>(GetTarget("AttachPlayerActionSet", typeof(global::InControl.PlayerActionSet)), value); }
+            remove { HookEndpointManager.Remove<hook_AttachPlayerActionSet>(GetTarget("AttachPlayerActionSet", typeof(global::InControl.PlayerActionSet)), value); }
         }
         public static event hook_DetachPlayerActionSet DetachPlayerActionSet
         {
-            add { HookEndpointManager.Add<hook_DetachPlayerActionSet>(GetTarget("DetachPlayerActionSet", typeof(PlayerActionSet)), value); }
-            remove { HookEndpointManager.Remove<hook_DetachPlayerActionSet>(GetTarget("DetachPlayerActionSet", typeof(PlayerActionSet)), value); }
+            add { HookEndpointManager.Add<hook_DetachPlayerActionSet>(GetTarget("DetachPlayerActionSet", typeof(global::InControl.PlayerActionSet)), value); }
+            remove { HookEndpointManager.Remove<hook_DetachPlayerActionSet>(GetTarget("DetachPlayerActionSet", typeof(global::InControl.PlayerActionSet)), value); }
         }
         /// <summary>
         /// This is the float deltaTime update for action sets. The hook sees every frame's call
@@ -225,7 +225,7 @@ namespace On.InControl {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnLevelWasLoaded();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddDeviceManager(InputDeviceManager deviceManager);
+        public delegate void orig_AddDeviceManager(global::InControl.InputDeviceManager deviceManager);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_UpdateCurrentTime();
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -241,15 +241,15 @@ namespace On.InControl {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_UpdateActiveDevice();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AttachDevice(InputDevice inputDevice);
+        public delegate void orig_AttachDevice(global::InControl.InputDevice inputDevice);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DetachDevice(InputDevice inputDevice);
+        public delegate void orig_DetachDevice(global::InControl.InputDevice inputDevice);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_HideDevicesWithProfile(System.Type type);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AttachPlayerActionSet(PlayerActionSet playerActionSet);
+        public delegate void orig_AttachPlayerActionSet(global::InControl.PlayerActionSet playerActionSet);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DetachPlayerActionSet(PlayerActionSet playerActionSet);
+        public delegate void orig_DetachPlayerActionSet(global::InControl.PlayerActionSet playerActionSet);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_UpdatePlayerActionSets(float deltaTime);
         /// <summary>
@@ -289,7 +289,7 @@ namespace On.InControl {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnLevelWasLoaded(orig_OnLevelWasLoaded orig);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddDeviceManager(orig_AddDeviceManager orig, InputDeviceManager deviceManager);
+        public delegate void hook_AddDeviceManager(orig_AddDeviceManager orig, global::InControl.InputDeviceManager deviceManager);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateCurrentTime(orig_UpdateCurrentTime orig);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -305,15 +305,15 @@ namespace On.InControl {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateActiveDevice(orig_UpdateActiveDevice orig);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AttachDevice(orig_AttachDevice orig, InputDevice inputDevice);
+        public delegate void hook_AttachDevice(orig_AttachDevice orig, global::InControl.InputDevice inputDevice);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DetachDevice(orig_DetachDevice orig, InputDevice inputDevice);
+        public delegate void hook_DetachDevice(orig_DetachDevice orig, global::InControl.InputDevice inputDevice);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_HideDevicesWithProfile(orig_HideDevicesWithProfile orig, System.Type type);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AttachPlayerActionSet(orig_AttachPlayerActionSet orig, PlayerActionSet playerActionSet);
+        public delegate void hook_AttachPlayerActionSet(orig_AttachPlayerActionSet orig, global::InControl.PlayerActionSet playerActionSet);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DetachPlayerActionSet(orig_DetachPlayerActionSet orig, PlayerActionSet playerActionSet);
+        public delegate void hook_DetachPlayerActionSet(orig_DetachPlayerActionSet orig, global::InControl.PlayerActionSet playerActionSet);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdatePlayerActionSets(orig_UpdatePlayerActionSets orig, float deltaTime);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -7,7 +7,6 @@ using Mono.Cecil.Cil;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.ComponentModel;
 
 namespace On.InControl {

@@ -2,7 +2,6 @@ using System;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using InControl;
 
 namespace On.InControl

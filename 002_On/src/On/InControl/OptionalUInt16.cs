@@ -2,7 +2,6 @@ using global::System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Modding;
 using System.Collections.Generic;
 using System.ComponentModel;
 using InControl;
@@ -13,7 +12,6 @@ using GlobalEnums;
 using global::MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On.InControl
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
-using MonoMod.Utils;
 using System.Collections.Generic;
 
 namespace On.InControl {

@@ -1,5 +1,4 @@
 using InControl;
-using InControl.NativeProfile;
 
 namespace On.InControl
 {

@@ -9,7 +9,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine.EventSystems;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.UI.CoroutineTween;
 
 namespace On.TMPro {
 	#pragma warning disable // MonoMod generates a lot of unnecessary "hides a member inherited from" warnings.

@@ -41,9 +41,9 @@ namespace On.TMPro
         /// public because handlers must be declared with them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::TMPro.TMP_SubMesh orig_AddSubTextObject(TextMeshPro textComponent, MaterialReference materialReference);
+        public delegate global::TMPro.TMP_SubMesh orig_AddSubTextObject(global::TMPro.TextMeshPro textComponent, global::TMPro.MaterialReference materialReference);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::TMPro.TMP_SubMesh hook_AddSubTextObject(orig_AddSubTextObject orig, TextMeshPro textComponent, MaterialReference materialReference);
+        public delegate global::TMPro.TMP_SubMesh hook_AddSubTextObject(orig_AddSubTextObject orig, global::TMPro.TextMeshPro textComponent, global::TMPro.MaterialReference materialReference);
         /// <summary>
         /// AddSubTextObject is looked up with BindingFlags.Static, so its orig and hook delegates
         /// carry no self parameter, unlike every other event here. If GetMethod finds no match for

@@ -45,8 +45,8 @@ namespace On.TMPro {
         }
 
         public static event hook_ON_FONT_PROPERTY_CHANGED ON_FONT_PROPERTY_CHANGED {
-            add { HookEndpointManager.Add<hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(TMP_FontAsset)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(TMP_FontAsset)), value); }
+            add { HookEndpointManager.Add<hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TMP_FontAsset)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_FONT_PROPERTY_CHANGED>(Target("ON_FONT_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TMP_FontAsset)), value); }
         }
 
         public static event hook_ON_SPRITE_ASSET_PROPERTY_CHANGED ON_SPRITE_ASSET_PROPERTY_CHANGED {
@@ -55,8 +55,8 @@ namespace On.TMPro {
         }
 
         public static event hook_ON_TEXTMESHPRO_PROPERTY_CHANGED ON_TEXTMESHPRO_PROPERTY_CHANGED {
-            add { HookEndpointManager.Add<hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshPro)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshPro)), value); }
+            add { HookEndpointManager.Add<hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshPro)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_TEXTMESHPRO_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshPro)), value); }
         }
 
         public static event hook_ON_DRAG_AND_DROP_MATERIAL_CHANGED ON_DRAG_AND_DROP_MATERIAL_CHANGED {
@@ -77,8 +77,8 @@ namespace On.TMPro {
         /// identical to the target method's name, or the lookup finds nothing.
         /// </summary>
         public static event hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED ON_COLOR_GRAIDENT_PROPERTY_CHANGED {
-            add { HookEndpointManager.Add<hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(TMP_ColorGradient)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(TMP_ColorGradient)), value); }
+            add { HookEndpointManager.Add<hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(global::TMPro.TMP_ColorGradient)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED>(Target("ON_COLOR_GRAIDENT_PROPERTY_CHANGED", typeof(global::TMPro.TMP_ColorGradient)), value); }
         }
 
         public static event hook_ON_TEXT_CHANGED ON_TEXT_CHANGED {
@@ -92,15 +92,15 @@ namespace On.TMPro {
         }
 
         public static event hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED {
-            add { HookEndpointManager.Add<hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshProUGUI)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(TextMeshProUGUI)), value); }
+            add { HookEndpointManager.Add<hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshProUGUI)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED>(Target("ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED", typeof(bool), typeof(global::TMPro.TextMeshProUGUI)), value); }
         }
 
         public static event hook_ON_COMPUTE_DT_EVENT ON_COMPUTE_DT_EVENT {
             // The sender is typed as object. This must stay object to match the target's
             // parameter.
-            add { HookEndpointManager.Add<hook_ON_COMPUTE_DT_EVENT>(Target("ON_COMPUTE_DT_EVENT", typeof(object), typeof(Compute_DT_EventArgs)), value); }
-            remove { HookEndpointManager.Remove<hook_ON_COMPUTE_DT_EVENT>(Target("ON_COMPUTE_DT_EVENT", typeof(object), typeof(Compute_DT_EventArgs)), value); }
+            add { HookEndpointManager.Add<hook_ON_COMPUTE_DT_EVENT>(Target("ON_COMPUTE_DT_EVENT", typeof(object), typeof(global::TMPro.Compute_DT_EventArgs)), value); }
+            remove { HookEndpointManager.Remove<hook_ON_COMPUTE_DT_EVENT>(Target("ON_COMPUTE_DT_EVENT", typeof(object), typeof(global::TMPro.Compute_DT_EventArgs)), value); }
         }
 
         /// <summary>
@@ -109,13 +109,13 @@ namespace On.TMPro {
         /// call for that invocation. It may also pass altered arguments to orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED(orig_ON_COLOR_GRAIDENT_PROPERTY_CHANGED orig, TMP_ColorGradient gradient);
+        public delegate void hook_ON_COLOR_GRAIDENT_PROPERTY_CHANGED(orig_ON_COLOR_GRAIDENT_PROPERTY_CHANGED orig, global::TMPro.TMP_ColorGradient gradient);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_COMPUTE_DT_EVENT(orig_ON_COMPUTE_DT_EVENT orig, object Sender, Compute_DT_EventArgs e);
+        public delegate void hook_ON_COMPUTE_DT_EVENT(orig_ON_COMPUTE_DT_EVENT orig, object Sender, global::TMPro.Compute_DT_EventArgs e);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ON_DRAG_AND_DROP_MATERIAL_CHANGED(orig_ON_DRAG_AND_DROP_MATERIAL_CHANGED orig, GameObject sender, Material currentMaterial, Material newMaterial);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_FONT_PROPERTY_CHANGED(orig_ON_FONT_PROPERTY_CHANGED orig, bool isChanged, TMP_FontAsset font);
+        public delegate void hook_ON_FONT_PROPERTY_CHANGED(orig_ON_FONT_PROPERTY_CHANGED orig, bool isChanged, global::TMPro.TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ON_MATERIAL_PROPERTY_CHANGED(orig_ON_MATERIAL_PROPERTY_CHANGED orig, bool isChanged, Material mat);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -123,9 +123,9 @@ namespace On.TMPro {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ON_SPRITE_ASSET_PROPERTY_CHANGED(orig_ON_SPRITE_ASSET_PROPERTY_CHANGED orig, bool isChanged, UnityEngine.Object obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_TEXTMESHPRO_PROPERTY_CHANGED(orig_ON_TEXTMESHPRO_PROPERTY_CHANGED orig, bool isChanged, TextMeshPro obj);
+        public delegate void hook_ON_TEXTMESHPRO_PROPERTY_CHANGED(orig_ON_TEXTMESHPRO_PROPERTY_CHANGED orig, bool isChanged, global::TMPro.TextMeshPro obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED(orig_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED orig, bool isChanged, TextMeshProUGUI obj);
+        public delegate void hook_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED(orig_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED orig, bool isChanged, global::TMPro.TextMeshProUGUI obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ON_TEXT_CHANGED(orig_ON_TEXT_CHANGED orig, UnityEngine.Object obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -144,13 +144,13 @@ namespace On.TMPro {
         /// orig. Calling it continues into the next hook, or into the original method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_COLOR_GRAIDENT_PROPERTY_CHANGED(TMP_ColorGradient gradient);
+        public delegate void orig_ON_COLOR_GRAIDENT_PROPERTY_CHANGED(global::TMPro.TMP_ColorGradient gradient);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_COMPUTE_DT_EVENT(object Sender, Compute_DT_EventArgs e);
+        public delegate void orig_ON_COMPUTE_DT_EVENT(object Sender, global::TMPro.Compute_DT_EventArgs e);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ON_DRAG_AND_DROP_MATERIAL_CHANGED(GameObject sender, Material currentMaterial, Material newMaterial);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_FONT_PROPERTY_CHANGED(bool isChanged, TMP_FontAsset font);
+        public delegate void orig_ON_FONT_PROPERTY_CHANGED(bool isChanged, global::TMPro.TMP_FontAsset font);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ON_MATERIAL_PROPERTY_CHANGED(bool isChanged, Material mat);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -158,9 +158,9 @@ namespace On.TMPro {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ON_SPRITE_ASSET_PROPERTY_CHANGED(bool isChanged, UnityEngine.Object obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_TEXTMESHPRO_PROPERTY_CHANGED(bool isChanged, TextMeshPro obj);
+        public delegate void orig_ON_TEXTMESHPRO_PROPERTY_CHANGED(bool isChanged, global::TMPro.TextMeshPro obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED(bool isChanged, TextMeshProUGUI obj);
+        public delegate void orig_ON_TEXTMESHPRO_UGUI_PROPERTY_CHANGED(bool isChanged, global::TMPro.TextMeshProUGUI obj);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ON_TEXT_CHANGED(UnityEngine.Object obj);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,5 +1,5 @@
 namespace IL.InControl.NativeDeviceProfiles {
-    using InControl.NativeDeviceProfiles;
+    using global::InControl.NativeDeviceProfiles;
 
     using Cil = global::Mono.Cecil.Cil;
 

@@ -6,7 +6,6 @@ using global::System.ComponentModel;
 using global::System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using global::InControl;
 using global::InControl.UnityDeviceProfiles;
 
@@ -87,7 +86,6 @@ using global::System.ComponentModel;
 using global::System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using global::InControl;
 using global::InControl.UnityDeviceProfiles;
 
@@ -153,7 +151,6 @@ using global::System.ComponentModel;
 using global::System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using global::InControl;
 using global::InControl.UnityDeviceProfiles;
 
@@ -214,7 +211,6 @@ using global::System.ComponentModel;
 using global::System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using global::InControl;
 using global::InControl.UnityDeviceProfiles;
 
@@ -274,7 +270,6 @@ using global::System.ComponentModel;
 using global::System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using global::InControl;
 using global::InControl.UnityDeviceProfiles;
 
@@ -337,7 +332,6 @@ using global::System.ComponentModel;
 using global::System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using global::InControl;
 using global::InControl.UnityDeviceProfiles;
 

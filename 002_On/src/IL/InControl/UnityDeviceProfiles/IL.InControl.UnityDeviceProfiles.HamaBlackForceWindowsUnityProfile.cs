@@ -8,7 +8,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
-using MonoMod.Utils;
 using UnityEngine;
 namespace IL.InControl.UnityDeviceProfiles {
 	/// <summary>

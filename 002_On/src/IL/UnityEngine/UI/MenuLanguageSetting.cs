@@ -4,7 +4,6 @@ using Mono.Collections.Generic;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;

@@ -1,5 +1,5 @@
 namespace On.InControl.NativeDeviceProfiles {
-    using InControl.NativeDeviceProfiles;
+    using global::InControl.NativeDeviceProfiles;
 
     using MonoMod.RuntimeDetour.HookGen;
 

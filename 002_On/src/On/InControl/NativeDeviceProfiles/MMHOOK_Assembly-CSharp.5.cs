@@ -7,7 +7,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using InControl;

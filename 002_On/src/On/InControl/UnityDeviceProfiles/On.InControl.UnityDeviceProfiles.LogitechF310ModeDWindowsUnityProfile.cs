@@ -9,7 +9,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
-using MonoMod.Utils;
 using UnityEngine;
 
 #pragma warning disable CS0108 // hides inherited member

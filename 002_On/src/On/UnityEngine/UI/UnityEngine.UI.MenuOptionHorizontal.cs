@@ -8,7 +8,6 @@ using UnityEngine.EventSystems;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On.UnityEngine.UI {
     /// <summary>

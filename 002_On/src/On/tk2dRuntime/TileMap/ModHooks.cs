@@ -232,13 +232,13 @@ namespace On.tk2dRuntime.TileMap
         /// build them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Build(tk2dTileMap tileMap, bool forceBuild);
+        public delegate void orig_Build(global::tk2dTileMap tileMap, bool forceBuild);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BuildForChunk(tk2dTileMap tileMap, global::tk2dRuntime.TileMap.SpriteChunk chunk, int baseX, int baseY);
+        public delegate void orig_BuildForChunk(global::tk2dTileMap tileMap, global::tk2dRuntime.TileMap.SpriteChunk chunk, int baseX, int baseY);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BuildLocalMeshForChunk(tk2dTileMap tileMap, global::tk2dRuntime.TileMap.SpriteChunk chunk, int baseX, int baseY, ref Vector2[] vertices, ref int[] indices);
+        public delegate void orig_BuildLocalMeshForChunk(global::tk2dTileMap tileMap, global::tk2dRuntime.TileMap.SpriteChunk chunk, int baseX, int baseY, ref Vector2[] vertices, ref int[] indices);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_CompareWeldVertices(Vector2 a, Vector2 b);
@@ -260,17 +260,17 @@ namespace On.tk2dRuntime.TileMap
         /// own parameters in the same order and with the same ref modifiers.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Build(orig_Build orig, tk2dTileMap tileMap, bool forceBuild);
+        public delegate void hook_Build(orig_Build orig, global::tk2dTileMap tileMap, bool forceBuild);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BuildForChunk(orig_BuildForChunk orig, tk2dTileMap tileMap, global::tk2dRuntime.TileMap.SpriteChunk chunk, int baseX, int baseY);
+        public delegate void hook_BuildForChunk(orig_BuildForChunk orig, global::tk2dTileMap tileMap, global::tk2dRuntime.TileMap.SpriteChunk chunk, int baseX, int baseY);
 
         /// <summary>
         /// Both ref parameters must stay ref here; a handler that passes them on to orig sees any
         /// reassignment orig makes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BuildLocalMeshForChunk(orig_BuildLocalMeshForChunk orig, tk2dTileMap tileMap, global::tk2dRuntime.TileMap.SpriteChunk chunk, int baseX, int baseY, ref Vector2[] vertices, ref int[] indices);
+        public delegate void hook_BuildLocalMeshForChunk(orig_BuildLocalMeshForChunk orig, global::tk2dTileMap tileMap, global::tk2dRuntime.TileMap.SpriteChunk chunk, int baseX, int baseY, ref Vector2[] vertices, ref int[] indices);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_CompareWeldVertices(orig_CompareWeldVertices orig, Vector2 a, Vector2 b);

@@ -29,8 +29,8 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event ILContext.Manipulator SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string
         {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.ArrayListActions.hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.ArrayListActions).GetMethod("SetUpArrayListProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(PlayMakerArrayListProxy), typeof(string) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.ArrayListActions.hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.ArrayListActions).GetMethod("SetUpArrayListProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(PlayMakerArrayListProxy), typeof(string) }, null), value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.ArrayListActions.hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.ArrayListActions).GetMethod("SetUpArrayListProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayMakerArrayListProxy), typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.ArrayListActions.hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.ArrayListActions).GetMethod("SetUpArrayListProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayMakerArrayListProxy), typeof(string) }, null), value);
         }
 
         /// <summary>

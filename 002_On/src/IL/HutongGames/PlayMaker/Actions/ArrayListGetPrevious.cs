@@ -1,6 +1,5 @@
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 
 namespace IL.HutongGames.PlayMaker.Actions

@@ -3,7 +3,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using On.HutongGames.PlayMaker.Actions;
 using System;
 using System.ComponentModel;

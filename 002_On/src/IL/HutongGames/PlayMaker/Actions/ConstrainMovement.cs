@@ -1,10 +1,8 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Modding;
 using MonoMod;
 using UnityEngine;
 using UObject = UnityEngine.Object;
-using Logger = Modding.Logger;
 
 namespace IL.HutongGames.PlayMaker.Actions
 {

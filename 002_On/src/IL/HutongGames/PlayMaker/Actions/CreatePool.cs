@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Reflection.Emit;
-using Modding;
 using MonoMod;
 using Mono.Cecil.Cil;
 using Mono.Cecil;
@@ -11,8 +10,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 using UObject = UnityEngine.Object;
-using Logger = Modding.Logger;
-using MonoMod.InlineRT;
 
 namespace IL.HutongGames.PlayMaker.Actions
 {

@@ -50,44 +50,4 @@ namespace IL.HutongGames.PlayMaker.Actions {
   }
 }
 namespace On.HutongGames.PlayMaker.Actions {
-  /// <summary>
-  /// Delegate pairs for wrapping FloatClamp methods. Each hook_ receives the original as orig and
-  /// the action instance as self. Calling orig(self) runs the original body; not calling it skips
-  /// that body for that call only.
-  /// </summary>
-  public static class FloatClamp {
-    /// <summary>
-    /// EditorBrowsable(Never) only hides these from editor completion. They stay public and can
-    /// still be used by name.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Reset(orig_Reset orig, global::HutongGames.PlayMaker.Actions.FloatClamp self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.FloatClamp self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnEnter(orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.FloatClamp self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.FloatClamp self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnUpdate(orig_OnUpdate orig, global::HutongGames.PlayMaker.Actions.FloatClamp self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnUpdate(global::HutongGames.PlayMaker.Actions.FloatClamp self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_DoClamp(orig_DoClamp orig, global::HutongGames.PlayMaker.Actions.FloatClamp self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_DoClamp(global::HutongGames.PlayMaker.Actions.FloatClamp self);
-
-    /// <summary>
-    /// For the constructor, self is already allocated when the hook runs. C# field initializers and
-    /// constructor assignments happen inside orig, so code placed before orig(self) sees those
-    /// fields unset.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HutongGames.PlayMaker.Actions.FloatClamp self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.FloatClamp self);
-  }
 }

@@ -1,10 +1,8 @@
 using System;
-using Modding;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using System.Reflection;
-using MonoMod.Utils;
 using System.Reflection.Emit;
 using Language;
 

@@ -6,7 +6,6 @@ using System.Security;
 using System.Security.Permissions;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
-using MonoMod.Utils;
 using System.Collections.Generic;
 using System;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.ComponentModel;
 
 namespace IL.HutongGames.PlayMaker.Actions {

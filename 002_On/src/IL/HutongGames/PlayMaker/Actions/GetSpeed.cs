@@ -6,7 +6,6 @@ using System.Runtime;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using On;
 using On.HutongGames.PlayMaker.Actions;
 using UnityEngine;

@@ -26,8 +26,8 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event ILContext.Manipulator SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string
         {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableActions.hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.HashTableActions).GetMethod("SetUpHashTableProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(PlayMakerHashTableProxy), typeof(string) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableActions.hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.HashTableActions).GetMethod("SetUpHashTableProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(PlayMakerHashTableProxy), typeof(string) }, null), value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableActions.hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.HashTableActions).GetMethod("SetUpHashTableProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayMakerHashTableProxy), typeof(string) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableActions.hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.HashTableActions).GetMethod("SetUpHashTableProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayMakerHashTableProxy), typeof(string) }, null), value);
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
 namespace IL.HutongGames.PlayMaker.Actions {
-    using HutongGames.PlayMaker.Actions;
+    using global::HutongGames.PlayMaker.Actions;
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;

@@ -5,7 +5,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.Reflection;
 using MonoMod.Cil;
-using MonoMod.Utils;
 
 namespace IL.HutongGames.PlayMaker.Actions
 {

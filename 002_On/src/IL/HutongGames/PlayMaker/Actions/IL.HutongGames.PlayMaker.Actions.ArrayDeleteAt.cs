@@ -9,7 +9,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System.Linq;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using Cil = global::Mono.Cecil.Cil;
     using MethodBody = global::Mono.Cecil.Cil.MethodBody;
     using global::MonoMod.Cil;

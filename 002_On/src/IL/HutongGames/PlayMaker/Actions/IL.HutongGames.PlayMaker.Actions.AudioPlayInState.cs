@@ -6,7 +6,6 @@ using GlobalEnums;
 using UnityEngine;
 using InControl;
 using MonoMod;
-using Modding;
 using UnityEngine.SceneManagement;
 using Steamworks;
 using System.Runtime.CompilerServices;

@@ -6,7 +6,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
 	using Mono.Cecil.Cil;
 	using MonoMod;
 	using MonoMod.Cil;
-	using MonoMod.Utils;
 	using MonoMod.RuntimeDetour;
 	using MonoMod.RuntimeDetour.HookGen;
 

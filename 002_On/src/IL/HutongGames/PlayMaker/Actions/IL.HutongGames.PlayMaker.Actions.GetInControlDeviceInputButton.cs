@@ -5,7 +5,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using HutongGames.PlayMaker;
 using UnityEngine;
 using HutongGames.PlayMaker.Actions;

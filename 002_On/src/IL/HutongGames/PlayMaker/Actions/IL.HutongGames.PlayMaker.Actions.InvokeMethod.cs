@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine;
 
 namespace IL.HutongGames.PlayMaker.Actions {

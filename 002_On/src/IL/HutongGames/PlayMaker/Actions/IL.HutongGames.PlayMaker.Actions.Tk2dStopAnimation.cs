@@ -6,7 +6,6 @@ using HutongGames.PlayMaker.Actions;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine;
 namespace IL.HutongGames.PlayMaker.Actions {
   /// <summary>

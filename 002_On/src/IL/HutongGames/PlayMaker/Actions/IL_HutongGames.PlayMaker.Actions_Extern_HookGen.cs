@@ -4,7 +4,6 @@
 using System;
 using System.Reflection;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 using HutongGames.PlayMaker;

@@ -1,14 +1,11 @@
 using System;
 using System.Reflection;
-using Modding;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod;
 using MonoMod.Cil;
-using IL.UnityEngine;
-using On.UnityEngine;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using System.Runtime.CompilerServices;

@@ -7,8 +7,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
   using global::System;
   using global::System.Reflection;
   using global::MonoMod.RuntimeDetour.HookGen;
-  using global::MonoMod.Utils;
-  using global::Modding;
   using global::UnityEngine;
   
   /// <summary>

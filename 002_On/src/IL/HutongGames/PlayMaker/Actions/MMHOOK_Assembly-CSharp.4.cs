@@ -6,49 +6,6 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace IL.HutongGames.PlayMaker.Actions
 {
-  /// <summary>
-  /// Exposes IL manipulators for the add-many action: each event rewrites the compiled instructions
-  /// of one method instead of wrapping it, and the change applies to every instance.
-  /// </summary>
-  public static class HashTableAddMany
-  {
-    /// <summary>
-    /// BindingFlags include NonPublic, so the lookup finds Reset whether the action declares it
-    /// public or not; Type.EmptyTypes selects the parameterless overload only.
-    /// </summary>
-    public static event ILContext.Manipulator Reset
-    {
-      // IL-side events are keyed by the matching On-side hook delegate type, so HashTableAddMany's
-      // IL events depend on hook_Reset and its siblings existing under the On namespace for this
-      // same action.
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableAddMany.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableAddMany).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      // Unmodify needs the same delegate instance that was passed to Modify; a fresh lambda with
-      // the same body is a different delegate and removes nothing.
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableAddMany.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableAddMany).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-    }
-
-    public static event ILContext.Manipulator OnEnter
-    {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableAddMany.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableAddMany).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableAddMany.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableAddMany).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-    }
-
-    public static event ILContext.Manipulator AddToHashTable
-    {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableAddMany.hook_AddToHashTable>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableAddMany).GetMethod(nameof (AddToHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableAddMany.hook_AddToHashTable>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableAddMany).GetMethod(nameof (AddToHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-    }
-
-    /// <summary>
-    /// Hooks the parameterless instance constructor, found with GetConstructor rather than
-    /// GetMethod; a handler that skips orig leaves field initializers of the action unrun.
-    /// </summary>
-    public static event ILContext.Manipulator ctor
-    {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableAddMany.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableAddMany).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableAddMany.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableAddMany).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-    }
-  }
 }
 
 namespace On.HutongGames.PlayMaker.Actions

@@ -1,7 +1,4 @@
 using UnityEngine;
-using UnityEngine.Playables;
-using UnityEngine.AI;
-using UnityEngine.Rendering;
 #nullable enable
 namespace IL.HutongGames.PlayMaker.Actions {
     /// <summary>

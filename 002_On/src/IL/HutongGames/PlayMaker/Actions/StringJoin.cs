@@ -4,7 +4,6 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using MonoMod;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using On;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;

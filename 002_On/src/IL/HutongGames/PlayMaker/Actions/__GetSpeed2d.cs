@@ -3,7 +3,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

@@ -15,12 +15,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System.Runtime.CompilerServices;
     using MonoMod;
     using global::UnityEngine;
-    using global::Modding;
     using global::UnityEngine.SceneManagement;
     using global::System.Collections;
     using global::System.Text.RegularExpressions;
     using global::HutongGames.PlayMaker;
-    using global::HutongGames.Utility;
     using global::HutongGames.PlayMaker.Actions;
     using Mono.Cecil;
     using Mono.Cecil.Cil;

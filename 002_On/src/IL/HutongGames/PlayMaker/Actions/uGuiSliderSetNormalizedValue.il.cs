@@ -87,34 +87,4 @@ namespace IL.HutongGames.PlayMaker.Actions {
   }
 }
 namespace On.HutongGames.PlayMaker.Actions {
-  /// <summary>
-  /// Delegate shapes for detours of the normalized-value action; this type declares no events of
-  /// its own, so these signatures serve the IL-side type arguments.
-  /// </summary>
-  public static class uGuiSliderSetNormalizedValue {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Reset(uGuiSliderSetNormalizedValue.orig_Reset orig, global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnEnter(uGuiSliderSetNormalizedValue.orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnUpdate(uGuiSliderSetNormalizedValue.orig_OnUpdate orig, global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_DoSetValue(uGuiSliderSetNormalizedValue.orig_DoSetValue orig, global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnExit(uGuiSliderSetNormalizedValue.orig_OnExit orig, global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(uGuiSliderSetNormalizedValue.orig_ctor orig, global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnUpdate(global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_DoSetValue(global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnExit(global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.uGuiSliderSetNormalizedValue self);
-  }
 }

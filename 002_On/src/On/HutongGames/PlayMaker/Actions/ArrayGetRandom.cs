@@ -8,7 +8,6 @@ namespace On.HutongGames.PlayMaker.Actions {
     using global::System.Runtime.CompilerServices;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using global::HutongGames.PlayMaker;
     using global::HutongGames.PlayMaker.Actions;
     

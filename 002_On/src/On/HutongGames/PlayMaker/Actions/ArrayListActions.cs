@@ -42,17 +42,17 @@ namespace On.HutongGames.PlayMaker.Actions
         /// Overload that takes the proxy object directly instead of the GameObject that holds it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string(global::HutongGames.PlayMaker.Actions.ArrayListActions self, PlayMakerArrayListProxy aProxy, string nameReference);
+        public delegate bool orig_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string(global::HutongGames.PlayMaker.Actions.ArrayListActions self, global::PlayMakerArrayListProxy aProxy, string nameReference);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string(orig_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string orig, global::HutongGames.PlayMaker.Actions.ArrayListActions self, PlayMakerArrayListProxy aProxy, string nameReference);
+        public delegate bool hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string(orig_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string orig, global::HutongGames.PlayMaker.Actions.ArrayListActions self, global::PlayMakerArrayListProxy aProxy, string nameReference);
         /// <summary>
         /// Hooks only the PlayMakerArrayListProxy and string overload. Hooks on the GameObject
         /// overload do not run for calls made to this one.
         /// </summary>
         public static event hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string
         {
-            add => HookEndpointManager.Add<hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.ArrayListActions).GetMethod("SetUpArrayListProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(PlayMakerArrayListProxy), typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.ArrayListActions).GetMethod("SetUpArrayListProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(PlayMakerArrayListProxy), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.ArrayListActions).GetMethod("SetUpArrayListProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayMakerArrayListProxy), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetUpArrayListProxyPointer_PlayMakerArrayListProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.ArrayListActions).GetMethod("SetUpArrayListProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayMakerArrayListProxy), typeof(string) }, null), value);
         }
 
         /// <summary>

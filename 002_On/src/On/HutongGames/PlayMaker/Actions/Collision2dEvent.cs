@@ -4,7 +4,6 @@ using System.Reflection;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using On;
 using UnityEngine;
 namespace On.HutongGames.PlayMaker.Actions

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using Modding;
 using MonoMod;
 using UnityEngine;
 using UObject = UnityEngine.Object;
-using Logger = Modding.Logger;
 
 namespace On.HutongGames.PlayMaker.Actions
 {

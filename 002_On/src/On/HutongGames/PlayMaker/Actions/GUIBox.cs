@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Modding;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using System.Reflection;
-using MonoMod.Utils;
 using System.Reflection.Emit;
 using Language;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;

@@ -1,7 +1,6 @@
 namespace On.HutongGames.PlayMaker.Actions {
     using global::System;
     using global::System.Runtime.CompilerServices;
-    using global::Modding;
     using global::UnityEngine;
     using global::GlobalEnums;
     using global::HutongGames.PlayMaker;
@@ -127,7 +126,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System.Reflection;
     using global::System.Runtime.CompilerServices;
     using global::MonoMod.RuntimeDetour;
-    using global::Modding;
     using global::UnityEngine;
     using global::GlobalEnums;
     using global::HutongGames.PlayMaker;

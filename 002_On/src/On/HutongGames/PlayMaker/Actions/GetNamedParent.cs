@@ -1,4 +1,3 @@
-using Modding;
 using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;

@@ -36,17 +36,17 @@ namespace On.HutongGames.PlayMaker.Actions
         /// Overload that takes a PlayMakerHashTableProxy directly.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string(global::HutongGames.PlayMaker.Actions.HashTableActions self, PlayMakerHashTableProxy aProxy, string nameReference);
+        public delegate bool orig_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string(global::HutongGames.PlayMaker.Actions.HashTableActions self, global::PlayMakerHashTableProxy aProxy, string nameReference);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string(orig_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string orig, global::HutongGames.PlayMaker.Actions.HashTableActions self, PlayMakerHashTableProxy aProxy, string nameReference);
+        public delegate bool hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string(orig_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string orig, global::HutongGames.PlayMaker.Actions.HashTableActions self, global::PlayMakerHashTableProxy aProxy, string nameReference);
         /// <summary>
         /// Hooks on this overload and on the GameObject overload are independent. To cover both
         /// paths, attach to both.
         /// </summary>
         public static event hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string
         {
-            add => HookEndpointManager.Add<hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.HashTableActions).GetMethod("SetUpHashTableProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(PlayMakerHashTableProxy), typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.HashTableActions).GetMethod("SetUpHashTableProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(PlayMakerHashTableProxy), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.HashTableActions).GetMethod("SetUpHashTableProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayMakerHashTableProxy), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetUpHashTableProxyPointer_PlayMakerHashTableProxy_string>(typeof(global::HutongGames.PlayMaker.Actions.HashTableActions).GetMethod("SetUpHashTableProxyPointer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::PlayMakerHashTableProxy), typeof(string) }, null), value);
         }
 
         /// <summary>

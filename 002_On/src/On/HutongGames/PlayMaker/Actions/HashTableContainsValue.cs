@@ -1,4 +1,3 @@
-using Modding;
 using System;
 using System.ComponentModel;
 using System.Reflection;
@@ -96,7 +95,6 @@ namespace IL.HutongGames.PlayMaker.Actions
 	using MonoMod.RuntimeDetour;
 	using MonoMod.Cil;
 	using MonoMod;
-	using Modding;
 	using MonoMod.RuntimeDetour.HookGen;
 	using System.Reflection;
 	using System.ComponentModel;

@@ -8,66 +8,6 @@ using MonoMod.RuntimeDetour.HookGen;
 #pragma warning disable CS1591
 
 namespace On.HutongGames.PlayMaker.Actions {
-    /// <summary>
-    /// This class holds only the delegate types for NextFrameEvent. The IL class below uses them as
-    /// type arguments, so their signatures must match the target methods: no return value, and the
-    /// instance passed as self.
-    /// </summary>
-    public static class NextFrameEvent {
-        /// <summary>
-        /// Delegate type for the On.HutongGames.PlayMaker.Actions.NextFrameEvent.Reset hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The `this` instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::HutongGames.PlayMaker.Actions.NextFrameEvent self);
-        /// <summary>
-        /// Delegate type for the On.HutongGames.PlayMaker.Actions.NextFrameEvent.OnEnter hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The `this` instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.NextFrameEvent self);
-        /// <summary>
-        /// Delegate type for the On.HutongGames.PlayMaker.Actions.NextFrameEvent.OnUpdate hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The `this` instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnUpdate(orig_OnUpdate orig, global::HutongGames.PlayMaker.Actions.NextFrameEvent self);
-        /// <summary>
-        /// Delegate type for the On.HutongGames.PlayMaker.Actions.NextFrameEvent..ctor hook.
-        /// </summary>
-        /// <param name="orig">A delegate which calls the original method.</param>
-        /// <param name="self">The `this` instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HutongGames.PlayMaker.Actions.NextFrameEvent self);
-
-        /// <summary>
-        /// Delegate type to allow calling the original method.
-        /// </summary>
-        /// <param name="self">The `this` instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.NextFrameEvent self);
-        /// <summary>
-        /// Delegate type to allow calling the original method.
-        /// </summary>
-        /// <param name="self">The `this` instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.NextFrameEvent self);
-        /// <summary>
-        /// Delegate type to allow calling the original method.
-        /// </summary>
-        /// <param name="self">The `this` instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnUpdate(global::HutongGames.PlayMaker.Actions.NextFrameEvent self);
-        /// <summary>
-        /// Delegate type to allow calling the original method.
-        /// </summary>
-        /// <param name="self">The `this` instance.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.NextFrameEvent self);
-    }
 }
 namespace IL.HutongGames.PlayMaker.Actions {
     /// <summary>

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using MonoMod;
 using System.Reflection;
 using HutongGames.PlayMaker;

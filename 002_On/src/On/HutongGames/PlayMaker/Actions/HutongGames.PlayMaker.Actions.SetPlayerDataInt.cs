@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Modding;
 using InControl;
 using UnityEngine;
 using UnityEngine.Audio;

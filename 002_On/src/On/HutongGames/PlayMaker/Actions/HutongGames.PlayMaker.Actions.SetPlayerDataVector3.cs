@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Modding;
 using InControl;
 using UnityEngine;
 using UnityEngine.Audio;
@@ -76,28 +75,4 @@ namespace On.HutongGames.PlayMaker.Actions {
 }
 
 namespace IL.HutongGames.PlayMaker.Actions {
-    /// <summary>
-    /// Manipulators rewrite the instructions of these targets rather than wrapping the call.
-    /// Targets come from the same lookups the On class uses.
-    /// </summary>
-    public static class SetPlayerDataVector3 {
-        public static event ILContext.Manipulator Reset {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.hook_Reset>(global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.GetTargetMethod("Reset"), value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.hook_Reset>(global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.GetTargetMethod("Reset"), value);
-        }
-
-        public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.hook_OnEnter>(global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.GetTargetMethod("OnEnter"), value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.hook_OnEnter>(global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.GetTargetMethod("OnEnter"), value);
-        }
-
-        /// <summary>
-        /// Only the parameterless constructor can be modified, since the shared lookup asks for no
-        /// parameters.
-        /// </summary>
-        public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.hook_ctor>(global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.GetTargetConstructor(), value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.hook_ctor>(global::On.HutongGames.PlayMaker.Actions.SetPlayerDataVector3.GetTargetConstructor(), value);
-        }
-    }
 }

@@ -148,10 +148,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		/// bind.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_AnimationEventDelegate(global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self, tk2dSpriteAnimator sprite, tk2dSpriteAnimationClip clip, int frameNum);
+		public delegate void orig_AnimationEventDelegate(global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self, global::tk2dSpriteAnimator sprite, global::tk2dSpriteAnimationClip clip, int frameNum);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_AnimationCompleteDelegate(global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self, tk2dSpriteAnimator sprite, tk2dSpriteAnimationClip clip);
+		public delegate void orig_AnimationCompleteDelegate(global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self, global::tk2dSpriteAnimator sprite, global::tk2dSpriteAnimationClip clip);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self);
@@ -173,10 +173,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public delegate void hook_DoPlayAnimationWithEvents(On.HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents.orig_DoPlayAnimationWithEvents orig, global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_AnimationEventDelegate(On.HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents.orig_AnimationEventDelegate orig, global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self, tk2dSpriteAnimator sprite, tk2dSpriteAnimationClip clip, int frameNum);
+		public delegate void hook_AnimationEventDelegate(On.HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents.orig_AnimationEventDelegate orig, global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self, global::tk2dSpriteAnimator sprite, global::tk2dSpriteAnimationClip clip, int frameNum);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_AnimationCompleteDelegate(On.HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents.orig_AnimationCompleteDelegate orig, global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self, tk2dSpriteAnimator sprite, tk2dSpriteAnimationClip clip);
+		public delegate void hook_AnimationCompleteDelegate(On.HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents.orig_AnimationCompleteDelegate orig, global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self, global::tk2dSpriteAnimator sprite, global::tk2dSpriteAnimationClip clip);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(On.HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents.orig_ctor orig, global::HutongGames.PlayMaker.Actions.Tk2dPlayAnimationWithEvents self);

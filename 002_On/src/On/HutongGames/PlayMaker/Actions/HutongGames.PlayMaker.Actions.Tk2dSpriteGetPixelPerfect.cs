@@ -8,8 +8,6 @@ using MonoMod.Cil;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
-using static MonoMod.Cil.RuntimeILReferenceBag.FastDelegateInvokers;
-using Modding;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using System.Runtime;

@@ -8,7 +8,6 @@ using HutongGames.PlayMaker.Actions;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine;
 namespace On.HutongGames.PlayMaker.Actions {
   /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
-using Modding;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Mono.Cecil;

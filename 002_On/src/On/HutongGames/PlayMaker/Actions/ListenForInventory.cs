@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System.ComponentModel;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
-using Modding;
 using UnityEngine;
 using MonoMod;
 using Mono.Cecil;

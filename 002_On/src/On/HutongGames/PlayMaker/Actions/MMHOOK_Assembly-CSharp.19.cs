@@ -217,7 +217,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System;
     using global::Mono.Cecil.Cil;
     using global::System.Collections.Generic;
-    using global::MonoMod.Utils;
     using global::MonoMod.Cil;
     using global::System.Reflection;
     using global::System.Runtime.CompilerServices;
@@ -510,7 +509,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System;
     using global::Mono.Cecil.Cil;
     using global::System.Collections.Generic;
-    using global::MonoMod.Utils;
     using global::MonoMod.Cil;
     using global::System.Reflection;
     using global::System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using Modding;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,7 +5,6 @@ using System.Reflection;
 using MonoMod;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Logger = Modding.Logger;
 using InControl;
 using MonoMod.RuntimeDetour;
 namespace On.HutongGames.PlayMaker.Actions {

@@ -6,7 +6,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 #pragma warning disable CS1591
 #pragma warning disable CS0108

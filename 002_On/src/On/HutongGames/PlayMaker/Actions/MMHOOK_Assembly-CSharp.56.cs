@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using MonoMod;
-using MonoMod.Utils;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 

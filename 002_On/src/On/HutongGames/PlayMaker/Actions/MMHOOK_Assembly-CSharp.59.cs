@@ -11,7 +11,6 @@ namespace On.HutongGames.PlayMaker.Actions {
     using global::MonoMod.Cil;
     using global::UnityEngine;
     using global::On;
-    using global::Modding;
     
     public static partial class SetLightCookie {
         /// <summary>
@@ -314,7 +313,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::MonoMod.Cil;
     using global::UnityEngine;
     using global::On;
-    using global::Modding;
     
     public static partial class SetLightCookie {
         /// <summary>
@@ -433,78 +431,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetLightFlare.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetLightFlare).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            
-        }
-    
-    }
-    public static partial class SetLightIntensity {
-        /// <summary>
-        /// IL edit for intensity Reset. It is keyed to the On-side hook_Reset delegate of
-        /// SetLightIntensity.
-        /// </summary>
-        public static event global::MonoMod.Cil.ILContext.Manipulator Reset {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            
-        }
-    
-        /// <summary>
-        /// IL edit for intensity OnEnter. The manipulator must be the same instance when it is
-        /// removed.
-        /// </summary>
-        public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            
-        }
-    
-        /// <summary>
-        /// An edit to OnUpdate changes code that may run every frame. Emitted delegates should
-        /// avoid allocation here.
-        /// </summary>
-        public static event global::MonoMod.Cil.ILContext.Manipulator OnUpdate {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            
-        }
-    
-        /// <summary>
-        /// IL edit for DoSetLightIntensity. A change here affects every path that calls this
-        /// method.
-        /// </summary>
-        public static event global::MonoMod.Cil.ILContext.Manipulator DoSetLightIntensity {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_DoSetLightIntensity>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetMethod("DoSetLightIntensity", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_DoSetLightIntensity>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetMethod("DoSetLightIntensity", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            
-        }
-    
-        /// <summary>
-        /// This is the IL counterpart of the intensity constructor hook. It matches only the
-        /// parameterless instance constructor.
-        /// </summary>
-        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetLightIntensity.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetLightIntensity).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0] {  }, null), value);
             }
             
         }

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On.HutongGames.PlayMaker.Actions
 {

@@ -12,15 +12,11 @@ using Quaternion = UnityEngine.Quaternion;
 using Matrix4x4 = UnityEngine.Matrix4x4;
 using Color = UnityEngine.Color;
 using Color32 = UnityEngine.Color32;
-using Ray = UnityEngine.Ray;
 using Bounds = UnityEngine.Bounds;
-using Mathf = UnityEngine.Mathf;
-using RectOffset = UnityEngine.RectOffset;
 using IEnumerator = System.Collections.IEnumerator;
 using HutongGames.PlayMaker;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 #pragma warning disable CS0618 // Type or member is obsolete
 namespace On.HutongGames.PlayMaker.Actions {

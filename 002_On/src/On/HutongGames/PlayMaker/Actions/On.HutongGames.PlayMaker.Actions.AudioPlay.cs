@@ -8,7 +8,6 @@ using UnityEngine;
 using InControl;
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
-using Modding;
 using UnityEngine.SceneManagement;
 using System.Collections.Generic;
 using Steamworks;

@@ -11,7 +11,6 @@ namespace On.HutongGames.PlayMaker.Actions {
 	using global::Mono.Cecil.Cil;
 	using global::MonoMod;
 	using global::MonoMod.Cil;
-	using global::MonoMod.Utils;
 	using global::MonoMod.RuntimeDetour;
 	using global::MonoMod.RuntimeDetour.HookGen;
 

@@ -10,7 +10,6 @@ namespace On.HutongGames.PlayMaker.Actions {
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
     using global::MonoMod.Cil;
-    using global::MonoMod.Utils;
     using global::HutongGames.PlayMaker;
     using global::HutongGames.PlayMaker.Actions;
     
@@ -53,7 +52,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
     using global::MonoMod.Cil;
-    using global::MonoMod.Utils;
     using global::HutongGames.PlayMaker;
     using global::HutongGames.PlayMaker.Actions;
     

@@ -11,7 +11,6 @@ namespace On.HutongGames.PlayMaker.Actions {
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
     using global::MonoMod.Cil;
-    using global::MonoMod.Utils;
     using global::HutongGames.PlayMaker;
     using global::HutongGames.PlayMaker.Actions;
     
@@ -67,7 +66,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
     using global::MonoMod.Cil;
-    using global::MonoMod.Utils;
     using global::HutongGames.PlayMaker;
     using global::HutongGames.PlayMaker.Actions;
     

@@ -7,7 +7,6 @@ namespace On.HutongGames.PlayMaker.Actions {
     using global::System.Linq;
     using global::System.Text;
     using global::System.Threading.Tasks;
-    using global::MonoMod.Utils;
     
     using global::System.ComponentModel;
     /// <summary>

@@ -4,7 +4,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using MonoMod.Utils;
 using System.ComponentModel;
 using System.Collections.Generic;
 using MonoMod;

@@ -4,58 +4,6 @@ namespace On.HutongGames.PlayMaker.Actions {
     using global::System.Reflection;
     using global::MonoMod.RuntimeDetour.HookGen;
 
-    /// <summary>
-    /// Hooks on PlayerDataBoolTest's Reset, OnEnter and parameterless constructor. Each handler
-    /// gets the original as orig and runs in its place, so the original body runs only if the
-    /// handler calls orig.
-    /// </summary>
-    public static class PlayerDataBoolTest {
-        /// <summary>
-        /// The lookup asks for an instance method named Reset with an empty parameter list. If no
-        /// such method exists, GetMethod yields null and that null goes straight to
-        /// HookEndpointManager.
-        /// </summary>
-        public static event hook_Reset Reset {
-            add => HookEndpointManager.Add<hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            // Remove must find the same method and get the same delegate instance that was added.
-            // A new lambda with the same body is a different delegate and will not detach the
-            // hook.
-            remove => HookEndpointManager.Remove<hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-        }
-        /// <summary>
-        /// OnEnter runs when the owning state is entered. A handler that skips orig skips
-        /// everything the action does on entry.
-        /// </summary>
-        public static event hook_OnEnter OnEnter {
-            add => HookEndpointManager.Add<hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-        }
-        /// <summary>
-        /// The empty Type array picks only the parameterless constructor. Constructors with
-        /// parameters are never hooked.
-        /// </summary>
-        public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-        }
-
-        /// <summary>
-        /// EditorBrowsable Never hides the delegate types from IntelliSense only. Code can still
-        /// name them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnter(orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
-    }
 }
 namespace IL.HutongGames.PlayMaker.Actions {
     using MonoMod.Cil;

@@ -3,7 +3,6 @@
 namespace On.HutongGames.PlayMaker.Actions {
     using global::System;
     using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
     using global::System.ComponentModel;
     using global::System.Reflection;
     using global::System.Runtime.CompilerServices;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using HutongGames.PlayMaker;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace On.HutongGames.PlayMaker.Actions
 {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Playables;
-using UnityEngine.AI;
-using UnityEngine.Rendering;
 #nullable enable
 namespace On.HutongGames.PlayMaker.Actions {
     /// <summary>

@@ -6,11 +6,9 @@ using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Modding;
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using Language;
-using JetBrains.Annotations;
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
 

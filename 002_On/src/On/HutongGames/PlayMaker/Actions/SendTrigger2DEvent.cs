@@ -4,7 +4,6 @@ using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -136,10 +135,4 @@ namespace On.HutongGames.PlayMaker.Actions {
     }
 }
 namespace IL.HutongGames.PlayMaker.Actions {
-    /// <summary>
-    /// This class declares no manipulator events, so method-body edits for this action cannot be
-    /// attached through it.
-    /// </summary>
-    public static class SendTrigger2DEvent {
-    }
 }

@@ -1,7 +1,5 @@
-using Modding;
 using System;
 using System.Reflection;
-using Logger = Modding.Logger;
 using UnityEngine;
 using MonoMod;
 using MonoMod.Cil;
@@ -11,9 +9,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using Mono.Cecil.Cil;
 using System.Runtime.CompilerServices;
 using MonoMod.Cil;
-using MonoMod.Utils;
 using System.Reflection.Emit;
-using Modding.Patches;
 using UObject = UnityEngine.Object;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour.HookGen;

@@ -3,7 +3,6 @@ namespace On.HutongGames.PlayMaker.Actions {
     using global::System;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::System.IO;
@@ -124,7 +123,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using global::System;
     using global::MonoMod.RuntimeDetour;
     using global::MonoMod.RuntimeDetour.HookGen;
-    using global::MonoMod.Utils;
     using global::System.Collections.Generic;
     using global::System.Linq;
     using global::System.IO;
@@ -134,68 +132,4 @@ namespace IL.HutongGames.PlayMaker.Actions {
     using System.Reflection.Emit;
     using HutongGames.PlayMaker;
 
-    /// <summary>
-    /// IL counterpart of SetGravity2d. Each event edits the compiled body of the method with the
-    /// same name.
-    /// </summary>
-    public static class SetGravity2d {
-
-        /// <summary>
-        /// The edit is applied on add and undone on remove with the same delegate instance. A
-        /// different instance does not match the edit.
-        /// </summary>
-        public static event ILContext.Manipulator Reset {
-            add {
-                // Keyed by the On hook type of the same method, linking On and IL changes to one
-                // target.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-        }
-
-        public static event ILContext.Manipulator OnEnter {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-        }
-
-        public static event ILContext.Manipulator OnUpdate {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-        }
-
-        /// <summary>
-        /// Rewriting DoSetGravity changes it for every caller, including On hooks that call orig.
-        /// </summary>
-        public static event ILContext.Manipulator DoSetGravity {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_DoSetGravity>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetMethod("DoSetGravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_DoSetGravity>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetMethod("DoSetGravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-        }
-
-        /// <summary>
-        /// Constructor IL includes the base-constructor call. An edit that removes it leaves the
-        /// object without its base state.
-        /// </summary>
-        public static event ILContext.Manipulator ctor {
-            add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-            remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetGravity2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetGravity2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            }
-        }
-    } // class SetGravity2d
 } // namespace IL.HutongGames.PlayMaker.Actions

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using HutongGames.PlayMaker.Actions;
 namespace On.HutongGames.PlayMaker.Actions {
   /// <summary>

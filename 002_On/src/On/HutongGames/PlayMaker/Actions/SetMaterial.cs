@@ -5,7 +5,6 @@ using System.ComponentModel;
 using UnityEngine;
 using MonoMod.RuntimeDetour;
 using System.Reflection;
-using MonoMod.Utils;
 
 namespace On.HutongGames.PlayMaker.Actions {
   /// <summary>

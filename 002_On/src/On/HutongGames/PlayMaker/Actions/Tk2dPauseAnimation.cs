@@ -1,7 +1,6 @@
 namespace On.HutongGames.PlayMaker.Actions {
     using global::System;
     using MonoMod.RuntimeDetour;
-    using MonoMod.Utils;
     using global::System.ComponentModel;
     using global::System.Collections.Generic;
     using global::System.Runtime.CompilerServices;

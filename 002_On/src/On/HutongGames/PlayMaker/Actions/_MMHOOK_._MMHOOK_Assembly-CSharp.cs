@@ -5,7 +5,6 @@ using MonoMod;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -691,78 +690,4 @@ namespace On.HutongGames.PlayMaker.Actions
 }
 namespace IL.HutongGames.PlayMaker.Actions
 {
-    /// <summary>
-    /// ILCursor based hooks for the methods and constructor of HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.
-    /// </summary>
-    public static class GetAnimatorBoneGameObject
-    {
-        /// <summary>
-        /// Can only be used as an event, this static event hooks an @ilcursor modification for this method.
-        /// </summary>
-        public static event ILContext.Manipulator Reset
-        {
-            add
-            {
-                // The On delegate type hook_Reset is the key, so this edit and the Reset detour
-                // target the same method.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-            }
-            remove
-            {
-                // Needs the same manipulator instance that was given to Modify.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-            }
-        }
-
-        /// <summary>
-        /// Can only be used as an event, this static event hooks an @ilcursor modification for this method.
-        /// </summary>
-        public static event ILContext.Manipulator OnEnter
-        {
-            add
-            {
-                // The lookup matches the On OnEnter event for this action.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-            }
-            remove
-            {
-                // Mirrors add.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-            }
-        }
-
-        /// <summary>
-        /// Can only be used as an event, this static event hooks an @ilcursor modification for this method.
-        /// </summary>
-        public static event ILContext.Manipulator GetBoneTransform
-        {
-            add
-            {
-                // Edits GetBoneTransform's instructions. The name string must match the method.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.hook_GetBoneTransform>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject).GetMethod("GetBoneTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-            }
-            remove
-            {
-                // Requires the same manipulator instance that was added.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.hook_GetBoneTransform>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject).GetMethod("GetBoneTransform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-            }
-        }
-
-        /// <summary>
-        /// Can only be used as an event, this static event hooks an @ilcursor modification for this constructor method.
-        /// </summary>
-        public static event ILContext.Manipulator ctor
-        {
-            add
-            {
-                // Targets the parameterless instance constructor's body.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-            }
-            remove
-            {
-                // Mirrors the add accessor.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorBoneGameObject).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{  }, null), value);
-            }
-        }
-    }
 }

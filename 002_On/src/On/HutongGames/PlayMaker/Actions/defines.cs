@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Reflection;
 using MonoMod;
 using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
 using MonoMod.Cil;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

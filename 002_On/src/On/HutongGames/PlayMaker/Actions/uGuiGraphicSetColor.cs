@@ -4,7 +4,6 @@ using System.Reflection;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On.HutongGames.PlayMaker.Actions {
 	/// <summary>
