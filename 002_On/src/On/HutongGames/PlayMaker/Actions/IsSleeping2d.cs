@@ -1,0 +1,100 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.HutongGames.PlayMaker.Actions
+{
+    /// <summary>
+    /// Detour points for the methods of global::HutongGames.PlayMaker.Actions.IsSleeping2d. Each event
+    /// looks its target up by reflection with the same lookup as
+    /// IL.HutongGames.PlayMaker.Actions.IsSleeping2d, so both hook kinds share one endpoint.
+    /// </summary>
+    public static class IsSleeping2d
+    {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DoIsSleeping(global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DoIsSleeping(orig_DoIsSleeping orig, global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnter(orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnUpdate(global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnUpdate(orig_OnUpdate orig, global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Reset(orig_Reset orig, global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HutongGames.PlayMaker.Actions.IsSleeping2d self);
+
+        public static event hook_DoIsSleeping DoIsSleeping
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_DoIsSleeping>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetMethod("DoIsSleeping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_DoIsSleeping>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetMethod("DoIsSleeping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+
+        public static event hook_OnEnter OnEnter
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+
+        public static event hook_OnUpdate OnUpdate
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+
+        public static event hook_Reset Reset
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+
+        public static event hook_ctor ctor
+        {
+            add
+            {
+                HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IsSleeping2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            }
+        }
+    }
+}
