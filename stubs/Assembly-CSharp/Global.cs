@@ -1,5 +1,7 @@
 // Stand-in for the game's Assembly-CSharp: types the hook files name, no game logic.
 
+using System.Runtime.CompilerServices;
+
 public class Achievement { }
 public class AchievementHandler
 {
@@ -381,6 +383,10 @@ public class HealthCocoon
 }
 public class HealthManager
 {
+    // Members used by the example and the tests; NoInlining keeps the detours from being bypassed.
+    public int hp;
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void TakeDamage(HitInstance hitInstance) { hp -= hitInstance.DamageDealt; }
     public class DeathEvent { }
     public class HPScaleGG { }
 }
@@ -398,7 +404,7 @@ public class HeroDetect
 }
 public class HeroPlatformStick { }
 public class HidePromptMarker { }
-public class HitInstance { }
+public class HitInstance { public int DamageDealt; }
 public class HitTaker { }
 public class HiveKnightStinger { }
 public class INIParser { }
@@ -911,7 +917,11 @@ public class tk2dUIProgressBar { }
 public class tk2dUIScrollableArea { }
 public class tk2dUIScrollbar { }
 public class tk2dUISpriteAnimator { }
-public class tk2dUITextInput { }
+public class tk2dUITextInput
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public string FormatTextForDisplay(string text) => text;
+}
 public class tk2dUITime { }
 public class tk2dUIToggleButton { }
 public class tk2dUIToggleButtonGroup { }

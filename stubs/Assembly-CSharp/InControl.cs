@@ -1,5 +1,7 @@
 // Stand-in for the game's Assembly-CSharp: types the hook files name, no game logic.
 
+using System.Runtime.CompilerServices;
+
 namespace InControl
 {
     public class BindingListenOptions { }
@@ -65,7 +67,12 @@ namespace InControl
         public class ButtonMap { }
     }
     public class PS4SimpleInputDeviceManager { }
-    public class PlayerAction { }
+    public class PlayerAction
+    {
+        // Member used by the tests; NoInlining keeps the detours from being bypassed.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool AddBinding(BindingSource binding) => binding != null;
+    }
     public class PlayerActionSet { }
     public class PlayerOneAxisAction { }
     public class PlayerTwoAxisAction { }

@@ -1,5 +1,7 @@
 // Stand-in for the game's Assembly-CSharp: types the hook files name, no game logic.
 
+using System.Runtime.CompilerServices;
+
 namespace UnityEngine.UI
 {
     public class ClearSaveButton { }
@@ -14,6 +16,10 @@ namespace UnityEngine.UI
     public class MenuScroller { }
     public class MenuSelectable
     {
+        // Members used by the tests; NoInlining keeps the detours from being bypassed.
+        public global::UnityEngine.EventSystems.BaseEventData selected;
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void OnSelect(global::UnityEngine.EventSystems.BaseEventData eventData) { selected = eventData; }
         public delegate void OnSelectedEvent(global::UnityEngine.UI.MenuSelectable p1);
     }
     public class MenuStyleSetting { }
