@@ -149,7 +149,7 @@ namespace On.InControl
         /// and namespaces of this file. Its definition does not appear here.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate VibrationMixer hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer(orig_VibrationManager_IVibrationMixerProvider_GetVibrationMixer orig, global::InControl.SwitchSimpleInputDevice self);
+        public delegate global::VibrationMixer hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer(orig_VibrationManager_IVibrationMixerProvider_GetVibrationMixer orig, global::InControl.SwitchSimpleInputDevice self);
 
         /// <summary>
         /// The target is an explicit interface implementation, so its metadata name is the dotted
@@ -215,7 +215,7 @@ namespace On.InControl
         /// interface method receive.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate VibrationMixer orig_VibrationManager_IVibrationMixerProvider_GetVibrationMixer(global::InControl.SwitchSimpleInputDevice self);
+        public delegate global::VibrationMixer orig_VibrationManager_IVibrationMixerProvider_GetVibrationMixer(global::InControl.SwitchSimpleInputDevice self);
 
         /// <summary>
         /// Skipping orig in a ctor hook leaves the constructor body unrun for that instance.

@@ -414,9 +414,9 @@ namespace On.InControl
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_AddAliasControls(orig_AddAliasControls orig, Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InputControl hook_AddControl_InputControlType_string(orig_AddControl_InputControlType_string orig, Device self, InputControlType controlType, string handle);
+		public delegate global::InControl.InputControl hook_AddControl_InputControlType_string(orig_AddControl_InputControlType_string orig, Device self, InputControlType controlType, string handle);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InputControl hook_AddControl_InputControlType_string_float_float(orig_AddControl_InputControlType_string_float_float orig, Device self, InputControlType controlType, string handle, float lowerDeadZone, float upperDeadZone);
+		public delegate global::InControl.InputControl hook_AddControl_InputControlType_string_float_float(orig_AddControl_InputControlType_string_float_float orig, Device self, InputControlType controlType, string handle, float lowerDeadZone, float upperDeadZone);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ClearControls(orig_ClearControls orig, Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -430,13 +430,13 @@ namespace On.InControl
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ExpireControlCache(orig_ExpireControlCache orig, Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InputControl hook_GetControl(orig_GetControl orig, Device self, InputControlType controlType);
+		public delegate global::InControl.InputControl hook_GetControl(orig_GetControl orig, Device self, InputControlType controlType);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InputControl hook_GetControlByName(orig_GetControlByName orig, Device self, string controlName);
+		public delegate global::InControl.InputControl hook_GetControlByName(orig_GetControlByName orig, Device self, string controlName);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnknownDeviceControl hook_GetFirstPressedAnalog(orig_GetFirstPressedAnalog orig, Device self);
+		public delegate global::InControl.UnknownDeviceControl hook_GetFirstPressedAnalog(orig_GetFirstPressedAnalog orig, Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnknownDeviceControl hook_GetFirstPressedButton(orig_GetFirstPressedButton orig, Device self);
+		public delegate global::InControl.UnknownDeviceControl hook_GetFirstPressedButton(orig_GetFirstPressedButton orig, Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate InputControlType hook_GetInputControlTypeByName(orig_GetInputControlTypeByName orig, string inputControlName);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -516,9 +516,9 @@ namespace On.InControl
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_AddAliasControls(Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InputControl orig_AddControl_InputControlType_string(Device self, InputControlType controlType, string handle);
+		public delegate global::InControl.InputControl orig_AddControl_InputControlType_string(Device self, InputControlType controlType, string handle);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InputControl orig_AddControl_InputControlType_string_float_float(Device self, InputControlType controlType, string handle, float lowerDeadZone, float upperDeadZone);
+		public delegate global::InControl.InputControl orig_AddControl_InputControlType_string_float_float(Device self, InputControlType controlType, string handle, float lowerDeadZone, float upperDeadZone);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ClearControls(Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -532,13 +532,13 @@ namespace On.InControl
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ExpireControlCache(Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InputControl orig_GetControl(Device self, InputControlType controlType);
+		public delegate global::InControl.InputControl orig_GetControl(Device self, InputControlType controlType);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate InputControl orig_GetControlByName(Device self, string controlName);
+		public delegate global::InControl.InputControl orig_GetControlByName(Device self, string controlName);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnknownDeviceControl orig_GetFirstPressedAnalog(Device self);
+		public delegate global::InControl.UnknownDeviceControl orig_GetFirstPressedAnalog(Device self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate UnknownDeviceControl orig_GetFirstPressedButton(Device self);
+		public delegate global::InControl.UnknownDeviceControl orig_GetFirstPressedButton(Device self);
 		/// <summary>
 		/// Static target, so there is no instance parameter.
 		/// </summary>

@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_DPadUpMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_DPadUpMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_DPadUpMapping(orig_DPadUpMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_DPadUpMapping(orig_DPadUpMapping orig, int analog);
     }
 }

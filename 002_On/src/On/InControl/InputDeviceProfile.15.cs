@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_LeftStickDownMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_LeftStickDownMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_LeftStickDownMapping(orig_LeftStickDownMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_LeftStickDownMapping(orig_LeftStickDownMapping orig, int analog);
     }
 }

@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_LeftStickLeftMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_LeftStickLeftMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_LeftStickLeftMapping(orig_LeftStickLeftMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_LeftStickLeftMapping(orig_LeftStickLeftMapping orig, int analog);
     }
 }

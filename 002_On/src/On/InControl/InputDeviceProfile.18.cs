@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_LeftStickRightMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_LeftStickRightMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_LeftStickRightMapping(orig_LeftStickRightMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_LeftStickRightMapping(orig_LeftStickRightMapping orig, int analog);
     }
 }

@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_LeftStickUpMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_LeftStickUpMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_LeftStickUpMapping(orig_LeftStickUpMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_LeftStickUpMapping(orig_LeftStickUpMapping orig, int analog);
     }
 }

@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlSource orig_Button(int index);
+        public delegate global::InControl.InputControlSource orig_Button(int index);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlSource hook_Button(orig_Button orig, int index);
+        public delegate global::InControl.InputControlSource hook_Button(orig_Button orig, int index);
     }
 }

@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_LeftTriggerMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_LeftTriggerMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_LeftTriggerMapping(orig_LeftTriggerMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_LeftTriggerMapping(orig_LeftTriggerMapping orig, int analog);
     }
 }

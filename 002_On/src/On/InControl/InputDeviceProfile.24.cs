@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_RightStickDownMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_RightStickDownMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_RightStickDownMapping(orig_RightStickDownMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_RightStickDownMapping(orig_RightStickDownMapping orig, int analog);
     }
 }

@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_RightStickLeftMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_RightStickLeftMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_RightStickLeftMapping(orig_RightStickLeftMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_RightStickLeftMapping(orig_RightStickLeftMapping orig, int analog);
     }
 }

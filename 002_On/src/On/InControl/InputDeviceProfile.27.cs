@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_RightStickRightMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_RightStickRightMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_RightStickRightMapping(orig_RightStickRightMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_RightStickRightMapping(orig_RightStickRightMapping orig, int analog);
     }
 }

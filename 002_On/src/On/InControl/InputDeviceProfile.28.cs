@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_RightStickUpMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_RightStickUpMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_RightStickUpMapping(orig_RightStickUpMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_RightStickUpMapping(orig_RightStickUpMapping orig, int analog);
     }
 }

@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_RightStickUpMapping2(int analog);
+        public delegate global::InControl.InputControlMapping orig_RightStickUpMapping2(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_RightStickUpMapping2(orig_RightStickUpMapping2 orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_RightStickUpMapping2(orig_RightStickUpMapping2 orig, int analog);
     }
 }

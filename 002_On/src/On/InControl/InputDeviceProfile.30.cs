@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_RightTriggerMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_RightTriggerMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_RightTriggerMapping(orig_RightTriggerMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_RightTriggerMapping(orig_RightTriggerMapping orig, int analog);
     }
 }

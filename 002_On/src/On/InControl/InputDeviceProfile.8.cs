@@ -19,8 +19,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_DPadLeftMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_DPadLeftMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_DPadLeftMapping(orig_DPadLeftMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_DPadLeftMapping(orig_DPadLeftMapping orig, int analog);
     }
 }

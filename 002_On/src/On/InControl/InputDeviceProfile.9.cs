@@ -20,8 +20,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping orig_DPadRightMapping(int analog);
+        public delegate global::InControl.InputControlMapping orig_DPadRightMapping(int analog);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlMapping hook_DPadRightMapping(orig_DPadRightMapping orig, int analog);
+        public delegate global::InControl.InputControlMapping hook_DPadRightMapping(orig_DPadRightMapping orig, int analog);
     }
 }

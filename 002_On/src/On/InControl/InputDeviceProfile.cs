@@ -20,8 +20,8 @@ namespace On.InControl
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlSource orig_Analog(int index);
+        public delegate global::InControl.InputControlSource orig_Analog(int index);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate InputControlSource hook_Analog(orig_Analog orig, int index);
+        public delegate global::InControl.InputControlSource hook_Analog(orig_Analog orig, int index);
     }
 }

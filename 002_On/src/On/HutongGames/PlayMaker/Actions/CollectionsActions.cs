@@ -17,13 +17,13 @@ namespace On.HutongGames.PlayMaker.Actions
         /// that calls orig keeps the caller's choice.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PlayMakerHashTableProxy orig_GetHashTableProxyPointer(global::HutongGames.PlayMaker.Actions.CollectionsActions self, GameObject aProxy, string nameReference, bool silent);
+        public delegate global::PlayMakerHashTableProxy orig_GetHashTableProxyPointer(global::HutongGames.PlayMaker.Actions.CollectionsActions self, GameObject aProxy, string nameReference, bool silent);
         /// <summary>
         /// A hook may return a different proxy or null in place of orig's result. Callers then get
         /// that value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PlayMakerHashTableProxy hook_GetHashTableProxyPointer(orig_GetHashTableProxyPointer orig, global::HutongGames.PlayMaker.Actions.CollectionsActions self, GameObject aProxy, string nameReference, bool silent);
+        public delegate global::PlayMakerHashTableProxy hook_GetHashTableProxyPointer(orig_GetHashTableProxyPointer orig, global::HutongGames.PlayMaker.Actions.CollectionsActions self, GameObject aProxy, string nameReference, bool silent);
         /// <summary>
         /// Has no overloads, so the event carries the plain method name. The three-type array still
         /// fixes the exact signature.
@@ -40,9 +40,9 @@ namespace On.HutongGames.PlayMaker.Actions
         /// Same parameters as the table lookup, but it returns a list proxy.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PlayMakerArrayListProxy orig_GetArrayListProxyPointer(global::HutongGames.PlayMaker.Actions.CollectionsActions self, GameObject aProxy, string nameReference, bool silent);
+        public delegate global::PlayMakerArrayListProxy orig_GetArrayListProxyPointer(global::HutongGames.PlayMaker.Actions.CollectionsActions self, GameObject aProxy, string nameReference, bool silent);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PlayMakerArrayListProxy hook_GetArrayListProxyPointer(orig_GetArrayListProxyPointer orig, global::HutongGames.PlayMaker.Actions.CollectionsActions self, GameObject aProxy, string nameReference, bool silent);
+        public delegate global::PlayMakerArrayListProxy hook_GetArrayListProxyPointer(orig_GetArrayListProxyPointer orig, global::HutongGames.PlayMaker.Actions.CollectionsActions self, GameObject aProxy, string nameReference, bool silent);
         /// <summary>
         /// The lookup is separate from the table one. A hook here does not affect
         /// GetHashTableProxyPointer.
