@@ -125,27 +125,43 @@ namespace On
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ActivateTestingCheats(orig_ActivateTestingCheats orig, global::GameManager self);
+
+        public static event hook_ActivateTestingCheats ActivateTestingCheats { add => HookEndpointManager.Add<hook_ActivateTestingCheats>(typeof(global::GameManager).GetMethod("ActivateTestingCheats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_ActivateTestingCheats>(typeof(global::GameManager).GetMethod("ActivateTestingCheats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddToBenchList(orig_AddToBenchList orig, global::GameManager self);
+
+        public static event hook_AddToBenchList AddToBenchList { add => HookEndpointManager.Add<hook_AddToBenchList>(typeof(global::GameManager).GetMethod("AddToBenchList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_AddToBenchList>(typeof(global::GameManager).GetMethod("AddToBenchList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddToCocoonList(orig_AddToCocoonList orig, global::GameManager self);
+
+        public static event hook_AddToCocoonList AddToCocoonList { add => HookEndpointManager.Add<hook_AddToCocoonList>(typeof(global::GameManager).GetMethod("AddToCocoonList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_AddToCocoonList>(typeof(global::GameManager).GetMethod("AddToCocoonList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddToDreamPlantCList(orig_AddToDreamPlantCList orig, global::GameManager self);
+
+        public static event hook_AddToDreamPlantCList AddToDreamPlantCList { add => HookEndpointManager.Add<hook_AddToDreamPlantCList>(typeof(global::GameManager).GetMethod("AddToDreamPlantCList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_AddToDreamPlantCList>(typeof(global::GameManager).GetMethod("AddToDreamPlantCList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddToDreamPlantList(orig_AddToDreamPlantList orig, global::GameManager self);
+
+        public static event hook_AddToDreamPlantList AddToDreamPlantList { add => HookEndpointManager.Add<hook_AddToDreamPlantList>(typeof(global::GameManager).GetMethod("AddToDreamPlantList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_AddToDreamPlantList>(typeof(global::GameManager).GetMethod("AddToDreamPlantList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddToFlameList(orig_AddToFlameList orig, global::GameManager self);
+
+        public static event hook_AddToFlameList AddToFlameList { add => HookEndpointManager.Add<hook_AddToFlameList>(typeof(global::GameManager).GetMethod("AddToFlameList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_AddToFlameList>(typeof(global::GameManager).GetMethod("AddToFlameList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddToGrubList(orig_AddToGrubList orig, global::GameManager self);
+
+        public static event hook_AddToGrubList AddToGrubList { add => HookEndpointManager.Add<hook_AddToGrubList>(typeof(global::GameManager).GetMethod("AddToGrubList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_AddToGrubList>(typeof(global::GameManager).GetMethod("AddToGrubList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddToScenesVisited(orig_AddToScenesVisited orig, global::GameManager self, string scene);
+
+        public static event hook_AddToScenesVisited AddToScenesVisited { add => HookEndpointManager.Add<hook_AddToScenesVisited>(typeof(global::GameManager).GetMethod("AddToScenesVisited", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_AddToScenesVisited>(typeof(global::GameManager).GetMethod("AddToScenesVisited", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ApplyNativeInput(orig_ApplyNativeInput orig, global::GameManager self);
@@ -155,9 +171,13 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AwardAchievement(orig_AwardAchievement orig, global::GameManager self, string key);
+
+        public static event hook_AwardAchievement AwardAchievement { add => HookEndpointManager.Add<hook_AwardAchievement>(typeof(global::GameManager).GetMethod("AwardAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_AwardAchievement>(typeof(global::GameManager).GetMethod("AwardAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AwardQueuedAchievements(orig_AwardQueuedAchievements orig, global::GameManager self);
+
+        public static event hook_AwardQueuedAchievements AwardQueuedAchievements { add => HookEndpointManager.Add<hook_AwardQueuedAchievements>(typeof(global::GameManager).GetMethod("AwardQueuedAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_AwardQueuedAchievements>(typeof(global::GameManager).GetMethod("AwardQueuedAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_BeginScene(orig_BeginScene orig, global::GameManager self);
@@ -179,27 +199,39 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckAllMaps(orig_CheckAllMaps orig, global::GameManager self);
+
+        public static event hook_CheckAllMaps CheckAllMaps { add => HookEndpointManager.Add<hook_CheckAllMaps>(typeof(global::GameManager).GetMethod("CheckAllMaps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_CheckAllMaps>(typeof(global::GameManager).GetMethod("CheckAllMaps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckBanishmentAchievement(orig_CheckBanishmentAchievement orig, global::GameManager self);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckCharmAchievements(orig_CheckCharmAchievements orig, global::GameManager self);
+
+        public static event hook_CheckCharmAchievements CheckCharmAchievements { add => HookEndpointManager.Add<hook_CheckCharmAchievements>(typeof(global::GameManager).GetMethod("CheckCharmAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_CheckCharmAchievements>(typeof(global::GameManager).GetMethod("CheckCharmAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckGrubAchievements(orig_CheckGrubAchievements orig, global::GameManager self);
+
+        public static event hook_CheckGrubAchievements CheckGrubAchievements { add => HookEndpointManager.Add<hook_CheckGrubAchievements>(typeof(global::GameManager).GetMethod("CheckGrubAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_CheckGrubAchievements>(typeof(global::GameManager).GetMethod("CheckGrubAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckJournalAchievements(orig_CheckJournalAchievements orig, global::GameManager self);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckMapAchievement(orig_CheckMapAchievement orig, global::GameManager self);
+
+        public static event hook_CheckMapAchievement CheckMapAchievement { add => HookEndpointManager.Add<hook_CheckMapAchievement>(typeof(global::GameManager).GetMethod("CheckMapAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_CheckMapAchievement>(typeof(global::GameManager).GetMethod("CheckMapAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckStagStationAchievements(orig_CheckStagStationAchievements orig, global::GameManager self);
+
+        public static event hook_CheckStagStationAchievements CheckStagStationAchievements { add => HookEndpointManager.Add<hook_CheckStagStationAchievements>(typeof(global::GameManager).GetMethod("CheckStagStationAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_CheckStagStationAchievements>(typeof(global::GameManager).GetMethod("CheckStagStationAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ClearAllAchievements(orig_ClearAllAchievements orig, global::GameManager self);
+
+        public static event hook_ClearAllAchievements ClearAllAchievements { add => HookEndpointManager.Add<hook_ClearAllAchievements>(typeof(global::GameManager).GetMethod("ClearAllAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_ClearAllAchievements>(typeof(global::GameManager).GetMethod("ClearAllAchievements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         /// <summary>
         /// The result arrives through the callback rather than a return value; a hook that skips
@@ -219,12 +251,18 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CountCharms(orig_CountCharms orig, global::GameManager self);
+
+        public static event hook_CountCharms CountCharms { add => HookEndpointManager.Add<hook_CountCharms>(typeof(global::GameManager).GetMethod("CountCharms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_CountCharms>(typeof(global::GameManager).GetMethod("CountCharms", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CountGameCompletion(orig_CountGameCompletion orig, global::GameManager self);
+
+        public static event hook_CountGameCompletion CountGameCompletion { add => HookEndpointManager.Add<hook_CountGameCompletion>(typeof(global::GameManager).GetMethod("CountGameCompletion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_CountGameCompletion>(typeof(global::GameManager).GetMethod("CountGameCompletion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CountJournalEntries(orig_CountJournalEntries orig, global::GameManager self);
+
+        public static event hook_CountJournalEntries CountJournalEntries { add => HookEndpointManager.Add<hook_CountJournalEntries>(typeof(global::GameManager).GetMethod("CountJournalEntries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_CountJournalEntries>(typeof(global::GameManager).GetMethod("CountJournalEntries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_DecrementPlayerDataInt(orig_DecrementPlayerDataInt orig, global::GameManager self, string intName);
@@ -244,6 +282,8 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_EndSoulLimiter(orig_EndSoulLimiter orig, global::GameManager self);
+
+        public static event hook_EndSoulLimiter EndSoulLimiter { add => HookEndpointManager.Add<hook_EndSoulLimiter>(typeof(global::GameManager).GetMethod("EndSoulLimiter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_EndSoulLimiter>(typeof(global::GameManager).GetMethod("EndSoulLimiter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         /// <summary>
         /// The callback carries the outcome, so a hook must invoke it exactly as the original
@@ -257,6 +297,8 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_EquipCharm(orig_EquipCharm orig, global::GameManager self, int charmNum);
+
+        public static event hook_EquipCharm EquipCharm { add => HookEndpointManager.Add<hook_EquipCharm>(typeof(global::GameManager).GetMethod("EquipCharm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); remove => HookEndpointManager.Remove<hook_EquipCharm>(typeof(global::GameManager).GetMethod("EquipCharm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_FadeSceneIn(orig_FadeSceneIn orig, global::GameManager self);
@@ -305,6 +347,8 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_GetAllPowerups(orig_GetAllPowerups orig, global::GameManager self);
+
+        public static event hook_GetAllPowerups GetAllPowerups { add => HookEndpointManager.Add<hook_GetAllPowerups>(typeof(global::GameManager).GetMethod("GetAllPowerups", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_GetAllPowerups>(typeof(global::GameManager).GetMethod("GetAllPowerups", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         /// <summary>
         /// Static target with no instance argument; the hook sees only the full scene name.
@@ -329,24 +373,36 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_GetIsSceneVisited(orig_GetIsSceneVisited orig, global::GameManager self, string scene);
+
+        public static event hook_GetIsSceneVisited GetIsSceneVisited { add => HookEndpointManager.Add<hook_GetIsSceneVisited>(typeof(global::GameManager).GetMethod("GetIsSceneVisited", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_GetIsSceneVisited>(typeof(global::GameManager).GetMethod("GetIsSceneVisited", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string hook_GetLanguageAsString(orig_GetLanguageAsString orig, global::GameManager self);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_GetPlayerDataBool(orig_GetPlayerDataBool orig, global::GameManager self, string boolName);
+
+        public static event hook_GetPlayerDataBool GetPlayerDataBool { add => HookEndpointManager.Add<hook_GetPlayerDataBool>(typeof(global::GameManager).GetMethod("GetPlayerDataBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_GetPlayerDataBool>(typeof(global::GameManager).GetMethod("GetPlayerDataBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetPlayerDataFloat(orig_GetPlayerDataFloat orig, global::GameManager self, string floatName);
+
+        public static event hook_GetPlayerDataFloat GetPlayerDataFloat { add => HookEndpointManager.Add<hook_GetPlayerDataFloat>(typeof(global::GameManager).GetMethod("GetPlayerDataFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_GetPlayerDataFloat>(typeof(global::GameManager).GetMethod("GetPlayerDataFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_GetPlayerDataInt(orig_GetPlayerDataInt orig, global::GameManager self, string intName);
+
+        public static event hook_GetPlayerDataInt GetPlayerDataInt { add => HookEndpointManager.Add<hook_GetPlayerDataInt>(typeof(global::GameManager).GetMethod("GetPlayerDataInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_GetPlayerDataInt>(typeof(global::GameManager).GetMethod("GetPlayerDataInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string hook_GetPlayerDataString(orig_GetPlayerDataString orig, global::GameManager self, string stringName);
+
+        public static event hook_GetPlayerDataString GetPlayerDataString { add => HookEndpointManager.Add<hook_GetPlayerDataString>(typeof(global::GameManager).GetMethod("GetPlayerDataString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_GetPlayerDataString>(typeof(global::GameManager).GetMethod("GetPlayerDataString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Vector3 hook_GetPlayerDataVector3(orig_GetPlayerDataVector3 orig, global::GameManager self, string vectorName);
+
+        public static event hook_GetPlayerDataVector3 GetPlayerDataVector3 { add => HookEndpointManager.Add<hook_GetPlayerDataVector3>(typeof(global::GameManager).GetMethod("GetPlayerDataVector3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_GetPlayerDataVector3>(typeof(global::GameManager).GetMethod("GetPlayerDataVector3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         /// <summary>
         /// Stats are delivered asynchronously through the callback; a replacement must call it to
@@ -395,6 +451,8 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_HideSaveIcon(orig_HideSaveIcon orig, global::GameManager self);
+
+        public static event hook_HideSaveIcon HideSaveIcon { add => HookEndpointManager.Add<hook_HideSaveIcon>(typeof(global::GameManager).GetMethod("HideSaveIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_HideSaveIcon>(typeof(global::GameManager).GetMethod("HideSaveIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         
         /// <summary>
         /// The timer is passed by reference, so a hook can change the value both before and after
@@ -411,6 +469,8 @@ namespace On
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_IsAchievementAwarded(orig_IsAchievementAwarded orig, global::GameManager self, string key);
+
+        public static event hook_IsAchievementAwarded IsAchievementAwarded { add => HookEndpointManager.Add<hook_IsAchievementAwarded>(typeof(global::GameManager).GetMethod("IsAchievementAwarded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); remove => HookEndpointManager.Remove<hook_IsAchievementAwarded>(typeof(global::GameManager).GetMethod("IsAchievementAwarded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_IsBetaEndScene(orig_IsBetaEndScene orig, global::GameManager self);

@@ -57,6 +57,8 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_QueueAchievement(orig_QueueAchievement orig, global::GameManager self, string key);
 
+        public static event hook_QueueAchievement QueueAchievement { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QueueAchievement>(typeof(global::GameManager).GetMethod("QueueAchievement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueueAchievement>(typeof(global::GameManager).GetMethod("QueueAchievement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator hook_QuitGame(orig_QuitGame orig, global::GameManager self);
 
@@ -69,6 +71,8 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RefreshOvercharm(orig_RefreshOvercharm orig, global::GameManager self);
 
+        public static event hook_RefreshOvercharm RefreshOvercharm { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RefreshOvercharm>(typeof(global::GameManager).GetMethod("RefreshOvercharm", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RefreshOvercharm>(typeof(global::GameManager).GetMethod("RefreshOvercharm", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RefreshParticleSystems(orig_RefreshParticleSystems orig, global::GameManager self);
 
@@ -77,6 +81,8 @@ namespace On
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ResetGameTimer(orig_ResetGameTimer orig, global::GameManager self);
+
+        public static event hook_ResetGameTimer ResetGameTimer { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetGameTimer>(typeof(global::GameManager).GetMethod("ResetGameTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetGameTimer>(typeof(global::GameManager).GetMethod("ResetGameTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ResetSemiPersistentItems(orig_ResetSemiPersistentItems orig, global::GameManager self);
@@ -122,6 +128,8 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SaveGame_Action1(orig_SaveGame_Action1 orig, global::GameManager self, global::System.Action<bool> callback);
 
+        public static event hook_SaveGame_Action1 SaveGame_Action1 { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SaveGame_Action1>(typeof(global::GameManager).GetMethod("SaveGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action<bool>) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SaveGame_Action1>(typeof(global::GameManager).GetMethod("SaveGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action<bool>) }, null), value); }
+
         /// <summary>
         /// saveSlot and callback are forwarded as given. A hook that redirects the slot should
         /// change saveSlot before calling orig rather than after.
@@ -138,11 +146,15 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetCurrentMapZoneAsRespawn(orig_SetCurrentMapZoneAsRespawn orig, global::GameManager self);
 
+        public static event hook_SetCurrentMapZoneAsRespawn SetCurrentMapZoneAsRespawn { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrentMapZoneAsRespawn>(typeof(global::GameManager).GetMethod("SetCurrentMapZoneAsRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrentMapZoneAsRespawn>(typeof(global::GameManager).GetMethod("SetCurrentMapZoneAsRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetGameMap(orig_SetGameMap orig, global::GameManager self, global::UnityEngine.GameObject go_gameMap);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetMapZoneToSpecific(orig_SetMapZoneToSpecific orig, global::GameManager self, string mapZone);
+
+        public static event hook_SetMapZoneToSpecific SetMapZoneToSpecific { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMapZoneToSpecific>(typeof(global::GameManager).GetMethod("SetMapZoneToSpecific", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMapZoneToSpecific>(typeof(global::GameManager).GetMethod("SetMapZoneToSpecific", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
 
         /// <summary>
         /// The SetPlayerData* family is split by value type: bool, float, int, string and Vector3.
@@ -162,6 +174,8 @@ namespace On
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetPlayerDataVector3(orig_SetPlayerDataVector3 orig, global::GameManager self, string vectorName, global::UnityEngine.Vector3 value);
+
+        public static event hook_SetPlayerDataVector3 SetPlayerDataVector3 { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPlayerDataVector3>(typeof(global::GameManager).GetMethod("SetPlayerDataVector3", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.Vector3) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPlayerDataVector3>(typeof(global::GameManager).GetMethod("SetPlayerDataVector3", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::UnityEngine.Vector3) }, null), value); }
 
         /// <summary>
         /// newState can be rewritten before orig is called. Skipping orig leaves the previous state
@@ -213,6 +227,8 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ShowSaveIcon(orig_ShowSaveIcon orig, global::GameManager self);
 
+        public static event hook_ShowSaveIcon ShowSaveIcon { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShowSaveIcon>(typeof(global::GameManager).GetMethod("ShowSaveIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowSaveIcon>(typeof(global::GameManager).GetMethod("ShowSaveIcon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SkipCutscene(orig_SkipCutscene orig, global::GameManager self);
 
@@ -236,6 +252,8 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StartSoulLimiter(orig_StartSoulLimiter orig, global::GameManager self);
 
+        public static event hook_StartSoulLimiter StartSoulLimiter { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartSoulLimiter>(typeof(global::GameManager).GetMethod("StartSoulLimiter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartSoulLimiter>(typeof(global::GameManager).GetMethod("StartSoulLimiter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         /// <summary>
         /// The StoryRecord_* hooks each carry only the arguments of their own routine, and several
         /// carry none beyond self.
@@ -243,74 +261,122 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_acquired(orig_StoryRecord_acquired orig, global::GameManager self, string item);
 
+        public static event hook_StoryRecord_acquired StoryRecord_acquired { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_acquired>(typeof(global::GameManager).GetMethod("StoryRecord_acquired", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_acquired>(typeof(global::GameManager).GetMethod("StoryRecord_acquired", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_bankDeposit(orig_StoryRecord_bankDeposit orig, global::GameManager self, int amount);
+
+        public static event hook_StoryRecord_bankDeposit StoryRecord_bankDeposit { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_bankDeposit>(typeof(global::GameManager).GetMethod("StoryRecord_bankDeposit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_bankDeposit>(typeof(global::GameManager).GetMethod("StoryRecord_bankDeposit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_bankWithdraw(orig_StoryRecord_bankWithdraw orig, global::GameManager self, int amount);
 
+        public static event hook_StoryRecord_bankWithdraw StoryRecord_bankWithdraw { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_bankWithdraw>(typeof(global::GameManager).GetMethod("StoryRecord_bankWithdraw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_bankWithdraw>(typeof(global::GameManager).GetMethod("StoryRecord_bankWithdraw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_bought(orig_StoryRecord_bought orig, global::GameManager self, string item);
+
+        public static event hook_StoryRecord_bought StoryRecord_bought { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_bought>(typeof(global::GameManager).GetMethod("StoryRecord_bought", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_bought>(typeof(global::GameManager).GetMethod("StoryRecord_bought", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_boughtCorniferMap(orig_StoryRecord_boughtCorniferMap orig, global::GameManager self, string map);
 
+        public static event hook_StoryRecord_boughtCorniferMap StoryRecord_boughtCorniferMap { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_boughtCorniferMap>(typeof(global::GameManager).GetMethod("StoryRecord_boughtCorniferMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_boughtCorniferMap>(typeof(global::GameManager).GetMethod("StoryRecord_boughtCorniferMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_charmEquipped(orig_StoryRecord_charmEquipped orig, global::GameManager self, string charmName);
+
+        public static event hook_StoryRecord_charmEquipped StoryRecord_charmEquipped { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_charmEquipped>(typeof(global::GameManager).GetMethod("StoryRecord_charmEquipped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_charmEquipped>(typeof(global::GameManager).GetMethod("StoryRecord_charmEquipped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_charmsChanged(orig_StoryRecord_charmsChanged orig, global::GameManager self);
 
+        public static event hook_StoryRecord_charmsChanged StoryRecord_charmsChanged { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_charmsChanged>(typeof(global::GameManager).GetMethod("StoryRecord_charmsChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_charmsChanged>(typeof(global::GameManager).GetMethod("StoryRecord_charmsChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_death(orig_StoryRecord_death orig, global::GameManager self);
+
+        public static event hook_StoryRecord_death StoryRecord_death { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_death>(typeof(global::GameManager).GetMethod("StoryRecord_death", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_death>(typeof(global::GameManager).GetMethod("StoryRecord_death", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_defeated(orig_StoryRecord_defeated orig, global::GameManager self, string defeated);
 
+        public static event hook_StoryRecord_defeated StoryRecord_defeated { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_defeated>(typeof(global::GameManager).GetMethod("StoryRecord_defeated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_defeated>(typeof(global::GameManager).GetMethod("StoryRecord_defeated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_defeatedShade(orig_StoryRecord_defeatedShade orig, global::GameManager self);
+
+        public static event hook_StoryRecord_defeatedShade StoryRecord_defeatedShade { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_defeatedShade>(typeof(global::GameManager).GetMethod("StoryRecord_defeatedShade", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_defeatedShade>(typeof(global::GameManager).GetMethod("StoryRecord_defeatedShade", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_discoveredArea(orig_StoryRecord_discoveredArea orig, global::GameManager self, string areaName);
 
+        public static event hook_StoryRecord_discoveredArea StoryRecord_discoveredArea { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_discoveredArea>(typeof(global::GameManager).GetMethod("StoryRecord_discoveredArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_discoveredArea>(typeof(global::GameManager).GetMethod("StoryRecord_discoveredArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_heartPiece(orig_StoryRecord_heartPiece orig, global::GameManager self);
+
+        public static event hook_StoryRecord_heartPiece StoryRecord_heartPiece { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_heartPiece>(typeof(global::GameManager).GetMethod("StoryRecord_heartPiece", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_heartPiece>(typeof(global::GameManager).GetMethod("StoryRecord_heartPiece", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_jiji(orig_StoryRecord_jiji orig, global::GameManager self);
 
+        public static event hook_StoryRecord_jiji StoryRecord_jiji { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_jiji>(typeof(global::GameManager).GetMethod("StoryRecord_jiji", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_jiji>(typeof(global::GameManager).GetMethod("StoryRecord_jiji", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_maxHealthUp(orig_StoryRecord_maxHealthUp orig, global::GameManager self);
+
+        public static event hook_StoryRecord_maxHealthUp StoryRecord_maxHealthUp { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_maxHealthUp>(typeof(global::GameManager).GetMethod("StoryRecord_maxHealthUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_maxHealthUp>(typeof(global::GameManager).GetMethod("StoryRecord_maxHealthUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_maxSoulUp(orig_StoryRecord_maxSoulUp orig, global::GameManager self);
 
+        public static event hook_StoryRecord_maxSoulUp StoryRecord_maxSoulUp { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_maxSoulUp>(typeof(global::GameManager).GetMethod("StoryRecord_maxSoulUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_maxSoulUp>(typeof(global::GameManager).GetMethod("StoryRecord_maxSoulUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_quit(orig_StoryRecord_quit orig, global::GameManager self);
+
+        public static event hook_StoryRecord_quit StoryRecord_quit { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_quit>(typeof(global::GameManager).GetMethod("StoryRecord_quit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_quit>(typeof(global::GameManager).GetMethod("StoryRecord_quit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_rescueGrub(orig_StoryRecord_rescueGrub orig, global::GameManager self);
 
+        public static event hook_StoryRecord_rescueGrub StoryRecord_rescueGrub { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_rescueGrub>(typeof(global::GameManager).GetMethod("StoryRecord_rescueGrub", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_rescueGrub>(typeof(global::GameManager).GetMethod("StoryRecord_rescueGrub", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_rest(orig_StoryRecord_rest orig, global::GameManager self);
+
+        public static event hook_StoryRecord_rest StoryRecord_rest { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_rest>(typeof(global::GameManager).GetMethod("StoryRecord_rest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_rest>(typeof(global::GameManager).GetMethod("StoryRecord_rest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_rodeStag(orig_StoryRecord_rodeStag orig, global::GameManager self, string dest);
 
+        public static event hook_StoryRecord_rodeStag StoryRecord_rodeStag { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_rodeStag>(typeof(global::GameManager).GetMethod("StoryRecord_rodeStag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_rodeStag>(typeof(global::GameManager).GetMethod("StoryRecord_rodeStag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_soulPiece(orig_StoryRecord_soulPiece orig, global::GameManager self);
+
+        public static event hook_StoryRecord_soulPiece StoryRecord_soulPiece { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_soulPiece>(typeof(global::GameManager).GetMethod("StoryRecord_soulPiece", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_soulPiece>(typeof(global::GameManager).GetMethod("StoryRecord_soulPiece", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_start(orig_StoryRecord_start orig, global::GameManager self);
 
+        public static event hook_StoryRecord_start StoryRecord_start { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_start>(typeof(global::GameManager).GetMethod("StoryRecord_start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_start>(typeof(global::GameManager).GetMethod("StoryRecord_start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_travelledToArea(orig_StoryRecord_travelledToArea orig, global::GameManager self, string areaName);
+
+        public static event hook_StoryRecord_travelledToArea StoryRecord_travelledToArea { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_travelledToArea>(typeof(global::GameManager).GetMethod("StoryRecord_travelledToArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_travelledToArea>(typeof(global::GameManager).GetMethod("StoryRecord_travelledToArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_upgradeNail(orig_StoryRecord_upgradeNail orig, global::GameManager self);
 
+        public static event hook_StoryRecord_upgradeNail StoryRecord_upgradeNail { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_upgradeNail>(typeof(global::GameManager).GetMethod("StoryRecord_upgradeNail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_upgradeNail>(typeof(global::GameManager).GetMethod("StoryRecord_upgradeNail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StoryRecord_visited(orig_StoryRecord_visited orig, global::GameManager self, string visited);
+
+        public static event hook_StoryRecord_visited StoryRecord_visited { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StoryRecord_visited>(typeof(global::GameManager).GetMethod("StoryRecord_visited", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StoryRecord_visited>(typeof(global::GameManager).GetMethod("StoryRecord_visited", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_TimePasses(orig_TimePasses orig, global::GameManager self);
@@ -325,11 +391,15 @@ namespace On
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UnequipCharm(orig_UnequipCharm orig, global::GameManager self, int charmNum);
 
+        public static event hook_UnequipCharm UnequipCharm { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnequipCharm>(typeof(global::GameManager).GetMethod("UnequipCharm", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnequipCharm>(typeof(global::GameManager).GetMethod("UnequipCharm", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value); }
+
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::GameManager self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateBlueHealth(orig_UpdateBlueHealth orig, global::GameManager self);
+
+        public static event hook_UpdateBlueHealth UpdateBlueHealth { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateBlueHealth>(typeof(global::GameManager).GetMethod("UpdateBlueHealth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateBlueHealth>(typeof(global::GameManager).GetMethod("UpdateBlueHealth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateEngagement(orig_UpdateEngagement orig, global::GameManager self);
@@ -340,6 +410,8 @@ namespace On
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdateGameMap(orig_UpdateGameMap orig, global::GameManager self);
+
+        public static event hook_UpdateGameMap UpdateGameMap { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateGameMap>(typeof(global::GameManager).GetMethod("UpdateGameMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateGameMap>(typeof(global::GameManager).GetMethod("UpdateGameMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateSceneName(orig_UpdateSceneName orig, global::GameManager self);

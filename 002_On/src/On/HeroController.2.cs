@@ -33,6 +33,15 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ResetAirMoves(orig_ResetAirMoves orig, global::HeroController self);
 
+        public static event hook_ResetAirMoves ResetAirMoves {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetAirMoves>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ResetAirMoves", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetAirMoves>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ResetAirMoves", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ResetAttacks(orig_ResetAttacks orig, global::HeroController self);
 
@@ -72,8 +81,26 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SceneInit(orig_SceneInit orig, global::HeroController self);
 
+        public static event hook_SceneInit SceneInit {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SceneInit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SceneInit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetBackOnGround(orig_SetBackOnGround orig, global::HeroController self);
+
+        public static event hook_SetBackOnGround SetBackOnGround {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBackOnGround>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetBackOnGround", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBackOnGround>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetBackOnGround", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// The strings are passed through to the original as given. The hook sees the caller's
@@ -82,6 +109,15 @@ namespace On {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetBenchRespawn(orig_SetBenchRespawn orig, global::HeroController self, string spawnMarker, string sceneName, int spawnType, bool facingRight);
+
+        public static event hook_SetBenchRespawn SetBenchRespawn {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBenchRespawn>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetBenchRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int), typeof(bool) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBenchRespawn>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetBenchRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int), typeof(bool) }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// stateName selects which state the original changes. Rewriting it in a hook redirects the
@@ -93,8 +129,26 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetConveyorSpeed(orig_SetConveyorSpeed orig, global::HeroController self, float speed);
 
+        public static event hook_SetConveyorSpeed SetConveyorSpeed {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetConveyorSpeed>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetConveyorSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetConveyorSpeed>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetConveyorSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetConveyorSpeedV(orig_SetConveyorSpeedV orig, global::HeroController self, float speed);
+
+        public static event hook_SetConveyorSpeedV SetConveyorSpeedV {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetConveyorSpeedV>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetConveyorSpeedV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetConveyorSpeedV>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetConveyorSpeedV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetDamageModeFSM(orig_SetDamageModeFSM orig, global::HeroController self, int invincibilityType);
@@ -118,6 +172,15 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetDarkness(orig_SetDarkness orig, global::HeroController self, int darkness);
 
+        public static event hook_SetDarkness SetDarkness {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDarkness>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetDarkness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDarkness>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetDarkness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         /// <summary>
         /// Vector3 is a value type, so changing position inside the hook affects the original only
         /// if the changed value is the one passed to orig.
@@ -125,8 +188,26 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetHazardRespawn(orig_SetHazardRespawn orig, global::HeroController self, global::UnityEngine.Vector3 position, bool facingRight);
 
+        public static event hook_SetHazardRespawn SetHazardRespawn {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHazardRespawn>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetHazardRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Vector3), typeof(bool) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHazardRespawn>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetHazardRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Vector3), typeof(bool) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetHeroParent(orig_SetHeroParent orig, global::HeroController self, global::UnityEngine.Transform newParent);
+
+        public static event hook_SetHeroParent SetHeroParent {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHeroParent>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetHeroParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Transform) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHeroParent>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetHeroParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Transform) }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// amount reaches SetMPCharge only through orig. Clamping or rewriting it here changes what
@@ -138,20 +219,74 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetQuakeExit(orig_SetQuakeExit orig, global::HeroController self);
 
+        public static event hook_SetQuakeExit SetQuakeExit {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetQuakeExit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetQuakeExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetQuakeExit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetQuakeExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetStartWithAttack(orig_SetStartWithAttack orig, global::HeroController self);
+
+        public static event hook_SetStartWithAttack SetStartWithAttack {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithAttack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithAttack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetStartWithDash(orig_SetStartWithDash orig, global::HeroController self);
 
+        public static event hook_SetStartWithDash SetStartWithDash {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetStartWithFullJump(orig_SetStartWithFullJump orig, global::HeroController self);
+
+        public static event hook_SetStartWithFullJump SetStartWithFullJump {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithFullJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithFullJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithFullJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithFullJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetStartWithJump(orig_SetStartWithJump orig, global::HeroController self);
 
+        public static event hook_SetStartWithJump SetStartWithJump {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetStartWithWallslide(orig_SetStartWithWallslide orig, global::HeroController self);
+
+        public static event hook_SetStartWithWallslide SetStartWithWallslide {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithWallslide>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithWallslide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithWallslide>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithWallslide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetStartingMotionState(orig_SetStartingMotionState orig, global::HeroController self);
@@ -170,14 +305,41 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetSuperDashExit(orig_SetSuperDashExit orig, global::HeroController self);
 
+        public static event hook_SetSuperDashExit SetSuperDashExit {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSuperDashExit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetSuperDashExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSuperDashExit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetSuperDashExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetTakeNoDamage(orig_SetTakeNoDamage orig, global::HeroController self);
+
+        public static event hook_SetTakeNoDamage SetTakeNoDamage {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTakeNoDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTakeNoDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetWalkZone(orig_SetWalkZone orig, global::HeroController self, bool inWalkZone);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetWieldingLantern(orig_SetWieldingLantern orig, global::HeroController self, bool @set);
+
+        public static event hook_SetWieldingLantern SetWieldingLantern {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetWieldingLantern>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetWieldingLantern", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetWieldingLantern>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetWieldingLantern", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetupGameRefs(orig_SetupGameRefs orig, global::HeroController self);
@@ -187,6 +349,15 @@ namespace On {
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ShadowDash(orig_ShadowDash orig, global::HeroController self);
+
+        public static event hook_ShadowDash ShadowDash {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShadowDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ShadowDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShadowDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ShadowDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// The bool this hook returns becomes the caller's result, so returning a value without
@@ -202,11 +373,29 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SoulGain(orig_SoulGain orig, global::HeroController self);
 
+        public static event hook_SoulGain SoulGain {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SoulGain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SoulGain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SoulGain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SoulGain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SpawnSoftLandingPrefab(orig_SpawnSoftLandingPrefab orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(orig_Start orig, global::HeroController self);
+
+        public static event hook_Start Start {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StartAnimationControl(orig_StartAnimationControl orig, global::HeroController self);
@@ -224,6 +413,15 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StartMPDrain(orig_StartMPDrain orig, global::HeroController self, float time);
 
+        public static event hook_StartMPDrain StartMPDrain {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartMPDrain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StartMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartMPDrain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StartMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         /// <summary>
         /// StartRecoil also returns an IEnumerator, so work placed before the call to orig runs
         /// when the hook is invoked, not when the recoil frames are iterated. To act on each frame,
@@ -238,14 +436,41 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StopMPDrain(orig_StopMPDrain orig, global::HeroController self);
 
+        public static event hook_StopMPDrain StopMPDrain {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopMPDrain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StopMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopMPDrain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StopMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StopPlayingAudio(orig_StopPlayingAudio orig, global::HeroController self);
+
+        public static event hook_StopPlayingAudio StopPlayingAudio {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopPlayingAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StopPlayingAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopPlayingAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StopPlayingAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StopTilemapTest(orig_StopTilemapTest orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SuperDash(orig_SuperDash orig, global::HeroController self);
+
+        public static event hook_SuperDash SuperDash {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuperDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuperDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// Every argument of TakeDamage reaches the original only through the orig call. A hook can
@@ -256,12 +481,30 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_TakeDamage(orig_TakeDamage orig, global::HeroController self, global::UnityEngine.GameObject go, global::GlobalEnums.CollisionSide damageSide, int damageAmount, int hazardType);
 
+        public static event hook_TakeDamage TakeDamage {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TakeDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TakeDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.GameObject), typeof(global::GlobalEnums.CollisionSide), typeof(int), typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TakeDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TakeDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.GameObject), typeof(global::GlobalEnums.CollisionSide), typeof(int), typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         /// <summary>
         /// TakeGeo, TakeHealth and the TakeMP family each take an int amount. A hook that alters
         /// amount affects only the matching call, and the other Take methods need their own hooks.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_TakeGeo(orig_TakeGeo orig, global::HeroController self, int amount);
+
+        public static event hook_TakeGeo TakeGeo {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TakeGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TakeGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TakeGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TakeGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_TakeHealth(orig_TakeHealth orig, global::HeroController self, int amount);
@@ -296,6 +539,15 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ToZero(orig_ToZero orig, global::HeroController self);
 
+        public static event hook_ToZero ToZero {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToZero>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ToZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToZero>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ToZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         /// <summary>
         /// The result of the hook is what callers receive. Returning true without calling orig
         /// reports success even though no charge was added.
@@ -303,14 +555,41 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_TryAddMPChargeSpa(orig_TryAddMPChargeSpa orig, global::HeroController self, int amount);
 
+        public static event hook_TryAddMPChargeSpa TryAddMPChargeSpa {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryAddMPChargeSpa>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TryAddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryAddMPChargeSpa>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TryAddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UnPause(orig_UnPause orig, global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UnPauseAudio(orig_UnPauseAudio orig, global::HeroController self);
 
+        public static event hook_UnPauseAudio UnPauseAudio {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnPauseAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UnPauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnPauseAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UnPauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UnPauseInput(orig_UnPauseInput orig, global::HeroController self);
+
+        public static event hook_UnPauseInput UnPauseInput {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnPauseInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UnPauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnPauseInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UnPauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// Update runs every frame. Anything added here costs time on every frame, and skipping
@@ -319,17 +598,53 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::HeroController self);
 
+        public static event hook_Update Update {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         /// <summary>
         /// Update10 is its own method with its own hook. It is not reached through hook_Update.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update10(orig_Update10 orig, global::HeroController self);
 
+        public static event hook_Update10 Update10 {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update10>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Update10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update10>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Update10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateGeo(orig_UpdateGeo orig, global::HeroController self);
 
+        public static event hook_UpdateGeo UpdateGeo {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UpdateGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UpdateGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_checkEnvironment(orig_checkEnvironment orig, global::HeroController self);
+
+        public static event hook_checkEnvironment checkEnvironment {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_checkEnvironment>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("checkEnvironment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_checkEnvironment>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("checkEnvironment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// hook_ctor intercepts the constructor. Fields of self have not yet been set by the
@@ -356,17 +671,44 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddGeo(orig_AddGeo orig, global::HeroController self, int amount);
 
+        public static event hook_AddGeo AddGeo {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddGeoQuietly(global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddGeoQuietly(orig_AddGeoQuietly orig, global::HeroController self, int amount);
 
+        public static event hook_AddGeoQuietly AddGeoQuietly {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeoQuietly>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeoQuietly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeoQuietly>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeoQuietly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddGeoToCounter(global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddGeoToCounter(orig_AddGeoToCounter orig, global::HeroController self, int amount);
+
+        public static event hook_AddGeoToCounter AddGeoToCounter {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeoToCounter>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeoToCounter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeoToCounter>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeoToCounter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddHealth(global::HeroController self, int amount);
@@ -380,11 +722,29 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddMPCharge(orig_AddMPCharge orig, global::HeroController self, int amount);
 
+        public static event hook_AddMPCharge AddMPCharge {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddMPCharge>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddMPCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddMPCharge>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddMPCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddMPChargeSpa(global::HeroController self, int amount);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddMPChargeSpa(orig_AddMPChargeSpa orig, global::HeroController self, int amount);
+
+        public static event hook_AddMPChargeSpa AddMPChargeSpa {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddMPChargeSpa>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddMPChargeSpa>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddToMaxHealth(global::HeroController self, int amount);
@@ -410,17 +770,44 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Attack(orig_Attack orig, global::HeroController self, global::GlobalEnums.AttackDirection attackDir);
 
+        public static event hook_Attack Attack {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Attack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::GlobalEnums.AttackDirection) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Attack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::GlobalEnums.AttackDirection) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Awake(orig_Awake orig, global::HeroController self);
 
+        public static event hook_Awake Awake {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BackDash(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_BackDash(orig_BackDash orig, global::HeroController self);
+
+        public static event hook_BackDash BackDash {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BackDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("BackDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BackDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("BackDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BackOnGround(global::HeroController self);
@@ -463,6 +850,15 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanAttack(orig_CanAttack orig, global::HeroController self);
 
+        public static event hook_CanAttack CanAttack {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanAttack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanAttack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanBackDash(global::HeroController self);
 
@@ -475,11 +871,29 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanDash(orig_CanDash orig, global::HeroController self);
 
+        public static event hook_CanDash CanDash {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanDoubleJump(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanDoubleJump(orig_CanDoubleJump orig, global::HeroController self);
+
+        public static event hook_CanDoubleJump CanDoubleJump {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDoubleJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanDoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDoubleJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanDoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanDreamGate(global::HeroController self);
@@ -496,11 +910,29 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanInfiniteAirJump(orig_CanInfiniteAirJump orig, global::HeroController self);
 
+        public static event hook_CanInfiniteAirJump CanInfiniteAirJump {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanInfiniteAirJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanInfiniteAirJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanInfiniteAirJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanInfiniteAirJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanInput(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanInput(orig_CanInput orig, global::HeroController self);
+
+        public static event hook_CanInput CanInput {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanInspect(global::HeroController self);
@@ -514,6 +946,15 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanJump(orig_CanJump orig, global::HeroController self);
 
+        public static event hook_CanJump CanJump {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanNailArt(global::HeroController self);
 
@@ -522,6 +963,15 @@ namespace On {
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanNailCharge(orig_CanNailCharge orig, global::HeroController self);
+
+        public static event hook_CanNailCharge CanNailCharge {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanNailCharge>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanNailCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanNailCharge>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanNailCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanOpenInventory(global::HeroController self);
@@ -538,6 +988,15 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanSwim(orig_CanSwim orig, global::HeroController self);
 
+        public static event hook_CanSwim CanSwim {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanSwim>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanSwim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanSwim>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanSwim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         /// <summary>
         /// A hook that returns false for CanTakeDamage changes only what this method reports. It
         /// has no effect on callers that do not consult it.
@@ -553,6 +1012,15 @@ namespace On {
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanTalk(orig_CanTalk orig, global::HeroController self);
+
+        public static event hook_CanTalk CanTalk {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanTalk>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanTalk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanTalk>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanTalk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanWallJump(global::HeroController self);
@@ -614,6 +1082,15 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CancelHeroJump(orig_CancelHeroJump orig, global::HeroController self);
 
+        public static event hook_CancelHeroJump CancelHeroJump {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelHeroJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CancelHeroJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelHeroJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CancelHeroJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelJump(global::HeroController self);
 
@@ -625,6 +1102,15 @@ namespace On {
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CancelParryInvuln(orig_CancelParryInvuln orig, global::HeroController self);
+
+        public static event hook_CancelParryInvuln CancelParryInvuln {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelParryInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CancelParryInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelParryInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CancelParryInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CancelRecoilHorizontal(global::HeroController self);
@@ -649,6 +1135,15 @@ namespace On {
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CharmUpdate(orig_CharmUpdate orig, global::HeroController self);
+
+        public static event hook_CharmUpdate CharmUpdate {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CharmUpdate>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CharmUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CharmUpdate>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CharmUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// CheckForBump returns bool from a single CollisionSide. The side passed to orig is the
@@ -707,11 +1202,29 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CycloneInvuln(orig_CycloneInvuln orig, global::HeroController self);
 
+        public static event hook_CycloneInvuln CycloneInvuln {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CycloneInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CycloneInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CycloneInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CycloneInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dash(global::HeroController self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Dash(orig_Dash orig, global::HeroController self);
+
+        public static event hook_Dash Dash {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Dash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Dash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         /// <summary>
         /// Die returns an IEnumerator. The original death sequence advances only as this enumerator

@@ -12,11 +12,29 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DoubleJump(orig_DoubleJump orig, global::HeroController self);
 
+        public static event hook_DoubleJump DoubleJump {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoubleJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("DoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoubleJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("DoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EnableRenderer(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EnableRenderer(orig_EnableRenderer orig, global::HeroController self);
+
+        public static event hook_EnableRenderer EnableRenderer {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableRenderer>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EnableRenderer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableRenderer>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EnableRenderer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EndCyclone(global::HeroController self);
@@ -29,6 +47,15 @@ namespace On {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EndTakeNoDamage(orig_EndTakeNoDamage orig, global::HeroController self);
+
+        public static event hook_EndTakeNoDamage EndTakeNoDamage {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndTakeNoDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EndTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndTakeNoDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EndTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EnterAcid(global::HeroController self);
@@ -56,6 +83,15 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EnterWithoutInput(orig_EnterWithoutInput orig, global::HeroController self, bool flag);
 
+        public static event hook_EnterWithoutInput EnterWithoutInput {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnterWithoutInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EnterWithoutInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnterWithoutInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EnterWithoutInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ExitAcid(global::HeroController self);
 
@@ -65,11 +101,29 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FaceLeft(orig_FaceLeft orig, global::HeroController self);
 
+        public static event hook_FaceLeft FaceLeft {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FaceLeft>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FaceLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FaceLeft>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FaceLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FaceRight(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FaceRight(orig_FaceRight orig, global::HeroController self);
+
+        public static event hook_FaceRight FaceRight {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FaceRight>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FaceRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FaceRight>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FaceRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FailSafeChecks(global::HeroController self);
@@ -139,11 +193,29 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FixedUpdate(orig_FixedUpdate orig, global::HeroController self);
 
+        public static event hook_FixedUpdate FixedUpdate {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FlipSprite(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FlipSprite(orig_FlipSprite orig, global::HeroController self);
+
+        public static event hook_FlipSprite FlipSprite {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FlipSprite>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FlipSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FlipSprite>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FlipSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ForceHardLanding(global::HeroController self);
@@ -166,6 +238,15 @@ namespace On {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_GetEntryGateName(orig_GetEntryGateName orig, global::HeroController self);
+
+        public static event hook_GetEntryGateName GetEntryGateName {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEntryGateName>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("GetEntryGateName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEntryGateName>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("GetEntryGateName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_GetState(global::HeroController self, string stateName);
@@ -226,11 +307,29 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_IsSwimming(orig_IsSwimming orig, global::HeroController self);
 
+        public static event hook_IsSwimming IsSwimming {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsSwimming>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("IsSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsSwimming>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("IsSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Jump(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Jump(orig_Jump orig, global::HeroController self);
+
+        public static event hook_Jump Jump {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Jump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Jump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Jump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Jump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_JumpReleased(global::HeroController self);
@@ -285,17 +384,44 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Move(orig_Move orig, global::HeroController self, float move_direction);
 
+        public static event hook_Move Move {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Move>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Move", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Move", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_NailParry(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_NailParry(orig_NailParry orig, global::HeroController self);
 
+        public static event hook_NailParry NailParry {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NailParry>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NailParry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NailParry>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NailParry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_NailParryRecover(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_NailParryRecover(orig_NailParryRecover orig, global::HeroController self);
+
+        public static event hook_NailParryRecover NailParryRecover {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NailParryRecover>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NailParryRecover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NailParryRecover>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NailParryRecover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_NearBench(global::HeroController self, bool isNearBench);
@@ -305,6 +431,15 @@ namespace On {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_NotSwimming(orig_NotSwimming orig, global::HeroController self);
+
+        public static event hook_NotSwimming NotSwimming {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NotSwimming>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NotSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NotSwimming>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NotSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnCollisionEnter2D(global::HeroController self, global::UnityEngine.Collision2D collision);
@@ -330,11 +465,29 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnDisable(orig_OnDisable orig, global::HeroController self);
 
+        public static event hook_OnDisable OnDisable {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnLevelUnload(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnLevelUnload(orig_OnLevelUnload orig, global::HeroController self);
+
+        public static event hook_OnLevelUnload OnLevelUnload {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnLevelUnload>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnLevelUnload>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OutOfBoundsCheck(global::HeroController self);
@@ -351,11 +504,29 @@ namespace On {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PauseAudio(orig_PauseAudio orig, global::HeroController self);
 
+        public static event hook_PauseAudio PauseAudio {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PauseAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("PauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PauseAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("PauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
+
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PauseInput(global::HeroController self);
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PauseInput(orig_PauseInput orig, global::HeroController self);
+
+        public static event hook_PauseInput PauseInput {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PauseInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("PauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PauseInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("PauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PreventCastByDialogueEnd(global::HeroController self);
@@ -365,6 +536,15 @@ namespace On {
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_QuakeInvuln(orig_QuakeInvuln orig, global::HeroController self);
+
+        public static event hook_QuakeInvuln QuakeInvuln {
+            add {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QuakeInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("QuakeInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+            remove {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QuakeInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("QuakeInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+            }
+        }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RecoilDown(global::HeroController self);

@@ -346,26 +346,70 @@ namespace On {
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UILeaveExitToMenuPrompt(orig_UILeaveExitToMenuPrompt orig, global::UIManager self);
+        public static event hook_UILeaveExitToMenuPrompt UILeaveExitToMenuPrompt {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UILeaveExitToMenuPrompt>(typeof(global::UIManager).GetMethod("UILeaveExitToMenuPrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UILeaveExitToMenuPrompt>(typeof(global::UIManager).GetMethod("UILeaveExitToMenuPrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UILeaveOptionsMenu(orig_UILeaveOptionsMenu orig, global::UIManager self);
+        public static event hook_UILeaveOptionsMenu UILeaveOptionsMenu {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UILeaveOptionsMenu>(typeof(global::UIManager).GetMethod("UILeaveOptionsMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UILeaveOptionsMenu>(typeof(global::UIManager).GetMethod("UILeaveOptionsMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UIMainStartGame(orig_UIMainStartGame orig, global::UIManager self);
+        public static event hook_UIMainStartGame UIMainStartGame {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UIMainStartGame>(typeof(global::UIManager).GetMethod("UIMainStartGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UIMainStartGame>(typeof(global::UIManager).GetMethod("UIMainStartGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UIReturnToMainMenu(orig_UIReturnToMainMenu orig, global::UIManager self);
+        public static event hook_UIReturnToMainMenu UIReturnToMainMenu {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UIReturnToMainMenu>(typeof(global::UIManager).GetMethod("UIReturnToMainMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UIReturnToMainMenu>(typeof(global::UIManager).GetMethod("UIReturnToMainMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UIReturnToProfileMenu(orig_UIReturnToProfileMenu orig, global::UIManager self);
+        public static event hook_UIReturnToProfileMenu UIReturnToProfileMenu {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UIReturnToProfileMenu>(typeof(global::UIManager).GetMethod("UIReturnToProfileMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UIReturnToProfileMenu>(typeof(global::UIManager).GetMethod("UIReturnToProfileMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UIShowQuitGamePrompt(orig_UIShowQuitGamePrompt orig, global::UIManager self);
+        public static event hook_UIShowQuitGamePrompt UIShowQuitGamePrompt {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UIShowQuitGamePrompt>(typeof(global::UIManager).GetMethod("UIShowQuitGamePrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UIShowQuitGamePrompt>(typeof(global::UIManager).GetMethod("UIShowQuitGamePrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UIShowResolutionPrompt(orig_UIShowResolutionPrompt orig, global::UIManager self, bool startTimer);
+        public static event hook_UIShowResolutionPrompt UIShowResolutionPrompt {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UIShowResolutionPrompt>(typeof(global::UIManager).GetMethod("UIShowResolutionPrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UIShowResolutionPrompt>(typeof(global::UIManager).GetMethod("UIShowResolutionPrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UIShowReturnMenuPrompt(orig_UIShowReturnMenuPrompt orig, global::UIManager self);
+        public static event hook_UIShowReturnMenuPrompt UIShowReturnMenuPrompt {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UIShowReturnMenuPrompt>(typeof(global::UIManager).GetMethod("UIShowReturnMenuPrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UIShowReturnMenuPrompt>(typeof(global::UIManager).GetMethod("UIShowReturnMenuPrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UIStartNewGame(orig_UIStartNewGame orig, global::UIManager self);
+        public static event hook_UIStartNewGame UIStartNewGame {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UIStartNewGame>(typeof(global::UIManager).GetMethod("UIStartNewGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UIStartNewGame>(typeof(global::UIManager).GetMethod("UIStartNewGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UIStartNewGameContinue(orig_UIStartNewGameContinue orig, global::UIManager self);
+        public static event hook_UIStartNewGameContinue UIStartNewGameContinue {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UIStartNewGameContinue>(typeof(global::UIManager).GetMethod("UIStartNewGameContinue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UIStartNewGameContinue>(typeof(global::UIManager).GetMethod("UIStartNewGameContinue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UnClearPauseMenu(orig_UnClearPauseMenu orig, global::UIManager self);
+        public static event hook_UnClearPauseMenu UnClearPauseMenu {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnClearPauseMenu>(typeof(global::UIManager).GetMethod("UnClearPauseMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnClearPauseMenu>(typeof(global::UIManager).GetMethod("UnClearPauseMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateMenuAchievementStatus(orig_UpdateMenuAchievementStatus orig, global::UIManager self, global::Achievement ach, global::MenuAchievement menuAch);
         /// <summary>

@@ -24,22 +24,42 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.GetComponent self);
         public delegate void hook_Reset(orig_Reset orig, global::HutongGames.PlayMaker.Actions.GetComponent self);
+        public static event hook_Reset Reset {
+            add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        }
         public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.GetComponent self);
         public delegate void hook_OnEnter(orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.GetComponent self);
+        public static event hook_OnEnter OnEnter {
+            add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        }
         public delegate void orig_OnUpdate(global::HutongGames.PlayMaker.Actions.GetComponent self);
         public delegate void hook_OnUpdate(orig_OnUpdate orig, global::HutongGames.PlayMaker.Actions.GetComponent self);
+        public static event hook_OnUpdate OnUpdate {
+            add => HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        }
         /// <summary>
         /// DoGetComponent is hooked on its own, so a hook here applies whether it is reached from
         /// OnEnter or from OnUpdate.
         /// </summary>
         public delegate void orig_DoGetComponent(global::HutongGames.PlayMaker.Actions.GetComponent self);
         public delegate void hook_DoGetComponent(orig_DoGetComponent orig, global::HutongGames.PlayMaker.Actions.GetComponent self);
+        public static event hook_DoGetComponent DoGetComponent {
+            add => HookEndpointManager.Add<hook_DoGetComponent>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetMethod("DoGetComponent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_DoGetComponent>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetMethod("DoGetComponent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        }
         /// <summary>
         /// ctor stands for the parameterless instance constructor. A hook on it wraps construction
         /// of every instance built that way.
         /// </summary>
         public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.GetComponent self);
         public delegate void hook_ctor(orig_ctor orig, global::HutongGames.PlayMaker.Actions.GetComponent self);
+        public static event hook_ctor ctor {
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetComponent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        }
     }
 }
 
