@@ -96,6 +96,18 @@ namespace MMHOOK.Tests
         }
 
         [Fact]
+        public void HookOnAMethodThatReturnsNamesPassesTheNamesThrough()
+        {
+            On.HutongGames.PlayMaker.FsmVariables.hook_GetNames hook = (orig, self, ofType) => [.. orig(self, ofType), "hooked"];
+
+            On.HutongGames.PlayMaker.FsmVariables.GetNames += hook;
+            string[] hooked = new FsmVariables().GetNames(typeof(FsmFloat));
+            On.HutongGames.PlayMaker.FsmVariables.GetNames -= hook;
+
+            Assert.Equal(new[] { "FsmFloat", "hooked" }, hooked);
+        }
+
+        [Fact]
         public void AnEventWhoseLookupFindsNothingThrows()
         {
             // The stand-in FsmFloat has no Clear, so the event's lookup finds nothing.

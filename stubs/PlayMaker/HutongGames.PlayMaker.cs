@@ -1,5 +1,6 @@
 // Stand-in for the game's PlayMaker assembly: types the hook files name, no game logic.
 
+using System;
 using System.Runtime.CompilerServices;
 
 namespace HutongGames.PlayMaker
@@ -58,7 +59,11 @@ namespace HutongGames.PlayMaker
         public class BitConverter { }
     }
     public class FsmVar { }
-    public class FsmVariables { }
+    public class FsmVariables
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string[] GetNames(Type ofType) => new[] { ofType.Name };
+    }
     public class FsmVector2 { }
     public class FsmVector3 { }
     public class FunctionCall { }

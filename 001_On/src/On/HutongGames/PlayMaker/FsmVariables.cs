@@ -381,7 +381,7 @@ namespace On.HutongGames.PlayMaker {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate PM.NamedVariable[] hook_GetNamedVariablesSorted(orig_GetNamedVariablesSorted orig, PM.FsmVariables self, PM.VariableType type);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PM.NamedVariable[] hook_GetNames(orig_GetNames orig, PM.FsmVariables self, Type ofType);
+        public delegate string[] hook_GetNames(orig_GetNames orig, PM.FsmVariables self, Type ofType);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate PM.NamedVariable hook_GetVariable(orig_GetVariable orig, PM.FsmVariables self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -483,7 +483,7 @@ namespace On.HutongGames.PlayMaker {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate PM.NamedVariable[] orig_GetNamedVariablesSorted(PM.FsmVariables self, PM.VariableType type);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate PM.NamedVariable[] orig_GetNames(PM.FsmVariables self, Type ofType);
+        public delegate string[] orig_GetNames(PM.FsmVariables self, Type ofType);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate PM.NamedVariable orig_GetVariable(PM.FsmVariables self, string name);
         [EditorBrowsable(EditorBrowsableState.Never)]
