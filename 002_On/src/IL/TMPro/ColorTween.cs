@@ -12,6 +12,8 @@ using TMPro;
 
 namespace IL.TMPro
 {
+    using System = global::System;
+
     /// <summary>
     /// Static surface for rewriting the instructions of TMPro.ColorTween methods; each event
     /// resolves the target by name and parameter types on every add and remove, so a renamed or
