@@ -19,7 +19,7 @@ public static class AreaBackground
     {
         // The On delegate type only identifies the target, and Unmodify needs the same
         // manipulator.
-        add => HookEndpointManager.Modify<global::On.AreaBackground.hook_ctor>(typeof(global::AreaBackground).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<global::On.AreaBackground.hook_ctor>(typeof(global::AreaBackground).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Modify<global::On.AreaBackground.hook_ctor>(typeof(global::AreaBackground).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Unmodify<global::On.AreaBackground.hook_ctor>(typeof(global::AreaBackground).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 }

@@ -19,35 +19,35 @@ namespace IL
                 // The cast to MethodBase is needed because Modify takes a MethodBase; the generic
                 // argument names the On delegate type so the manager files this manipulator under
                 // the same endpoint as On hooks for the method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnDisable>(typeof(global::TrackTriggerObjects).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
                 // Removal must pass the same delegate instance that was added; a fresh lambda with
                 // identical code is a different delegate and leaves the manipulation in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnDisable>(typeof(global::TrackTriggerObjects).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnable
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnEnable>(typeof(global::TrackTriggerObjects).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnEnable>(typeof(global::TrackTriggerObjects).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator FixedUpdate
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_FixedUpdate>(typeof(global::TrackTriggerObjects).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_FixedUpdate>(typeof(global::TrackTriggerObjects).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         /// <summary>
@@ -58,11 +58,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnHeroInPosition>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnHeroInPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnHeroInPosition>(typeof(global::TrackTriggerObjects).GetMethod("OnHeroInPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)},  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnHeroInPosition>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnHeroInPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnHeroInPosition>(typeof(global::TrackTriggerObjects).GetMethod("OnHeroInPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)},  null), value);
             }
         }
         /// <summary>
@@ -73,11 +73,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_GetOverlappedColliders>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("GetOverlappedColliders", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_GetOverlappedColliders>(typeof(global::TrackTriggerObjects).GetMethod("GetOverlappedColliders", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)},  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_GetOverlappedColliders>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("GetOverlappedColliders", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_GetOverlappedColliders>(typeof(global::TrackTriggerObjects).GetMethod("GetOverlappedColliders", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)},  null), value);
             }
         }
         /// <summary>
@@ -88,22 +88,22 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Collider2D)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnTriggerEnter2D>(typeof(global::TrackTriggerObjects).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Collider2D)},  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Collider2D)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnTriggerEnter2D>(typeof(global::TrackTriggerObjects).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Collider2D)},  null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnTriggerExit2D
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnTriggerExit2D>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Collider2D)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnTriggerExit2D>(typeof(global::TrackTriggerObjects).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Collider2D)},  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnTriggerExit2D>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Collider2D)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnTriggerExit2D>(typeof(global::TrackTriggerObjects).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.Collider2D)},  null), value);
             }
         }
         /// <summary>
@@ -114,11 +114,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.GameObject)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnExit>(typeof(global::TrackTriggerObjects).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.GameObject)},  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.GameObject)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_OnExit>(typeof(global::TrackTriggerObjects).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.GameObject)},  null), value);
             }
         }
         /// <summary>
@@ -129,11 +129,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_IsIgnored>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("IsIgnored", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.GameObject)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_IsIgnored>(typeof(global::TrackTriggerObjects).GetMethod("IsIgnored", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.GameObject)},  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_IsIgnored>((global::System.Reflection.MethodBase)typeof(global::TrackTriggerObjects).GetMethod("IsIgnored", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.GameObject)},  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TrackTriggerObjects.hook_IsIgnored>(typeof(global::TrackTriggerObjects).GetMethod("IsIgnored", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::UnityEngine.GameObject)},  null), value);
             }
         }
         /// <summary>
@@ -187,13 +187,13 @@ namespace On
                 // The lookup takes the parameterless instance Reset; with a Type array given,
                 // GetMethod needs an exact parameter match, so an overload is never chosen by
                 // mistake.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AddTrackTrigger.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::AddTrackTrigger).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AddTrackTrigger.hook_Reset>(typeof(global::AddTrackTrigger).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
                 // Remove only detaches a handler when given the same delegate instance passed to
                 // Add; keep that reference for unsubscribing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AddTrackTrigger.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::AddTrackTrigger).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AddTrackTrigger.hook_Reset>(typeof(global::AddTrackTrigger).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -208,11 +208,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AddTrackTrigger.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::AddTrackTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AddTrackTrigger.hook_OnEnter>(typeof(global::AddTrackTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AddTrackTrigger.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::AddTrackTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AddTrackTrigger.hook_OnEnter>(typeof(global::AddTrackTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -252,22 +252,22 @@ namespace IL
             {
                 // Modify rewrites the body of Reset itself; On hooks still wrap the rewritten
                 // body.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AddTrackTrigger.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::AddTrackTrigger).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AddTrackTrigger.hook_Reset>(typeof(global::AddTrackTrigger).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AddTrackTrigger.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::AddTrackTrigger).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AddTrackTrigger.hook_Reset>(typeof(global::AddTrackTrigger).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AddTrackTrigger.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::AddTrackTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AddTrackTrigger.hook_OnEnter>(typeof(global::AddTrackTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AddTrackTrigger.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::AddTrackTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AddTrackTrigger.hook_OnEnter>(typeof(global::AddTrackTrigger).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
@@ -299,11 +299,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_Reset>(typeof(global::CheckTrackTriggerCount).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_Reset>(typeof(global::CheckTrackTriggerCount).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -318,11 +318,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_OnPreprocess>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_OnPreprocess>(typeof(global::CheckTrackTriggerCount).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_OnPreprocess>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_OnPreprocess>(typeof(global::CheckTrackTriggerCount).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -333,11 +333,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_OnEnter>(typeof(global::CheckTrackTriggerCount).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_OnEnter>(typeof(global::CheckTrackTriggerCount).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -352,11 +352,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_OnFixedUpdate>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("OnFixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_OnFixedUpdate>(typeof(global::CheckTrackTriggerCount).GetMethod("OnFixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_OnFixedUpdate>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("OnFixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_OnFixedUpdate>(typeof(global::CheckTrackTriggerCount).GetMethod("OnFixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         /// <summary>
@@ -379,11 +379,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_CheckCount>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("CheckCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CheckTrackTriggerCount.hook_CheckCount>(typeof(global::CheckTrackTriggerCount).GetMethod("CheckCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_CheckCount>((global::System.Reflection.MethodBase)typeof(global::CheckTrackTriggerCount).GetMethod("CheckCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CheckTrackTriggerCount.hook_CheckCount>(typeof(global::CheckTrackTriggerCount).GetMethod("CheckCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

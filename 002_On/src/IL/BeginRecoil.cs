@@ -16,11 +16,11 @@ public static class BeginRecoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.BeginRecoil.hook_Reset>((MethodBase)typeof(global::BeginRecoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.BeginRecoil.hook_Reset>(typeof(global::BeginRecoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.BeginRecoil.hook_Reset>((MethodBase)typeof(global::BeginRecoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.BeginRecoil.hook_Reset>(typeof(global::BeginRecoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -30,11 +30,11 @@ public static class BeginRecoil
 		{
 			// The lookup requires OnEnter to take no parameters; a signature change leaves
 			// GetMethod returning null.
-			HookEndpointManager.Modify<On.BeginRecoil.hook_OnEnter>((MethodBase)typeof(global::BeginRecoil).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.BeginRecoil.hook_OnEnter>(typeof(global::BeginRecoil).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.BeginRecoil.hook_OnEnter>((MethodBase)typeof(global::BeginRecoil).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.BeginRecoil.hook_OnEnter>(typeof(global::BeginRecoil).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -43,11 +43,11 @@ public static class BeginRecoil
 		add
 		{
 			// Only the parameterless instance constructor is matched.
-			HookEndpointManager.Modify<On.BeginRecoil.hook_ctor>((MethodBase)typeof(global::BeginRecoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.BeginRecoil.hook_ctor>(typeof(global::BeginRecoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.BeginRecoil.hook_ctor>((MethodBase)typeof(global::BeginRecoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.BeginRecoil.hook_ctor>(typeof(global::BeginRecoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

@@ -18,14 +18,14 @@ namespace IL {
         // The method is looked up again each time a handler is added. No cached MethodBase is
         // shared between the two accessors. The generic argument names the hook delegate type that
         // the endpoint manager associates with this target.
-        HookEndpointManager.Modify<On.iTween.hook_GeneratePunchRotationTargets>((MethodBase)typeof(global::iTween).GetMethod("GeneratePunchRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_GeneratePunchRotationTargets>(typeof(global::iTween).GetMethod("GeneratePunchRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
         // Unmodify is keyed by the resolved method and by the delegate that was passed in. A
         // caller has to remove the same delegate instance it added, or the manipulator stays in
         // place. The lookup here has to repeat the add lookup exactly, including its flags and
         // parameter types.
-        HookEndpointManager.Unmodify<On.iTween.hook_GeneratePunchRotationTargets>((MethodBase)typeof(global::iTween).GetMethod("GeneratePunchRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_GeneratePunchRotationTargets>(typeof(global::iTween).GetMethod("GeneratePunchRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -36,10 +36,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator GeneratePunchScaleTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_GeneratePunchScaleTargets>((MethodBase)typeof(global::iTween).GetMethod("GeneratePunchScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_GeneratePunchScaleTargets>(typeof(global::iTween).GetMethod("GeneratePunchScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_GeneratePunchScaleTargets>((MethodBase)typeof(global::iTween).GetMethod("GeneratePunchScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_GeneratePunchScaleTargets>(typeof(global::iTween).GetMethod("GeneratePunchScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -50,10 +50,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyRectTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyRectTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyRectTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyRectTargets>(typeof(global::iTween).GetMethod("ApplyRectTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyRectTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyRectTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyRectTargets>(typeof(global::iTween).GetMethod("ApplyRectTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -62,37 +62,37 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyColorTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyColorTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyColorTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyColorTargets>(typeof(global::iTween).GetMethod("ApplyColorTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyColorTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyColorTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyColorTargets>(typeof(global::iTween).GetMethod("ApplyColorTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyVector3Targets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyVector3Targets>((MethodBase)typeof(global::iTween).GetMethod("ApplyVector3Targets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyVector3Targets>(typeof(global::iTween).GetMethod("ApplyVector3Targets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyVector3Targets>((MethodBase)typeof(global::iTween).GetMethod("ApplyVector3Targets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyVector3Targets>(typeof(global::iTween).GetMethod("ApplyVector3Targets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyVector2Targets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyVector2Targets>((MethodBase)typeof(global::iTween).GetMethod("ApplyVector2Targets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyVector2Targets>(typeof(global::iTween).GetMethod("ApplyVector2Targets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyVector2Targets>((MethodBase)typeof(global::iTween).GetMethod("ApplyVector2Targets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyVector2Targets>(typeof(global::iTween).GetMethod("ApplyVector2Targets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyFloatTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyFloatTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyFloatTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyFloatTargets>(typeof(global::iTween).GetMethod("ApplyFloatTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyFloatTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyFloatTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyFloatTargets>(typeof(global::iTween).GetMethod("ApplyFloatTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -102,10 +102,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyColorToTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyColorToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyColorToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyColorToTargets>(typeof(global::iTween).GetMethod("ApplyColorToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyColorToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyColorToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyColorToTargets>(typeof(global::iTween).GetMethod("ApplyColorToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -114,10 +114,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyAudioToTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyAudioToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyAudioToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyAudioToTargets>(typeof(global::iTween).GetMethod("ApplyAudioToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyAudioToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyAudioToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyAudioToTargets>(typeof(global::iTween).GetMethod("ApplyAudioToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -126,10 +126,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyStabTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyStabTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyStabTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyStabTargets>(typeof(global::iTween).GetMethod("ApplyStabTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyStabTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyStabTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyStabTargets>(typeof(global::iTween).GetMethod("ApplyStabTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -139,19 +139,19 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyMoveToPathTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyMoveToPathTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyMoveToPathTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyMoveToPathTargets>(typeof(global::iTween).GetMethod("ApplyMoveToPathTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyMoveToPathTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyMoveToPathTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyMoveToPathTargets>(typeof(global::iTween).GetMethod("ApplyMoveToPathTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyMoveToTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyMoveToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyMoveToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyMoveToTargets>(typeof(global::iTween).GetMethod("ApplyMoveToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyMoveToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyMoveToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyMoveToTargets>(typeof(global::iTween).GetMethod("ApplyMoveToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -160,46 +160,46 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyMoveByTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyMoveByTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyMoveByTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyMoveByTargets>(typeof(global::iTween).GetMethod("ApplyMoveByTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyMoveByTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyMoveByTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyMoveByTargets>(typeof(global::iTween).GetMethod("ApplyMoveByTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyScaleToTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyScaleToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyScaleToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyScaleToTargets>(typeof(global::iTween).GetMethod("ApplyScaleToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyScaleToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyScaleToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyScaleToTargets>(typeof(global::iTween).GetMethod("ApplyScaleToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyLookToTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyLookToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyLookToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyLookToTargets>(typeof(global::iTween).GetMethod("ApplyLookToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyLookToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyLookToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyLookToTargets>(typeof(global::iTween).GetMethod("ApplyLookToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyRotateToTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyRotateToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyRotateToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyRotateToTargets>(typeof(global::iTween).GetMethod("ApplyRotateToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyRotateToTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyRotateToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyRotateToTargets>(typeof(global::iTween).GetMethod("ApplyRotateToTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyRotateAddTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyRotateAddTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyRotateAddTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyRotateAddTargets>(typeof(global::iTween).GetMethod("ApplyRotateAddTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyRotateAddTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyRotateAddTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyRotateAddTargets>(typeof(global::iTween).GetMethod("ApplyRotateAddTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -209,28 +209,28 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyShakePositionTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyShakePositionTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyShakePositionTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyShakePositionTargets>(typeof(global::iTween).GetMethod("ApplyShakePositionTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyShakePositionTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyShakePositionTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyShakePositionTargets>(typeof(global::iTween).GetMethod("ApplyShakePositionTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyShakeScaleTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyShakeScaleTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyShakeScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyShakeScaleTargets>(typeof(global::iTween).GetMethod("ApplyShakeScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyShakeScaleTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyShakeScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyShakeScaleTargets>(typeof(global::iTween).GetMethod("ApplyShakeScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyShakeRotationTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyShakeRotationTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyShakeRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyShakeRotationTargets>(typeof(global::iTween).GetMethod("ApplyShakeRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyShakeRotationTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyShakeRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyShakeRotationTargets>(typeof(global::iTween).GetMethod("ApplyShakeRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -240,28 +240,28 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator ApplyPunchPositionTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyPunchPositionTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyPunchPositionTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyPunchPositionTargets>(typeof(global::iTween).GetMethod("ApplyPunchPositionTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyPunchPositionTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyPunchPositionTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyPunchPositionTargets>(typeof(global::iTween).GetMethod("ApplyPunchPositionTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyPunchRotationTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyPunchRotationTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyPunchRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyPunchRotationTargets>(typeof(global::iTween).GetMethod("ApplyPunchRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyPunchRotationTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyPunchRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyPunchRotationTargets>(typeof(global::iTween).GetMethod("ApplyPunchRotationTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
     public static event ILContext.Manipulator ApplyPunchScaleTargets {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_ApplyPunchScaleTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyPunchScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_ApplyPunchScaleTargets>(typeof(global::iTween).GetMethod("ApplyPunchScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_ApplyPunchScaleTargets>((MethodBase)typeof(global::iTween).GetMethod("ApplyPunchScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_ApplyPunchScaleTargets>(typeof(global::iTween).GetMethod("ApplyPunchScaleTargets", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -271,10 +271,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator TweenDelay {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_TweenDelay>((MethodBase)typeof(global::iTween).GetMethod("TweenDelay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_TweenDelay>(typeof(global::iTween).GetMethod("TweenDelay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_TweenDelay>((MethodBase)typeof(global::iTween).GetMethod("TweenDelay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_TweenDelay>(typeof(global::iTween).GetMethod("TweenDelay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -284,10 +284,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator TweenStart {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_TweenStart>((MethodBase)typeof(global::iTween).GetMethod("TweenStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_TweenStart>(typeof(global::iTween).GetMethod("TweenStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_TweenStart>((MethodBase)typeof(global::iTween).GetMethod("TweenStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_TweenStart>(typeof(global::iTween).GetMethod("TweenStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -297,10 +297,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator TweenRestart {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_TweenRestart>((MethodBase)typeof(global::iTween).GetMethod("TweenRestart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_TweenRestart>(typeof(global::iTween).GetMethod("TweenRestart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_TweenRestart>((MethodBase)typeof(global::iTween).GetMethod("TweenRestart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_TweenRestart>(typeof(global::iTween).GetMethod("TweenRestart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -310,10 +310,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator TweenUpdate {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_TweenUpdate>((MethodBase)typeof(global::iTween).GetMethod("TweenUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_TweenUpdate>(typeof(global::iTween).GetMethod("TweenUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_TweenUpdate>((MethodBase)typeof(global::iTween).GetMethod("TweenUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_TweenUpdate>(typeof(global::iTween).GetMethod("TweenUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -322,10 +322,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator TweenComplete {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_TweenComplete>((MethodBase)typeof(global::iTween).GetMethod("TweenComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_TweenComplete>(typeof(global::iTween).GetMethod("TweenComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_TweenComplete>((MethodBase)typeof(global::iTween).GetMethod("TweenComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_TweenComplete>(typeof(global::iTween).GetMethod("TweenComplete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -335,10 +335,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator TweenLoop {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_TweenLoop>((MethodBase)typeof(global::iTween).GetMethod("TweenLoop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_TweenLoop>(typeof(global::iTween).GetMethod("TweenLoop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_TweenLoop>((MethodBase)typeof(global::iTween).GetMethod("TweenLoop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_TweenLoop>(typeof(global::iTween).GetMethod("TweenLoop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
       }
     }
 
@@ -349,10 +349,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator RectUpdate {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_RectUpdate>((MethodBase)typeof(global::iTween).GetMethod("RectUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rect), typeof(Rect), typeof(float) }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_RectUpdate>(typeof(global::iTween).GetMethod("RectUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rect), typeof(Rect), typeof(float) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_RectUpdate>((MethodBase)typeof(global::iTween).GetMethod("RectUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rect), typeof(Rect), typeof(float) }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_RectUpdate>(typeof(global::iTween).GetMethod("RectUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Rect), typeof(Rect), typeof(float) }, null), value);
       }
     }
 
@@ -364,10 +364,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator Vector3Update {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_Vector3Update>((MethodBase)typeof(global::iTween).GetMethod("Vector3Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(float) }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_Vector3Update>(typeof(global::iTween).GetMethod("Vector3Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(float) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_Vector3Update>((MethodBase)typeof(global::iTween).GetMethod("Vector3Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(float) }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_Vector3Update>(typeof(global::iTween).GetMethod("Vector3Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector3), typeof(Vector3), typeof(float) }, null), value);
       }
     }
 
@@ -377,10 +377,10 @@ namespace IL {
     /// </summary>
     public static event ILContext.Manipulator Vector2Update {
       add {
-        HookEndpointManager.Modify<On.iTween.hook_Vector2Update>((MethodBase)typeof(global::iTween).GetMethod("Vector2Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), (Delegate)value);
+        HookEndpointManager.Modify<On.iTween.hook_Vector2Update>(typeof(global::iTween).GetMethod("Vector2Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
       }
       remove {
-        HookEndpointManager.Unmodify<On.iTween.hook_Vector2Update>((MethodBase)typeof(global::iTween).GetMethod("Vector2Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.iTween.hook_Vector2Update>(typeof(global::iTween).GetMethod("Vector2Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null), value);
       }
     }
   }

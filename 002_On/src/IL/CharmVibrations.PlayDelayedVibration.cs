@@ -17,8 +17,8 @@ namespace IL
 		{
 			// The Type array must list VibrationData exactly. If the target gains or loses a
 			// parameter, this lookup returns null instead of binding to a neighbouring overload.
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayDelayedVibration>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayDelayedVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::VibrationData)}, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayDelayedVibration>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayDelayedVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::VibrationData)}, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayDelayedVibration>(typeof(global::CharmVibrations).GetMethod("PlayDelayedVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::VibrationData)}, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayDelayedVibration>(typeof(global::CharmVibrations).GetMethod("PlayDelayedVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::VibrationData)}, null), value);
 		}
 	}
 }

@@ -16,8 +16,8 @@ namespace IL
 		{
 			// The overload is selected by its single VibrationData parameter. Add and remove must
 			// resolve the identical MethodInfo for removal to work.
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayDelayedVibrationRoutine>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayDelayedVibrationRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::VibrationData)}, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayDelayedVibrationRoutine>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayDelayedVibrationRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::VibrationData)}, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayDelayedVibrationRoutine>(typeof(global::CharmVibrations).GetMethod("PlayDelayedVibrationRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::VibrationData)}, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayDelayedVibrationRoutine>(typeof(global::CharmVibrations).GetMethod("PlayDelayedVibrationRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::VibrationData)}, null), value);
 		}
 	}
 }

@@ -16,8 +16,8 @@ namespace IL
 		{
 			// Only the zero-argument instance overload matches. If the signature changes, the
 			// lookup yields null and the subscription fails.
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayOvercharmFinalHit>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayOvercharmFinalHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayOvercharmFinalHit>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayOvercharmFinalHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayOvercharmFinalHit>(typeof(global::CharmVibrations).GetMethod("PlayOvercharmFinalHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayOvercharmFinalHit>(typeof(global::CharmVibrations).GetMethod("PlayOvercharmFinalHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 }

@@ -17,8 +17,8 @@ namespace IL
 		{
 			// The lookup is repeated on every add and remove. Both must resolve the same
 			// MethodInfo for the removal to match the earlier addition.
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayOvercharmHit>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayOvercharmHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayOvercharmHit>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayOvercharmHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayOvercharmHit>(typeof(global::CharmVibrations).GetMethod("PlayOvercharmHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayOvercharmHit>(typeof(global::CharmVibrations).GetMethod("PlayOvercharmHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 }

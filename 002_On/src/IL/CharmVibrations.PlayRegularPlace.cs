@@ -17,8 +17,8 @@ namespace IL
 		{
 			// The empty Type array picks only the parameterless instance overload. If it is
 			// renamed or given parameters, GetMethod returns null and subscribing fails.
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayRegularPlace>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayRegularPlace", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayRegularPlace>((global::System.Reflection.MethodInfo)typeof(global::CharmVibrations).GetMethod("PlayRegularPlace", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CharmVibrations.hook_PlayRegularPlace>(typeof(global::CharmVibrations).GetMethod("PlayRegularPlace", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CharmVibrations.hook_PlayRegularPlace>(typeof(global::CharmVibrations).GetMethod("PlayRegularPlace", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 }

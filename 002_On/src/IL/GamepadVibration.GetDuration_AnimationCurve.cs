@@ -16,8 +16,8 @@ namespace IL
 		{
 			// The lookup is static-only and needs exactly one AnimationCurve parameter. Both
 			// accessors must resolve the same overload.
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GamepadVibration.hook_GetDuration_AnimationCurve>((global::System.Reflection.MethodInfo)typeof(global::GamepadVibration).GetMethod("GetDuration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.AnimationCurve)}, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GamepadVibration.hook_GetDuration_AnimationCurve>((global::System.Reflection.MethodInfo)typeof(global::GamepadVibration).GetMethod("GetDuration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.AnimationCurve)}, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GamepadVibration.hook_GetDuration_AnimationCurve>(typeof(global::GamepadVibration).GetMethod("GetDuration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.AnimationCurve)}, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GamepadVibration.hook_GetDuration_AnimationCurve>(typeof(global::GamepadVibration).GetMethod("GetDuration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::UnityEngine.AnimationCurve)}, null), value);
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace IL
         // must be matched with Type.EmptyTypes, so that an overload taking arguments is never
         // picked up instead. The generic argument is the hook delegate type for this target. It
         // must describe the same method as the MethodBase passed alongside it.
-        HookEndpointManager.Modify<On.HealthManager.hook_Awake>((MethodBase) typeof (global::HealthManager).GetMethod("Awake", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Awake>(typeof (global::HealthManager).GetMethod("Awake", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
@@ -36,7 +36,7 @@ namespace IL
         // delegate with the same body would not match the attached manipulator. The method is
         // looked up again here rather than cached, so attach and detach always resolve the same
         // member.
-        HookEndpointManager.Unmodify<On.HealthManager.hook_Awake>((MethodBase) typeof (global::HealthManager).GetMethod("Awake", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Awake>(typeof (global::HealthManager).GetMethod("Awake", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -44,11 +44,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_OnEnable>((MethodBase) typeof (global::HealthManager).GetMethod("OnEnable", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_OnEnable>(typeof (global::HealthManager).GetMethod("OnEnable", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_OnEnable>((MethodBase) typeof (global::HealthManager).GetMethod("OnEnable", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_OnEnable>(typeof (global::HealthManager).GetMethod("OnEnable", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -56,11 +56,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_Start>((MethodBase) typeof (global::HealthManager).GetMethod("Start", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Start>(typeof (global::HealthManager).GetMethod("Start", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_Start>((MethodBase) typeof (global::HealthManager).GetMethod("Start", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Start>(typeof (global::HealthManager).GetMethod("Start", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -68,11 +68,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_CheckPersistence>((MethodBase) typeof (global::HealthManager).GetMethod("CheckPersistence", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_CheckPersistence>(typeof (global::HealthManager).GetMethod("CheckPersistence", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_CheckPersistence>((MethodBase) typeof (global::HealthManager).GetMethod("CheckPersistence", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_CheckPersistence>(typeof (global::HealthManager).GetMethod("CheckPersistence", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -80,11 +80,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_Update>((MethodBase) typeof (global::HealthManager).GetMethod("Update", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Update>(typeof (global::HealthManager).GetMethod("Update", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_Update>((MethodBase) typeof (global::HealthManager).GetMethod("Update", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Update>(typeof (global::HealthManager).GetMethod("Update", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -94,11 +94,11 @@ namespace IL
       {
         // The parameter type array must list exactly the target's own parameter types, in order.
         // If the game changes this signature, the lookup no longer finds the method.
-        HookEndpointManager.Modify<On.HealthManager.hook_Hit>((MethodBase) typeof (global::HealthManager).GetMethod("Hit", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Hit>(typeof (global::HealthManager).GetMethod("Hit", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_Hit>((MethodBase) typeof (global::HealthManager).GetMethod("Hit", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Hit>(typeof (global::HealthManager).GetMethod("Hit", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), value);
       }
     }
 
@@ -106,11 +106,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_Invincible>((MethodBase) typeof (global::HealthManager).GetMethod("Invincible", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Invincible>(typeof (global::HealthManager).GetMethod("Invincible", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_Invincible>((MethodBase) typeof (global::HealthManager).GetMethod("Invincible", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Invincible>(typeof (global::HealthManager).GetMethod("Invincible", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), value);
       }
     }
 
@@ -118,11 +118,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_TakeDamage>((MethodBase) typeof (global::HealthManager).GetMethod("TakeDamage", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_TakeDamage>(typeof (global::HealthManager).GetMethod("TakeDamage", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_TakeDamage>((MethodBase) typeof (global::HealthManager).GetMethod("TakeDamage", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_TakeDamage>(typeof (global::HealthManager).GetMethod("TakeDamage", AnyInstance, null, new Type[] { typeof (global::HitInstance) }, null), value);
       }
     }
 
@@ -132,11 +132,11 @@ namespace IL
       {
         // The single bool parameter is matched by its type only. Parameter names play no part in
         // the lookup.
-        HookEndpointManager.Modify<On.HealthManager.hook_NonFatalHit>((MethodBase) typeof (global::HealthManager).GetMethod("NonFatalHit", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_NonFatalHit>(typeof (global::HealthManager).GetMethod("NonFatalHit", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_NonFatalHit>((MethodBase) typeof (global::HealthManager).GetMethod("NonFatalHit", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_NonFatalHit>(typeof (global::HealthManager).GetMethod("NonFatalHit", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
     }
 
@@ -144,11 +144,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_ApplyExtraDamage>((MethodBase) typeof (global::HealthManager).GetMethod("ApplyExtraDamage", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_ApplyExtraDamage>(typeof (global::HealthManager).GetMethod("ApplyExtraDamage", AnyInstance, null, new Type[] { typeof (int) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_ApplyExtraDamage>((MethodBase) typeof (global::HealthManager).GetMethod("ApplyExtraDamage", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_ApplyExtraDamage>(typeof (global::HealthManager).GetMethod("ApplyExtraDamage", AnyInstance, null, new Type[] { typeof (int) }, null), value);
       }
     }
 
@@ -159,11 +159,11 @@ namespace IL
         // The first parameter is a nullable float, so the lookup has to use typeof(float?). Plain
         // typeof(float) would not match this signature. All three types must appear in the
         // method's own order.
-        HookEndpointManager.Modify<On.HealthManager.hook_Die>((MethodBase) typeof (global::HealthManager).GetMethod("Die", AnyInstance, null, new Type[] { typeof (float?), typeof (AttackTypes), typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Die>(typeof (global::HealthManager).GetMethod("Die", AnyInstance, null, new Type[] { typeof (float?), typeof (AttackTypes), typeof (bool) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_Die>((MethodBase) typeof (global::HealthManager).GetMethod("Die", AnyInstance, null, new Type[] { typeof (float?), typeof (AttackTypes), typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Die>(typeof (global::HealthManager).GetMethod("Die", AnyInstance, null, new Type[] { typeof (float?), typeof (AttackTypes), typeof (bool) }, null), value);
       }
     }
 
@@ -171,11 +171,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SendDeathEvent>((MethodBase) typeof (global::HealthManager).GetMethod("SendDeathEvent", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SendDeathEvent>(typeof (global::HealthManager).GetMethod("SendDeathEvent", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SendDeathEvent>((MethodBase) typeof (global::HealthManager).GetMethod("SendDeathEvent", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SendDeathEvent>(typeof (global::HealthManager).GetMethod("SendDeathEvent", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -185,11 +185,11 @@ namespace IL
       {
         // The array parameter is matched by its array type, GameObject[]. The element type
         // GameObject alone would not match.
-        HookEndpointManager.Modify<On.HealthManager.hook_SetGeoFlashing>((MethodBase) typeof (global::HealthManager).GetMethod("SetGeoFlashing", AnyInstance, null, new Type[] { typeof (GameObject[]), typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetGeoFlashing>(typeof (global::HealthManager).GetMethod("SetGeoFlashing", AnyInstance, null, new Type[] { typeof (GameObject[]), typeof (int) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetGeoFlashing>((MethodBase) typeof (global::HealthManager).GetMethod("SetGeoFlashing", AnyInstance, null, new Type[] { typeof (GameObject[]), typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetGeoFlashing>(typeof (global::HealthManager).GetMethod("SetGeoFlashing", AnyInstance, null, new Type[] { typeof (GameObject[]), typeof (int) }, null), value);
       }
     }
 
@@ -199,11 +199,11 @@ namespace IL
       {
         // The order int then AttackTypes matters. The same two types in the reverse order would
         // name a different signature.
-        HookEndpointManager.Modify<On.HealthManager.hook_IsBlockingByDirection>((MethodBase) typeof (global::HealthManager).GetMethod("IsBlockingByDirection", AnyInstance, null, new Type[] { typeof (int), typeof (AttackTypes) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_IsBlockingByDirection>(typeof (global::HealthManager).GetMethod("IsBlockingByDirection", AnyInstance, null, new Type[] { typeof (int), typeof (AttackTypes) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_IsBlockingByDirection>((MethodBase) typeof (global::HealthManager).GetMethod("IsBlockingByDirection", AnyInstance, null, new Type[] { typeof (int), typeof (AttackTypes) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_IsBlockingByDirection>(typeof (global::HealthManager).GetMethod("IsBlockingByDirection", AnyInstance, null, new Type[] { typeof (int), typeof (AttackTypes) }, null), value);
       }
     }
 
@@ -211,11 +211,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SetBattleScene>((MethodBase) typeof (global::HealthManager).GetMethod("SetBattleScene", AnyInstance, null, new Type[] { typeof (GameObject) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetBattleScene>(typeof (global::HealthManager).GetMethod("SetBattleScene", AnyInstance, null, new Type[] { typeof (GameObject) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetBattleScene>((MethodBase) typeof (global::HealthManager).GetMethod("SetBattleScene", AnyInstance, null, new Type[] { typeof (GameObject) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetBattleScene>(typeof (global::HealthManager).GetMethod("SetBattleScene", AnyInstance, null, new Type[] { typeof (GameObject) }, null), value);
       }
     }
 
@@ -223,11 +223,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_GetAttackDirection>((MethodBase) typeof (global::HealthManager).GetMethod("GetAttackDirection", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_GetAttackDirection>(typeof (global::HealthManager).GetMethod("GetAttackDirection", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_GetAttackDirection>((MethodBase) typeof (global::HealthManager).GetMethod("GetAttackDirection", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_GetAttackDirection>(typeof (global::HealthManager).GetMethod("GetAttackDirection", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -235,11 +235,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SetPreventInvincibleEffect>((MethodBase) typeof (global::HealthManager).GetMethod("SetPreventInvincibleEffect", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetPreventInvincibleEffect>(typeof (global::HealthManager).GetMethod("SetPreventInvincibleEffect", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetPreventInvincibleEffect>((MethodBase) typeof (global::HealthManager).GetMethod("SetPreventInvincibleEffect", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetPreventInvincibleEffect>(typeof (global::HealthManager).GetMethod("SetPreventInvincibleEffect", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
     }
 
@@ -247,11 +247,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SetGeoSmall>((MethodBase) typeof (global::HealthManager).GetMethod("SetGeoSmall", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetGeoSmall>(typeof (global::HealthManager).GetMethod("SetGeoSmall", AnyInstance, null, new Type[] { typeof (int) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetGeoSmall>((MethodBase) typeof (global::HealthManager).GetMethod("SetGeoSmall", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetGeoSmall>(typeof (global::HealthManager).GetMethod("SetGeoSmall", AnyInstance, null, new Type[] { typeof (int) }, null), value);
       }
     }
 
@@ -259,11 +259,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SetGeoMedium>((MethodBase) typeof (global::HealthManager).GetMethod("SetGeoMedium", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetGeoMedium>(typeof (global::HealthManager).GetMethod("SetGeoMedium", AnyInstance, null, new Type[] { typeof (int) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetGeoMedium>((MethodBase) typeof (global::HealthManager).GetMethod("SetGeoMedium", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetGeoMedium>(typeof (global::HealthManager).GetMethod("SetGeoMedium", AnyInstance, null, new Type[] { typeof (int) }, null), value);
       }
     }
 
@@ -271,11 +271,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SetGeoLarge>((MethodBase) typeof (global::HealthManager).GetMethod("SetGeoLarge", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetGeoLarge>(typeof (global::HealthManager).GetMethod("SetGeoLarge", AnyInstance, null, new Type[] { typeof (int) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetGeoLarge>((MethodBase) typeof (global::HealthManager).GetMethod("SetGeoLarge", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetGeoLarge>(typeof (global::HealthManager).GetMethod("SetGeoLarge", AnyInstance, null, new Type[] { typeof (int) }, null), value);
       }
     }
 
@@ -283,11 +283,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_GetIsDead>((MethodBase) typeof (global::HealthManager).GetMethod("GetIsDead", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_GetIsDead>(typeof (global::HealthManager).GetMethod("GetIsDead", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_GetIsDead>((MethodBase) typeof (global::HealthManager).GetMethod("GetIsDead", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_GetIsDead>(typeof (global::HealthManager).GetMethod("GetIsDead", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -295,11 +295,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SetIsDead>((MethodBase) typeof (global::HealthManager).GetMethod("SetIsDead", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetIsDead>(typeof (global::HealthManager).GetMethod("SetIsDead", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetIsDead>((MethodBase) typeof (global::HealthManager).GetMethod("SetIsDead", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetIsDead>(typeof (global::HealthManager).GetMethod("SetIsDead", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
     }
 
@@ -307,11 +307,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SetDamageOverride>((MethodBase) typeof (global::HealthManager).GetMethod("SetDamageOverride", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetDamageOverride>(typeof (global::HealthManager).GetMethod("SetDamageOverride", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetDamageOverride>((MethodBase) typeof (global::HealthManager).GetMethod("SetDamageOverride", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetDamageOverride>(typeof (global::HealthManager).GetMethod("SetDamageOverride", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
     }
 
@@ -319,11 +319,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_SetSendKilledToObject>((MethodBase) typeof (global::HealthManager).GetMethod("SetSendKilledToObject", AnyInstance, null, new Type[] { typeof (GameObject) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_SetSendKilledToObject>(typeof (global::HealthManager).GetMethod("SetSendKilledToObject", AnyInstance, null, new Type[] { typeof (GameObject) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_SetSendKilledToObject>((MethodBase) typeof (global::HealthManager).GetMethod("SetSendKilledToObject", AnyInstance, null, new Type[] { typeof (GameObject) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_SetSendKilledToObject>(typeof (global::HealthManager).GetMethod("SetSendKilledToObject", AnyInstance, null, new Type[] { typeof (GameObject) }, null), value);
       }
     }
 
@@ -331,11 +331,11 @@ namespace IL
     {
       add
       {
-        HookEndpointManager.Modify<On.HealthManager.hook_CheckInvincible>((MethodBase) typeof (global::HealthManager).GetMethod("CheckInvincible", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_CheckInvincible>(typeof (global::HealthManager).GetMethod("CheckInvincible", AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_CheckInvincible>((MethodBase) typeof (global::HealthManager).GetMethod("CheckInvincible", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_CheckInvincible>(typeof (global::HealthManager).GetMethod("CheckInvincible", AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -347,11 +347,11 @@ namespace IL
         // GetMethod. A constructor has no name that GetMethod would accept. Rewriting it changes
         // how every new component instance is initialised, including the field initialisers that
         // run inside it.
-        HookEndpointManager.Modify<On.HealthManager.hook_ctor>((MethodBase) typeof (global::HealthManager).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_ctor>(typeof (global::HealthManager).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_ctor>((MethodBase) typeof (global::HealthManager).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_ctor>(typeof (global::HealthManager).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
       }
     }
 
@@ -363,11 +363,11 @@ namespace IL
         // that name breaks the lookup. Its parameter is a by-reference bool. That requires
         // typeof(bool).MakeByRefType(), because a plain bool type would not match a ref or out
         // parameter.
-        HookEndpointManager.Modify<On.HealthManager.hook_Awake_d__69_arg0>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_0", AnyInstance, null, new Type[] { typeof (bool).MakeByRefType() }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Awake_d__69_arg0>(typeof (global::HealthManager).GetMethod("<Awake>b__69_0", AnyInstance, null, new Type[] { typeof (bool).MakeByRefType() }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_Awake_d__69_arg0>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_0", AnyInstance, null, new Type[] { typeof (bool).MakeByRefType() }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Awake_d__69_arg0>(typeof (global::HealthManager).GetMethod("<Awake>b__69_0", AnyInstance, null, new Type[] { typeof (bool).MakeByRefType() }, null), value);
       }
     }
 
@@ -377,11 +377,11 @@ namespace IL
       {
         // This target has a similar name but takes its bool by value. It therefore uses plain
         // typeof(bool), unlike the handler just above.
-        HookEndpointManager.Modify<On.HealthManager.hook_Awake_d__69_arg1>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_1", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Modify<On.HealthManager.hook_Awake_d__69_arg1>(typeof (global::HealthManager).GetMethod("<Awake>b__69_1", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.HealthManager.hook_Awake_d__69_arg1>((MethodBase) typeof (global::HealthManager).GetMethod("<Awake>b__69_1", AnyInstance, null, new Type[] { typeof (bool) }, null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.HealthManager.hook_Awake_d__69_arg1>(typeof (global::HealthManager).GetMethod("<Awake>b__69_1", AnyInstance, null, new Type[] { typeof (bool) }, null), value);
       }
     }
 
@@ -397,11 +397,11 @@ namespace IL
         {
           // The int parameter is matched exactly. A method with the same name taking another
           // numeric type would not be found.
-          HookEndpointManager.Modify<On.HealthManager.HPScaleGG.hook_GetScaledHP>((MethodBase) typeof (global::HealthManager.HPScaleGG).GetMethod("GetScaledHP", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+          HookEndpointManager.Modify<On.HealthManager.HPScaleGG.hook_GetScaledHP>(typeof (global::HealthManager.HPScaleGG).GetMethod("GetScaledHP", AnyInstance, null, new Type[] { typeof (int) }, null), value);
         }
         remove
         {
-          HookEndpointManager.Unmodify<On.HealthManager.HPScaleGG.hook_GetScaledHP>((MethodBase) typeof (global::HealthManager.HPScaleGG).GetMethod("GetScaledHP", AnyInstance, null, new Type[] { typeof (int) }, null), (Delegate) value);
+          HookEndpointManager.Unmodify<On.HealthManager.HPScaleGG.hook_GetScaledHP>(typeof (global::HealthManager.HPScaleGG).GetMethod("GetScaledHP", AnyInstance, null, new Type[] { typeof (int) }, null), value);
         }
       }
     }
@@ -419,11 +419,11 @@ namespace IL
         {
           // A delegate constructor takes the target object and a native pointer to the method, so
           // the signature is (object, IntPtr).
-          HookEndpointManager.Modify<On.HealthManager.DeathEvent.hook_ctor>((MethodBase) typeof (global::HealthManager.DeathEvent).GetConstructor(AnyInstance, null, new Type[] { typeof (object), typeof (IntPtr) }, null), (Delegate) value);
+          HookEndpointManager.Modify<On.HealthManager.DeathEvent.hook_ctor>(typeof (global::HealthManager.DeathEvent).GetConstructor(AnyInstance, null, new Type[] { typeof (object), typeof (IntPtr) }, null), value);
         }
         remove
         {
-          HookEndpointManager.Unmodify<On.HealthManager.DeathEvent.hook_ctor>((MethodBase) typeof (global::HealthManager.DeathEvent).GetConstructor(AnyInstance, null, new Type[] { typeof (object), typeof (IntPtr) }, null), (Delegate) value);
+          HookEndpointManager.Unmodify<On.HealthManager.DeathEvent.hook_ctor>(typeof (global::HealthManager.DeathEvent).GetConstructor(AnyInstance, null, new Type[] { typeof (object), typeof (IntPtr) }, null), value);
         }
       }
 
@@ -434,11 +434,11 @@ namespace IL
           // Invoke is looked up with no parameters, which matches a death callback that takes no
           // arguments. If the delegate's signature gains parameters, this lookup must gain the
           // same ones.
-          HookEndpointManager.Modify<On.HealthManager.DeathEvent.hook_Invoke>((MethodBase) typeof (global::HealthManager.DeathEvent).GetMethod("Invoke", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+          HookEndpointManager.Modify<On.HealthManager.DeathEvent.hook_Invoke>(typeof (global::HealthManager.DeathEvent).GetMethod("Invoke", AnyInstance, null, Type.EmptyTypes, null), value);
         }
         remove
         {
-          HookEndpointManager.Unmodify<On.HealthManager.DeathEvent.hook_Invoke>((MethodBase) typeof (global::HealthManager.DeathEvent).GetMethod("Invoke", AnyInstance, null, Type.EmptyTypes, null), (Delegate) value);
+          HookEndpointManager.Unmodify<On.HealthManager.DeathEvent.hook_Invoke>(typeof (global::HealthManager.DeathEvent).GetMethod("Invoke", AnyInstance, null, Type.EmptyTypes, null), value);
         }
       }
 
@@ -448,11 +448,11 @@ namespace IL
         {
           // BeginInvoke carries the callback's own parameters followed by an AsyncCallback and a
           // state object. Here that is only the last two, because Invoke takes no parameters.
-          HookEndpointManager.Modify<On.HealthManager.DeathEvent.hook_BeginInvoke>((MethodBase) typeof (global::HealthManager.DeathEvent).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof (AsyncCallback), typeof (object) }, null), (Delegate) value);
+          HookEndpointManager.Modify<On.HealthManager.DeathEvent.hook_BeginInvoke>(typeof (global::HealthManager.DeathEvent).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof (AsyncCallback), typeof (object) }, null), value);
         }
         remove
         {
-          HookEndpointManager.Unmodify<On.HealthManager.DeathEvent.hook_BeginInvoke>((MethodBase) typeof (global::HealthManager.DeathEvent).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof (AsyncCallback), typeof (object) }, null), (Delegate) value);
+          HookEndpointManager.Unmodify<On.HealthManager.DeathEvent.hook_BeginInvoke>(typeof (global::HealthManager.DeathEvent).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof (AsyncCallback), typeof (object) }, null), value);
         }
       }
 
@@ -462,11 +462,11 @@ namespace IL
         {
           // EndInvoke takes the IAsyncResult returned by BeginInvoke, and it must be matched with
           // exactly that one parameter type.
-          HookEndpointManager.Modify<On.HealthManager.DeathEvent.hook_EndInvoke>((MethodBase) typeof (global::HealthManager.DeathEvent).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof (IAsyncResult) }, null), (Delegate) value);
+          HookEndpointManager.Modify<On.HealthManager.DeathEvent.hook_EndInvoke>(typeof (global::HealthManager.DeathEvent).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof (IAsyncResult) }, null), value);
         }
         remove
         {
-          HookEndpointManager.Unmodify<On.HealthManager.DeathEvent.hook_EndInvoke>((MethodBase) typeof (global::HealthManager.DeathEvent).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof (IAsyncResult) }, null), (Delegate) value);
+          HookEndpointManager.Unmodify<On.HealthManager.DeathEvent.hook_EndInvoke>(typeof (global::HealthManager.DeathEvent).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof (IAsyncResult) }, null), value);
         }
       }
     }

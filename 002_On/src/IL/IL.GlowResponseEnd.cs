@@ -19,13 +19,13 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator Reset {
             add => HookEndpointManager.Modify<On.GlowResponseEnd.hook_Reset>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             // Unmodify removes only the manipulator instance given; others on the same method
             // remain.
             remove => HookEndpointManager.Unmodify<On.GlowResponseEnd.hook_Reset>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
@@ -35,11 +35,11 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
             add => HookEndpointManager.Modify<On.GlowResponseEnd.hook_OnEnter>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.GlowResponseEnd.hook_OnEnter>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
@@ -48,11 +48,11 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add => HookEndpointManager.Modify<On.GlowResponseEnd.hook_ctor>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.GlowResponseEnd.hook_ctor>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }

@@ -19,12 +19,12 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator Init {
             add => HookEndpointManager.Modify<On.Grass.hook_Init>(
-                (MethodBase)typeof(global::Grass).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
                 value
             );
             // Removal repeats the lookup and needs the same manipulator delegate that was added.
             remove => HookEndpointManager.Unmodify<On.Grass.hook_Init>(
-                (MethodBase)typeof(global::Grass).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
                 value
             );
         }
@@ -34,41 +34,41 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator Reset {
             add => HookEndpointManager.Modify<On.Grass.hook_Reset>(
-                (MethodBase)typeof(global::Grass).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_Reset>(
-                (MethodBase)typeof(global::Grass).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
         public static event ILContext.Manipulator Awake {
             add => HookEndpointManager.Modify<On.Grass.hook_Awake>(
-                (MethodBase)typeof(global::Grass).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_Awake>(
-                (MethodBase)typeof(global::Grass).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
         public static event ILContext.Manipulator OnDestroy {
             add => HookEndpointManager.Modify<On.Grass.hook_OnDestroy>(
-                (MethodBase)typeof(global::Grass).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_OnDestroy>(
-                (MethodBase)typeof(global::Grass).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
         public static event ILContext.Manipulator Start {
             add => HookEndpointManager.Modify<On.Grass.hook_Start>(
-                (MethodBase)typeof(global::Grass).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_Start>(
-                (MethodBase)typeof(global::Grass).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
@@ -78,11 +78,11 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator OnTriggerEnter2D {
             add => HookEndpointManager.Modify<On.Grass.hook_OnTriggerEnter2D>(
-                (MethodBase)typeof(global::Grass).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider2D) }, null),
+                typeof(global::Grass).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider2D) }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_OnTriggerEnter2D>(
-                (MethodBase)typeof(global::Grass).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider2D) }, null),
+                typeof(global::Grass).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider2D) }, null),
                 value
             );
         }
@@ -91,11 +91,11 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator Push {
             add => HookEndpointManager.Modify<On.Grass.hook_Push>(
-                (MethodBase)typeof(global::Grass).GetMethod("Push", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null),
+                typeof(global::Grass).GetMethod("Push", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_Push>(
-                (MethodBase)typeof(global::Grass).GetMethod("Push", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null),
+                typeof(global::Grass).GetMethod("Push", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null),
                 value
             );
         }
@@ -104,11 +104,11 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator PushAll {
             add => HookEndpointManager.Modify<On.Grass.hook_PushAll>(
-                (MethodBase)typeof(global::Grass).GetMethod("PushAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("PushAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_PushAll>(
-                (MethodBase)typeof(global::Grass).GetMethod("PushAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("PushAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
                 value
             );
         }
@@ -118,21 +118,21 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator Hit {
             add => HookEndpointManager.Modify<On.Grass.hook_Hit>(
-                (MethodBase)typeof(global::Grass).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::HitInstance) }, null),
+                typeof(global::Grass).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::HitInstance) }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_Hit>(
-                (MethodBase)typeof(global::Grass).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::HitInstance) }, null),
+                typeof(global::Grass).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::HitInstance) }, null),
                 value
             );
         }
         public static event ILContext.Manipulator Update {
             add => HookEndpointManager.Modify<On.Grass.hook_Update>(
-                (MethodBase)typeof(global::Grass).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_Update>(
-                (MethodBase)typeof(global::Grass).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
@@ -141,11 +141,11 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add => HookEndpointManager.Modify<On.Grass.hook_ctor>(
-                (MethodBase)typeof(global::Grass).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Unmodify<On.Grass.hook_ctor>(
-                (MethodBase)typeof(global::Grass).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }

@@ -11,31 +11,31 @@ namespace IL {
                 // The On.HeroBox.hook_Start type argument keys the registration. The add and
                 // remove calls must pass the same type and MethodBase, or Unmodify will not match
                 // the entry that Modify created.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_Start>(typeof(global::HeroBox).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_Start>(typeof(global::HeroBox).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
                 // Remove repeats the lookup from add word for word, so the same MethodBase is
                 // found. The same delegate instance that was added has to be passed back here for
                 // it to be detached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_Start>(typeof(global::HeroBox).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_Start>(typeof(global::HeroBox).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnTriggerEnter2D {
             add {
                 // The parameter array holds a single Collider2D. If OnTriggerEnter2D is overloaded
                 // or its parameter changes, GetMethod finds a different method or returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_OnTriggerEnter2D>(typeof(global::HeroBox).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_OnTriggerEnter2D>(typeof(global::HeroBox).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_OnTriggerEnter2D>(typeof(global::HeroBox).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_OnTriggerEnter2D>(typeof(global::HeroBox).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnTriggerStay2D {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_OnTriggerStay2D>(typeof(global::HeroBox).GetMethod("OnTriggerStay2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_OnTriggerStay2D>(typeof(global::HeroBox).GetMethod("OnTriggerStay2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_OnTriggerStay2D>(typeof(global::HeroBox).GetMethod("OnTriggerStay2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_OnTriggerStay2D>(typeof(global::HeroBox).GetMethod("OnTriggerStay2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
         /// <summary>
@@ -44,10 +44,10 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator CheckForDamage {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_CheckForDamage>(typeof(global::HeroBox).GetMethod("CheckForDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_CheckForDamage>(typeof(global::HeroBox).GetMethod("CheckForDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_CheckForDamage>(typeof(global::HeroBox).GetMethod("CheckForDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_CheckForDamage>(typeof(global::HeroBox).GetMethod("CheckForDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator IsHitTypeBuffered {
@@ -55,10 +55,10 @@ namespace IL {
                 // This is the only lookup that uses BindingFlags.Static instead of Instance,
                 // because IsHitTypeBuffered takes an int and has no receiver. If the method
                 // becomes an instance method, the lookup finds nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_IsHitTypeBuffered>(typeof(global::HeroBox).GetMethod("IsHitTypeBuffered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_IsHitTypeBuffered>(typeof(global::HeroBox).GetMethod("IsHitTypeBuffered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_IsHitTypeBuffered>(typeof(global::HeroBox).GetMethod("IsHitTypeBuffered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_IsHitTypeBuffered>(typeof(global::HeroBox).GetMethod("IsHitTypeBuffered", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -67,18 +67,18 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator LateUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_LateUpdate>(typeof(global::HeroBox).GetMethod("LateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_LateUpdate>(typeof(global::HeroBox).GetMethod("LateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_LateUpdate>(typeof(global::HeroBox).GetMethod("LateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_LateUpdate>(typeof(global::HeroBox).GetMethod("LateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ApplyBufferedHit {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_ApplyBufferedHit>(typeof(global::HeroBox).GetMethod("ApplyBufferedHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_ApplyBufferedHit>(typeof(global::HeroBox).GetMethod("ApplyBufferedHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_ApplyBufferedHit>(typeof(global::HeroBox).GetMethod("ApplyBufferedHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_ApplyBufferedHit>(typeof(global::HeroBox).GetMethod("ApplyBufferedHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         /// <summary>
@@ -90,10 +90,10 @@ namespace IL {
             add {
                 // The edit applies to the constructor body, which runs before Start. A manipulator
                 // attached here affects construction and not Unity's startup callback.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_ctor>(typeof(global::HeroBox).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HeroBox.hook_ctor>(typeof(global::HeroBox).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_ctor>(typeof(global::HeroBox).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HeroBox.hook_ctor>(typeof(global::HeroBox).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
     }

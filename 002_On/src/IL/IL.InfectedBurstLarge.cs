@@ -50,10 +50,10 @@ namespace IL
             add {
                 // Targets the parameterless constructor, whose body also holds the compiled field
                 // initialisers.
-                HookEndpointManager.Modify<On.InfectedBurstLarge.hook_ctor>((MethodBase)typeof(global::InfectedBurstLarge).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
+                HookEndpointManager.Modify<On.InfectedBurstLarge.hook_ctor>(typeof(global::InfectedBurstLarge).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.InfectedBurstLarge.hook_ctor>((MethodBase)typeof(global::InfectedBurstLarge).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
+                HookEndpointManager.Unmodify<On.InfectedBurstLarge.hook_ctor>(typeof(global::InfectedBurstLarge).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
     }

@@ -49,10 +49,10 @@ namespace IL
             add {
                 // Rewrites apply to the parameterless constructor body, which also holds the
                 // compiled field initialisers.
-                HookEndpointManager.Modify<On.InfectedBurstSmall.hook_ctor>((MethodBase)typeof(global::InfectedBurstSmall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
+                HookEndpointManager.Modify<On.InfectedBurstSmall.hook_ctor>(typeof(global::InfectedBurstSmall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.InfectedBurstSmall.hook_ctor>((MethodBase)typeof(global::InfectedBurstSmall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
+                HookEndpointManager.Unmodify<On.InfectedBurstSmall.hook_ctor>(typeof(global::InfectedBurstSmall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
     }

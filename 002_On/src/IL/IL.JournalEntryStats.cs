@@ -24,14 +24,14 @@ namespace IL
                 // The empty Type array limits the lookup to an overload with no parameters, so a
                 // same-named overload that takes arguments is never rewritten. If no such method
                 // exists, GetMethod returns null and that null is what gets passed on.
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_Awake>((MethodBase)typeof(global::JournalEntryStats).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_Awake>(typeof(global::JournalEntryStats).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
                 // Removal repeats the exact lookup used when adding, so Unmodify receives the same
                 // MethodBase and the same delegate instance; unsubscribing with a different
                 // delegate instance will not match the registration.
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_Awake>((MethodBase)typeof(global::JournalEntryStats).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_Awake>(typeof(global::JournalEntryStats).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -43,11 +43,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_OnEnable>((MethodBase)typeof(global::JournalEntryStats).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_OnEnable>(typeof(global::JournalEntryStats).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_OnEnable>((MethodBase)typeof(global::JournalEntryStats).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_OnEnable>(typeof(global::JournalEntryStats).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -55,11 +55,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_OnDisable>((MethodBase)typeof(global::JournalEntryStats).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_OnDisable>(typeof(global::JournalEntryStats).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_OnDisable>((MethodBase)typeof(global::JournalEntryStats).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_OnDisable>(typeof(global::JournalEntryStats).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -71,11 +71,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_Update>((MethodBase)typeof(global::JournalEntryStats).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_Update>(typeof(global::JournalEntryStats).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_Update>((MethodBase)typeof(global::JournalEntryStats).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_Update>(typeof(global::JournalEntryStats).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -87,11 +87,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetNameConvo>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetNameConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetNameConvo>(typeof(global::JournalEntryStats).GetMethod("GetNameConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetNameConvo>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetNameConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetNameConvo>(typeof(global::JournalEntryStats).GetMethod("GetNameConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -99,11 +99,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetDescConvo>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetDescConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetDescConvo>(typeof(global::JournalEntryStats).GetMethod("GetDescConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetDescConvo>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetDescConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetDescConvo>(typeof(global::JournalEntryStats).GetMethod("GetDescConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -111,11 +111,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetNotesConvo>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetNotesConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetNotesConvo>(typeof(global::JournalEntryStats).GetMethod("GetNotesConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetNotesConvo>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetNotesConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetNotesConvo>(typeof(global::JournalEntryStats).GetMethod("GetNotesConvo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -128,11 +128,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetPlayerDataBoolName>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetPlayerDataBoolName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetPlayerDataBoolName>(typeof(global::JournalEntryStats).GetMethod("GetPlayerDataBoolName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetPlayerDataBoolName>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetPlayerDataBoolName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetPlayerDataBoolName>(typeof(global::JournalEntryStats).GetMethod("GetPlayerDataBoolName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -140,11 +140,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetPlayerDataKillsName>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetPlayerDataKillsName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetPlayerDataKillsName>(typeof(global::JournalEntryStats).GetMethod("GetPlayerDataKillsName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetPlayerDataKillsName>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetPlayerDataKillsName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetPlayerDataKillsName>(typeof(global::JournalEntryStats).GetMethod("GetPlayerDataKillsName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -152,11 +152,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetPlayerDataNewDataName>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetPlayerDataNewDataName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetPlayerDataNewDataName>(typeof(global::JournalEntryStats).GetMethod("GetPlayerDataNewDataName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetPlayerDataNewDataName>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetPlayerDataNewDataName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetPlayerDataNewDataName>(typeof(global::JournalEntryStats).GetMethod("GetPlayerDataNewDataName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -164,11 +164,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetItemNumber>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetItemNumber", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetItemNumber>(typeof(global::JournalEntryStats).GetMethod("GetItemNumber", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetItemNumber>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetItemNumber", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetItemNumber>(typeof(global::JournalEntryStats).GetMethod("GetItemNumber", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -176,11 +176,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetSprite>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetSprite>(typeof(global::JournalEntryStats).GetMethod("GetSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetSprite>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetSprite>(typeof(global::JournalEntryStats).GetMethod("GetSprite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -188,11 +188,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetWarriorGhost>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetWarriorGhost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetWarriorGhost>(typeof(global::JournalEntryStats).GetMethod("GetWarriorGhost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetWarriorGhost>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetWarriorGhost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetWarriorGhost>(typeof(global::JournalEntryStats).GetMethod("GetWarriorGhost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -200,11 +200,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetGrimm>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetGrimm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_GetGrimm>(typeof(global::JournalEntryStats).GetMethod("GetGrimm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetGrimm>((MethodBase)typeof(global::JournalEntryStats).GetMethod("GetGrimm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_GetGrimm>(typeof(global::JournalEntryStats).GetMethod("GetGrimm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -219,14 +219,14 @@ namespace IL
                 // GetConstructor with Instance and an empty Type array selects only the
                 // parameterless instance constructor, so a static initializer or a constructor
                 // with parameters is never the target.
-                HookEndpointManager.Modify<On.JournalEntryStats.hook_ctor>((MethodBase)typeof(global::JournalEntryStats).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.JournalEntryStats.hook_ctor>(typeof(global::JournalEntryStats).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
                 // Unmodify must find the same constructor that add found, so both lookups use
                 // identical flags and an empty parameter list; a mismatch would leave the rewrite
                 // in place.
-                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_ctor>((MethodBase)typeof(global::JournalEntryStats).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.JournalEntryStats.hook_ctor>(typeof(global::JournalEntryStats).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

@@ -122,24 +122,24 @@ namespace On
       {
         // The cast to Delegate matches the untyped Add overload; the type argument still ties the
         // call to the hook_CopyFrom signature so a mismatched handler fails at compile time.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_CopyFrom>(typeof(global::tk2dSpriteAnimationClip).GetMethod("CopyFrom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_CopyFrom>(typeof(global::tk2dSpriteAnimationClip).GetMethod("CopyFrom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), value);
       }
       remove
       {
         // Remove looks the handler up by delegate identity, so keep the instance passed to add
         // when detaching later.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_CopyFrom>(typeof(global::tk2dSpriteAnimationClip).GetMethod("CopyFrom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_CopyFrom>(typeof(global::tk2dSpriteAnimationClip).GetMethod("CopyFrom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), value);
       }
     }
     public static event tk2dSpriteAnimationClip.hook_Clear Clear
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_Clear>(typeof(global::tk2dSpriteAnimationClip).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_Clear>(typeof(global::tk2dSpriteAnimationClip).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_Clear>(typeof(global::tk2dSpriteAnimationClip).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_Clear>(typeof(global::tk2dSpriteAnimationClip).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
     }
     /// <summary>
@@ -150,11 +150,11 @@ namespace On
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_ctor>(typeof(global::tk2dSpriteAnimationClip).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_ctor>(typeof(global::tk2dSpriteAnimationClip).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_ctor>(typeof(global::tk2dSpriteAnimationClip).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_ctor>(typeof(global::tk2dSpriteAnimationClip).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
     }
     /// <summary>
@@ -165,11 +165,11 @@ namespace On
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_ctor_tk2dSpriteAnimationClip>(typeof(global::tk2dSpriteAnimationClip).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_ctor_tk2dSpriteAnimationClip>(typeof(global::tk2dSpriteAnimationClip).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_ctor_tk2dSpriteAnimationClip>(typeof(global::tk2dSpriteAnimationClip).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_ctor_tk2dSpriteAnimationClip>(typeof(global::tk2dSpriteAnimationClip).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), value);
       }
     }
     /// <summary>
@@ -182,11 +182,11 @@ namespace On
       {
         // Matched by a single int parameter; a hook may return a different frame or call orig with
         // an adjusted index.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_GetFrame>(typeof(global::tk2dSpriteAnimationClip).GetMethod("GetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_GetFrame>(typeof(global::tk2dSpriteAnimationClip).GetMethod("GetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_GetFrame>(typeof(global::tk2dSpriteAnimationClip).GetMethod("GetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimationClip.hook_GetFrame>(typeof(global::tk2dSpriteAnimationClip).GetMethod("GetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
       }
     }
   }
@@ -296,22 +296,22 @@ namespace On
       {
         // The name argument is forwarded unchanged to the hook; a hook may rewrite it before
         // calling orig, for example to redirect one clip name to another.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_GetClipByName>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_GetClipByName>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_GetClipByName>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_GetClipByName>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
       }
     }
     public static event tk2dSpriteAnimation.hook_GetClipById GetClipById
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_GetClipById>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipById", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_GetClipById>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipById", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_GetClipById>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipById", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_GetClipById>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipById", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
       }
     }
     public static event tk2dSpriteAnimation.hook_ctor ctor
@@ -320,22 +320,22 @@ namespace On
       {
         // Constructor hooks fire for each new library instance created through the parameterless
         // constructor.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_ctor>(typeof(global::tk2dSpriteAnimation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_ctor>(typeof(global::tk2dSpriteAnimation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_ctor>(typeof(global::tk2dSpriteAnimation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_ctor>(typeof(global::tk2dSpriteAnimation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
       }
     }
     public static event tk2dSpriteAnimation.hook_GetClipIdByName_string GetClipIdByName_string
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_GetClipIdByName_string>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipIdByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_GetClipIdByName_string>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipIdByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_GetClipIdByName_string>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipIdByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_GetClipIdByName_string>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipIdByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
       }
     }
     public static event tk2dSpriteAnimation.hook_GetClipIdByName_tk2dSpriteAnimationClip GetClipIdByName_tk2dSpriteAnimationClip
@@ -344,11 +344,11 @@ namespace On
       {
         // This overload takes a clip rather than a string and returns an int; it binds only while
         // the target keeps that exact parameter type.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_GetClipIdByName_tk2dSpriteAnimationClip>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipIdByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimation.hook_GetClipIdByName_tk2dSpriteAnimationClip>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipIdByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_GetClipIdByName_tk2dSpriteAnimationClip>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipIdByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), (global::System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.tk2dSpriteAnimation.hook_GetClipIdByName_tk2dSpriteAnimationClip>(typeof(global::tk2dSpriteAnimation).GetMethod("GetClipIdByName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), value);
       }
     }
   }

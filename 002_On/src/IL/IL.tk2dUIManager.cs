@@ -17,20 +17,20 @@ namespace IL {
             // The BindingFlags include both Public and NonPublic, so the lookup succeeds whatever
             // the target's access modifier is. It still requires Instance, so a static method of
             // this name would not match.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("GetUICameraForControl", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("GetUICameraForControl", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
             {
               typeof (UnityEngine.GameObject)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
           // Unmodify is given the delegate that was passed to add. Removing a separately built
           // delegate, such as a second copy of a lambda, is not guaranteed to detach the first
           // one, so subscribers should keep the instance they added.
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("GetUICameraForControl", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("GetUICameraForControl", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
             {
               typeof (UnityEngine.GameObject)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
         }
 
@@ -43,17 +43,17 @@ namespace IL {
           add
           {
             // The parameter type array must stay exactly { tk2dUICamera } to select this overload.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("RegisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("RegisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
             {
               typeof (global::tk2dUICamera)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("RegisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("RegisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
             {
               typeof (global::tk2dUICamera)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
         }
 
@@ -65,17 +65,17 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("UnregisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("UnregisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
             {
               typeof (global::tk2dUICamera)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("UnregisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("UnregisterCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1]
             {
               typeof (global::tk2dUICamera)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
         }
 
@@ -89,11 +89,11 @@ namespace IL {
           {
             // Passing new System.Type[0] means zero parameters, which is different from passing
             // null. With a null array, GetMethod would not filter by parameters at all.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("SortCameras", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("SortCameras", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("SortCameras", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("SortCameras", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
         }
 
@@ -106,11 +106,11 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
         }
 
@@ -122,17 +122,17 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("HookUpLegacyCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("HookUpLegacyCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
             {
               typeof (UnityEngine.Camera)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("HookUpLegacyCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("HookUpLegacyCamera", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
             {
               typeof (UnityEngine.Camera)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
         }
 
@@ -140,11 +140,11 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
         }
 
@@ -152,11 +152,11 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("Setup", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("Setup", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("Setup", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("Setup", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
         }
 
@@ -168,11 +168,11 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
         }
 
@@ -184,11 +184,11 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("CheckInputs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("CheckInputs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("CheckInputs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("CheckInputs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
         }
 
@@ -196,11 +196,11 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("CheckMultiTouchInputs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("CheckMultiTouchInputs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("CheckMultiTouchInputs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("CheckMultiTouchInputs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
         }
 
@@ -212,17 +212,17 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("RaycastForUIItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("RaycastForUIItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
             {
               typeof (UnityEngine.Vector2)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("RaycastForUIItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("RaycastForUIItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
             {
               typeof (UnityEngine.Vector2)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
         }
 
@@ -234,17 +234,17 @@ namespace IL {
         {
           add
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("OverrideClearAllChildrenPresses", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetMethod("OverrideClearAllChildrenPresses", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
             {
               typeof (global::tk2dUIItem)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetMethod("OverrideClearAllChildrenPresses", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[1]
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetMethod("OverrideClearAllChildrenPresses", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
             {
               typeof (global::tk2dUIItem)
-            }, (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            }, null), value);
           }
         }
 
@@ -259,11 +259,11 @@ namespace IL {
           {
             // This uses the same flags as the method lookups, so a non-public parameterless
             // constructor is also found. A static constructor is excluded because Instance is set.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof (global::tk2dUIManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
           remove
           {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::tk2dUIManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder) null, new System.Type[0], (System.Reflection.ParameterModifier[]) null), (System.Delegate) value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof (global::tk2dUIManager).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
           }
         }
     }

@@ -13,14 +13,14 @@ namespace On
         {
             // Add registers a wrapper around the method. Every added handler stays active until it
             // is removed with the same delegate instance.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakablePoleTopLand.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleTopLand).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakablePoleTopLand.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleTopLand).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakablePoleTopLand.hook_OnCollisionEnter2D>(typeof(global::BreakablePoleTopLand).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakablePoleTopLand.hook_OnCollisionEnter2D>(typeof(global::BreakablePoleTopLand).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
         }
 
         public static event On.BreakablePoleTopLand.hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakablePoleTopLand.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleTopLand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakablePoleTopLand.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleTopLand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakablePoleTopLand.hook_ctor>(typeof(global::BreakablePoleTopLand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakablePoleTopLand.hook_ctor>(typeof(global::BreakablePoleTopLand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -68,17 +68,17 @@ namespace IL
             // even though the handler is an ILContext.Manipulator. The On hook type identifies the
             // endpoint; it does not describe the handler's signature. Change it only together with
             // the On side.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakablePoleTopLand.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleTopLand).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakablePoleTopLand.hook_OnCollisionEnter2D>(typeof(global::BreakablePoleTopLand).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
             // Unmodify must resolve the same MethodBase and receive the same delegate that was
             // passed to Modify. A new lambda written at the removal site is a different delegate
             // and will not match the one that was added.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakablePoleTopLand.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleTopLand).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakablePoleTopLand.hook_OnCollisionEnter2D>(typeof(global::BreakablePoleTopLand).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakablePoleTopLand.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleTopLand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakablePoleTopLand.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakablePoleTopLand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakablePoleTopLand.hook_ctor>(typeof(global::BreakablePoleTopLand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakablePoleTopLand.hook_ctor>(typeof(global::BreakablePoleTopLand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }
@@ -94,22 +94,22 @@ namespace On
         {
             // The parameter list matches List<GameObject> exactly. The lookup would not find a
             // method that takes an IList or an array instead.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakableWithExternalDebris.hook_CreateAdditionalDebrisParts>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetMethod("CreateAdditionalDebrisParts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakableWithExternalDebris.hook_CreateAdditionalDebrisParts>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetMethod("CreateAdditionalDebrisParts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakableWithExternalDebris.hook_CreateAdditionalDebrisParts>(typeof(global::BreakableWithExternalDebris).GetMethod("CreateAdditionalDebrisParts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakableWithExternalDebris.hook_CreateAdditionalDebrisParts>(typeof(global::BreakableWithExternalDebris).GetMethod("CreateAdditionalDebrisParts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), value);
         }
 
         public static event On.BreakableWithExternalDebris.hook_Spawn Spawn
         {
             // Spawn is matched on two parameters in this order: ExternalDebris, then
             // List<GameObject>. Reordering the types in the array makes the lookup fail.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakableWithExternalDebris.hook_Spawn>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BreakableWithExternalDebris.ExternalDebris), typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakableWithExternalDebris.hook_Spawn>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BreakableWithExternalDebris.ExternalDebris), typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakableWithExternalDebris.hook_Spawn>(typeof(global::BreakableWithExternalDebris).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BreakableWithExternalDebris.ExternalDebris), typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakableWithExternalDebris.hook_Spawn>(typeof(global::BreakableWithExternalDebris).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BreakableWithExternalDebris.ExternalDebris), typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), value);
         }
 
         public static event On.BreakableWithExternalDebris.hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakableWithExternalDebris.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakableWithExternalDebris.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakableWithExternalDebris.hook_ctor>(typeof(global::BreakableWithExternalDebris).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakableWithExternalDebris.hook_ctor>(typeof(global::BreakableWithExternalDebris).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -122,8 +122,8 @@ namespace On
             {
                 // This uses typeof on the nested game type, so it binds to the item's constructor
                 // and not to the outer class's constructor.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>(typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>(typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -181,8 +181,8 @@ namespace IL
         {
             // Modify queues an ILContext manipulator for CreateAdditionalDebrisParts. The On hook
             // type is again used only as the key for this endpoint.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakableWithExternalDebris.hook_CreateAdditionalDebrisParts>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetMethod("CreateAdditionalDebrisParts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakableWithExternalDebris.hook_CreateAdditionalDebrisParts>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetMethod("CreateAdditionalDebrisParts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakableWithExternalDebris.hook_CreateAdditionalDebrisParts>(typeof(global::BreakableWithExternalDebris).GetMethod("CreateAdditionalDebrisParts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakableWithExternalDebris.hook_CreateAdditionalDebrisParts>(typeof(global::BreakableWithExternalDebris).GetMethod("CreateAdditionalDebrisParts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Spawn
@@ -190,14 +190,14 @@ namespace IL
             // The parameter types here must match those used by
             // On.BreakableWithExternalDebris.Spawn, so that both kinds of hook target the same
             // method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakableWithExternalDebris.hook_Spawn>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BreakableWithExternalDebris.ExternalDebris), typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakableWithExternalDebris.hook_Spawn>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BreakableWithExternalDebris.ExternalDebris), typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakableWithExternalDebris.hook_Spawn>(typeof(global::BreakableWithExternalDebris).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BreakableWithExternalDebris.ExternalDebris), typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakableWithExternalDebris.hook_Spawn>(typeof(global::BreakableWithExternalDebris).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BreakableWithExternalDebris.ExternalDebris), typeof(global::System.Collections.Generic.List<global::UnityEngine.GameObject>) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakableWithExternalDebris.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakableWithExternalDebris.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakableWithExternalDebris.hook_ctor>(typeof(global::BreakableWithExternalDebris).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakableWithExternalDebris.hook_ctor>(typeof(global::BreakableWithExternalDebris).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -210,8 +210,8 @@ namespace IL
             {
                 // The nested On hook type is the generic key, so this edit shares its endpoint
                 // with On.BreakableWithExternalDebris.WeightedExternalDebrisItem.ctor.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>(typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.BreakableWithExternalDebris.WeightedExternalDebrisItem.hook_ctor>(typeof(global::BreakableWithExternalDebris.WeightedExternalDebrisItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -231,8 +231,8 @@ namespace On
         /// </summary>
         public static event On.ConveyorBelt.hook_OnCollisionEnter2D OnCollisionEnter2D
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.ConveyorBelt.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.ConveyorBelt.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.ConveyorBelt.hook_OnCollisionEnter2D>(typeof(global::ConveyorBelt).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.ConveyorBelt.hook_OnCollisionEnter2D>(typeof(global::ConveyorBelt).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
         }
 
         /// <summary>
@@ -241,8 +241,8 @@ namespace On
         /// </summary>
         public static event On.ConveyorBelt.hook_OnCollisionExit2D OnCollisionExit2D
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.ConveyorBelt.hook_OnCollisionExit2D>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetMethod("OnCollisionExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.ConveyorBelt.hook_OnCollisionExit2D>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetMethod("OnCollisionExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.ConveyorBelt.hook_OnCollisionExit2D>(typeof(global::ConveyorBelt).GetMethod("OnCollisionExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.ConveyorBelt.hook_OnCollisionExit2D>(typeof(global::ConveyorBelt).GetMethod("OnCollisionExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
         }
 
         /// <summary>
@@ -251,8 +251,8 @@ namespace On
         /// </summary>
         public static event On.ConveyorBelt.hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.ConveyorBelt.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.ConveyorBelt.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.ConveyorBelt.hook_ctor>(typeof(global::ConveyorBelt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.ConveyorBelt.hook_ctor>(typeof(global::ConveyorBelt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -290,24 +290,24 @@ namespace IL
         {
             // The key type is On.ConveyorBelt.hook_OnCollisionEnter2D, which ties this edit to the
             // same endpoint as the On event.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ConveyorBelt.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ConveyorBelt.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ConveyorBelt.hook_OnCollisionEnter2D>(typeof(global::ConveyorBelt).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ConveyorBelt.hook_OnCollisionEnter2D>(typeof(global::ConveyorBelt).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnCollisionExit2D
         {
             // The exit edit is keyed separately from the entry edit, so each can be added and
             // removed independently.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ConveyorBelt.hook_OnCollisionExit2D>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetMethod("OnCollisionExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ConveyorBelt.hook_OnCollisionExit2D>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetMethod("OnCollisionExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ConveyorBelt.hook_OnCollisionExit2D>(typeof(global::ConveyorBelt).GetMethod("OnCollisionExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ConveyorBelt.hook_OnCollisionExit2D>(typeof(global::ConveyorBelt).GetMethod("OnCollisionExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The ctor edit resolves the parameterless instance constructor, exactly as the
             // On.ConveyorBelt.ctor wrapper does.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ConveyorBelt.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ConveyorBelt.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ConveyorBelt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ConveyorBelt.hook_ctor>(typeof(global::ConveyorBelt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ConveyorBelt.hook_ctor>(typeof(global::ConveyorBelt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
 }

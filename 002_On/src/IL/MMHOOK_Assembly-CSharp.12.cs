@@ -17,69 +17,69 @@ namespace IL
                 // The type argument names the matching On delegate type. It must agree with the
                 // target's signature (here an instance method with no parameters), or the endpoint
                 // is keyed against the wrong shape.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_Start>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_Start>(typeof(global::SpatterOrange).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
                 // Unmodify finds the manipulator by delegate identity. A caller must pass the same
                 // delegate instance it added; a fresh lambda with the same body is a different
                 // delegate and removes nothing.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_Start>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_Start>(typeof(global::SpatterOrange).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnEnable
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_OnEnable>(typeof(global::SpatterOrange).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_OnEnable>(typeof(global::SpatterOrange).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_Update>(typeof(global::SpatterOrange).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_Update>(typeof(global::SpatterOrange).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Impact
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_Impact>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("Impact", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_Impact>(typeof(global::SpatterOrange).GetMethod("Impact", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_Impact>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("Impact", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_Impact>(typeof(global::SpatterOrange).GetMethod("Impact", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator FaceAngle
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_FaceAngle>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("FaceAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_FaceAngle>(typeof(global::SpatterOrange).GetMethod("FaceAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_FaceAngle>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("FaceAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_FaceAngle>(typeof(global::SpatterOrange).GetMethod("FaceAngle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ProjectileSquash
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_ProjectileSquash>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("ProjectileSquash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_ProjectileSquash>(typeof(global::SpatterOrange).GetMethod("ProjectileSquash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_ProjectileSquash>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("ProjectileSquash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_ProjectileSquash>(typeof(global::SpatterOrange).GetMethod("ProjectileSquash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -88,14 +88,14 @@ namespace IL
             add {
                 // The single Collision2D entry in the type array selects the overload that takes a
                 // collision. An overload with a different parameter list would not be matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_OnCollisionEnter2D>(typeof(global::SpatterOrange).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collision2D)
                 }, null), value);
             }
             remove {
                 // The remove lookup must resolve to the same MethodBase as the add lookup above.
                 // If the two are edited apart, the manipulator stays attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_OnCollisionEnter2D>(typeof(global::SpatterOrange).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collision2D)
                 }, null), value);
             }
@@ -103,11 +103,11 @@ namespace IL
         public static event MonoMod.Cil.ILContext.Manipulator OnTriggerEnter2D
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_OnTriggerEnter2D>(typeof(global::SpatterOrange).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_OnTriggerEnter2D>(typeof(global::SpatterOrange).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -120,11 +120,11 @@ namespace IL
                 // GetConstructor with Instance flags and no parameter types targets the instance
                 // constructor that takes no arguments. Static constructors are excluded by the
                 // flags.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SpatterOrange.hook_ctor>(typeof(global::SpatterOrange).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SpatterOrange).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SpatterOrange.hook_ctor>(typeof(global::SpatterOrange).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -153,12 +153,12 @@ namespace On
             add {
                 // Public | NonPublic is needed because Unity message methods such as Awake are
                 // often private. Public alone would not find them.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_Awake>(typeof(global::StalactiteControl).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
                 // Remove matches by delegate instance, in the same way as Unmodify.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_Awake>(typeof(global::StalactiteControl).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -174,11 +174,11 @@ namespace On
         public static event StalactiteControl.hook_Start Start
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_Start>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_Start>(typeof(global::StalactiteControl).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_Start>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_Start>(typeof(global::StalactiteControl).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -196,13 +196,13 @@ namespace On
             add {
                 // The types Collider2D and GameObject, in that order, must match the declared
                 // parameter order. Swapping them selects no method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_HandleTriggerEnter>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("HandleTriggerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_HandleTriggerEnter>(typeof(global::StalactiteControl).GetMethod("HandleTriggerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collider2D),
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_HandleTriggerEnter>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("HandleTriggerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_HandleTriggerEnter>(typeof(global::StalactiteControl).GetMethod("HandleTriggerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collider2D),
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
@@ -225,12 +225,12 @@ namespace On
         public static event StalactiteControl.hook_Fall Fall
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_Fall>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Fall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_Fall>(typeof(global::StalactiteControl).GetMethod("Fall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(float)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_Fall>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Fall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_Fall>(typeof(global::StalactiteControl).GetMethod("Fall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(float)
                 }, null), value);
             }
@@ -251,12 +251,12 @@ namespace On
         public static event StalactiteControl.hook_OnTriggerEnter2D OnTriggerEnter2D
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_OnTriggerEnter2D>(typeof(global::StalactiteControl).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collider2D)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_OnTriggerEnter2D>(typeof(global::StalactiteControl).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collider2D)
                 }, null), value);
             }
@@ -272,11 +272,11 @@ namespace On
         public static event StalactiteControl.hook_FlingObjects FlingObjects
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_FlingObjects>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("FlingObjects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_FlingObjects>(typeof(global::StalactiteControl).GetMethod("FlingObjects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_FlingObjects>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("FlingObjects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_FlingObjects>(typeof(global::StalactiteControl).GetMethod("FlingObjects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -298,11 +298,11 @@ namespace On
             add {
                 // Constructor lookup uses GetConstructor with an empty Type[], so only the
                 // parameterless instance constructor is hooked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<StalactiteControl.hook_ctor>(typeof(global::StalactiteControl).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<StalactiteControl.hook_ctor>(typeof(global::StalactiteControl).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -331,22 +331,22 @@ namespace IL
             add {
                 // The On delegate type used here identifies the hook endpoint. Using a different
                 // hook type would register the manipulator under another key.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_Awake>(typeof(global::StalactiteControl).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_Awake>(typeof(global::StalactiteControl).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Start
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_Start>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_Start>(typeof(global::StalactiteControl).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_Start>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_Start>(typeof(global::StalactiteControl).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -355,13 +355,13 @@ namespace IL
             add {
                 // The parameter types must match the On side exactly: Collider2D and then
                 // GameObject.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_HandleTriggerEnter>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("HandleTriggerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_HandleTriggerEnter>(typeof(global::StalactiteControl).GetMethod("HandleTriggerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collider2D),
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_HandleTriggerEnter>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("HandleTriggerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_HandleTriggerEnter>(typeof(global::StalactiteControl).GetMethod("HandleTriggerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collider2D),
                     typeof(global::UnityEngine.GameObject)
                 }, null), value);
@@ -373,12 +373,12 @@ namespace IL
                 // For the coroutine method Fall, a manipulator edits only the method that builds
                 // the enumerator. It does not edit the compiler-generated state machine that runs
                 // the fall.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_Fall>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Fall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_Fall>(typeof(global::StalactiteControl).GetMethod("Fall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(float)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_Fall>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("Fall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_Fall>(typeof(global::StalactiteControl).GetMethod("Fall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(float)
                 }, null), value);
             }
@@ -389,12 +389,12 @@ namespace IL
                 // The single Collider2D parameter matches the
                 // On.StalactiteControl.OnTriggerEnter2D lookup, so both hook kinds resolve the
                 // same method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_OnTriggerEnter2D>(typeof(global::StalactiteControl).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collider2D)
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_OnTriggerEnter2D>(typeof(global::StalactiteControl).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.Collider2D)
                 }, null), value);
             }
@@ -402,11 +402,11 @@ namespace IL
         public static event MonoMod.Cil.ILContext.Manipulator FlingObjects
         {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_FlingObjects>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("FlingObjects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_FlingObjects>(typeof(global::StalactiteControl).GetMethod("FlingObjects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_FlingObjects>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetMethod("FlingObjects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_FlingObjects>(typeof(global::StalactiteControl).GetMethod("FlingObjects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -415,13 +415,13 @@ namespace IL
             add {
                 // Edits to the constructor IL affect every StalactiteControl constructed after the
                 // manipulator is added. Instances that already exist are unchanged.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.StalactiteControl.hook_ctor>(typeof(global::StalactiteControl).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
                 // Removal restores the body only after every manipulator added for this
                 // constructor has been removed with the same delegate instances.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::StalactiteControl).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.StalactiteControl.hook_ctor>(typeof(global::StalactiteControl).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }

@@ -11,13 +11,13 @@ namespace IL
                 // method's shape. The empty Type[] picks only the parameterless overload.
                 // NonPublic is included because Unity message methods like Awake are often
                 // private.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_Awake>(typeof(global::PersistentBoolItem).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
                 // Removal must pass the same manipulator instance that was added. A fresh lambda
                 // with the same body will not match and leaves the rewrite in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_Awake>(typeof(global::PersistentBoolItem).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -27,11 +27,11 @@ namespace IL
             {
                 // As with Awake, only the parameterless, possibly private instance OnEnable is
                 // matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_OnEnable>(typeof(global::PersistentBoolItem).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_OnEnable>(typeof(global::PersistentBoolItem).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -39,11 +39,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_OnDisable>(typeof(global::PersistentBoolItem).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_OnDisable>(typeof(global::PersistentBoolItem).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -51,11 +51,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_Start>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_Start>(typeof(global::PersistentBoolItem).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_Start>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_Start>(typeof(global::PersistentBoolItem).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -65,11 +65,11 @@ namespace IL
             {
                 // SaveState is looked up with no parameters. If an overload with arguments exists,
                 // it is not affected.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_SaveState>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("SaveState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_SaveState>(typeof(global::PersistentBoolItem).GetMethod("SaveState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_SaveState>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("SaveState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_SaveState>(typeof(global::PersistentBoolItem).GetMethod("SaveState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -77,11 +77,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_ResetState>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("ResetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_ResetState>(typeof(global::PersistentBoolItem).GetMethod("ResetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_ResetState>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("ResetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_ResetState>(typeof(global::PersistentBoolItem).GetMethod("ResetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -89,11 +89,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_SetMyID>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("SetMyID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_SetMyID>(typeof(global::PersistentBoolItem).GetMethod("SetMyID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_SetMyID>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("SetMyID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_SetMyID>(typeof(global::PersistentBoolItem).GetMethod("SetMyID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -101,11 +101,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_PreSetup>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("PreSetup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_PreSetup>(typeof(global::PersistentBoolItem).GetMethod("PreSetup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_PreSetup>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("PreSetup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_PreSetup>(typeof(global::PersistentBoolItem).GetMethod("PreSetup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -115,11 +115,11 @@ namespace IL
             {
                 // The method is located by name through reflection, so renaming it in the
                 // component breaks this lookup when a handler is added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_UpdateActivatedFromFSM>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("UpdateActivatedFromFSM", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_UpdateActivatedFromFSM>(typeof(global::PersistentBoolItem).GetMethod("UpdateActivatedFromFSM", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_UpdateActivatedFromFSM>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("UpdateActivatedFromFSM", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_UpdateActivatedFromFSM>(typeof(global::PersistentBoolItem).GetMethod("UpdateActivatedFromFSM", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -127,11 +127,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_LookForMyFSM>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("LookForMyFSM", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_LookForMyFSM>(typeof(global::PersistentBoolItem).GetMethod("LookForMyFSM", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_LookForMyFSM>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetMethod("LookForMyFSM", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_LookForMyFSM>(typeof(global::PersistentBoolItem).GetMethod("LookForMyFSM", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -142,11 +142,11 @@ namespace IL
                 // Constructors are found with GetConstructor, not GetMethod("ctor"). The empty
                 // Type[] means only the parameterless instance constructor is targeted, so
                 // Unity-created components go through this path.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.hook_ctor>(typeof(global::PersistentBoolItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.hook_ctor>(typeof(global::PersistentBoolItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -163,11 +163,11 @@ namespace IL
                     // BoolEvent is a delegate type, so its constructor has the runtime's fixed
                     // delegate signature (object target, IntPtr method pointer). The lookup must
                     // list exactly these two types, or GetConstructor finds nothing.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolEvent.hook_ctor>(typeof(global::PersistentBoolItem.BoolEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolEvent.hook_ctor>(typeof(global::PersistentBoolItem.BoolEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
                 }
             }
             
@@ -178,11 +178,11 @@ namespace IL
                     // This must match Invoke(bool) exactly. Delegate Invoke, BeginInvoke and
                     // EndInvoke are runtime-provided methods, and their signatures follow the
                     // delegate's parameter list.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolEvent.hook_Invoke>(typeof(global::PersistentBoolItem.BoolEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolEvent.hook_Invoke>(typeof(global::PersistentBoolItem.BoolEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
                 }
             }
             
@@ -192,11 +192,11 @@ namespace IL
                 {
                     // BeginInvoke has the delegate's own parameters first (here one bool), then
                     // AsyncCallback and object, in that order.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolEvent.hook_BeginInvoke>(typeof(global::PersistentBoolItem.BoolEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolEvent.hook_BeginInvoke>(typeof(global::PersistentBoolItem.BoolEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
             }
             
@@ -206,11 +206,11 @@ namespace IL
                 {
                     // Because BoolEvent has no by-reference parameters, its EndInvoke takes only
                     // the IAsyncResult.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolEvent.hook_EndInvoke>(typeof(global::PersistentBoolItem.BoolEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolEvent.hook_EndInvoke>(typeof(global::PersistentBoolItem.BoolEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
         }
@@ -225,11 +225,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolRefEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolRefEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolRefEvent.hook_ctor>(typeof(global::PersistentBoolItem.BoolRefEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolRefEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolRefEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolRefEvent.hook_ctor>(typeof(global::PersistentBoolItem.BoolRefEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(global::System.IntPtr) }, null), value);
                 }
             }
             
@@ -240,11 +240,11 @@ namespace IL
                     // Invoke takes its bool by reference, so the lookup uses
                     // typeof(bool).MakeByRefType(). A plain typeof(bool) would not match this
                     // overload.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolRefEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType() }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolRefEvent.hook_Invoke>(typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolRefEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType() }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolRefEvent.hook_Invoke>(typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType() }, null), value);
                 }
             }
             
@@ -254,11 +254,11 @@ namespace IL
                 {
                     // BeginInvoke keeps the by-reference bool from Invoke, followed by the
                     // AsyncCallback and state object that every delegate's BeginInvoke adds.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolRefEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolRefEvent.hook_BeginInvoke>(typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolRefEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolRefEvent.hook_BeginInvoke>(typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
             }
             
@@ -269,11 +269,11 @@ namespace IL
                     // EndInvoke also takes the ref bool before the IAsyncResult, because a
                     // delegate hands by-reference arguments back through EndInvoke. Leaving out
                     // the ref bool makes the lookup fail.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolRefEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolItem.BoolRefEvent.hook_EndInvoke>(typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolRefEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolItem.BoolRefEvent.hook_EndInvoke>(typeof(global::PersistentBoolItem.BoolRefEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
         }
@@ -293,13 +293,13 @@ namespace On
             {
                 // Add wraps the constructor. The hook receives orig and the new instance, and the
                 // original body runs only if the hook calls orig(self).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::PersistentBoolData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
                 // This removes only the detour registered with this exact delegate instance. Other
                 // hooks on the same constructor stay chained.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::PersistentBoolData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -327,11 +327,11 @@ namespace IL
             {
                 // The generic argument is the On hook type for the same constructor. That keeps
                 // this IL rewrite and any On detours applied to one shared target.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PersistentBoolData.hook_ctor>(typeof(global::PersistentBoolData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PersistentBoolData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PersistentBoolData.hook_ctor>(typeof(global::PersistentBoolData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
     }
@@ -350,13 +350,13 @@ namespace On
             {
                 // GetMethod("Reset") with an empty Type[] binds only the parameterless instance
                 // Reset. Any other overload is not hooked by this event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::GetPersistentBool).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
                 // Detaching needs the same delegate instance that was attached. A new delegate
                 // built from the same method group does not remove the original.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::GetPersistentBool).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -366,11 +366,11 @@ namespace On
             {
                 // OnEnter runs when the state machine enters this action's state. A hook that
                 // skips orig(self) suppresses the action's own work for that entry.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::GetPersistentBool).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::GetPersistentBool).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -379,11 +379,11 @@ namespace On
             add
             {
                 // This covers only the parameterless constructor of the action.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::GetPersistentBool).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::GetPersistentBool).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -422,13 +422,13 @@ namespace IL
             {
                 // This rewrites the instructions of Reset itself. Changes apply to every
                 // GetPersistentBool instance, not to one object.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.GetPersistentBool.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.GetPersistentBool.hook_Reset>(typeof(global::GetPersistentBool).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
                 // Unmodify undoes only the manipulator passed here. Other IL edits on Reset stay
                 // applied.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.GetPersistentBool.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.GetPersistentBool.hook_Reset>(typeof(global::GetPersistentBool).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -438,11 +438,11 @@ namespace IL
             {
                 // The manipulator gets an ILContext for OnEnter's body. Edits are applied when the
                 // manipulator is added, not each time the state is entered.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.GetPersistentBool.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.GetPersistentBool.hook_OnEnter>(typeof(global::GetPersistentBool).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.GetPersistentBool.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.GetPersistentBool.hook_OnEnter>(typeof(global::GetPersistentBool).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -452,11 +452,11 @@ namespace IL
             {
                 // The constructor is selected by its empty parameter list. The On hook_ctor type
                 // keys it to the same target as the On.ctor event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.GetPersistentBool.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.GetPersistentBool.hook_ctor>(typeof(global::GetPersistentBool).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.GetPersistentBool.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GetPersistentBool).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.GetPersistentBool.hook_ctor>(typeof(global::GetPersistentBool).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
     }

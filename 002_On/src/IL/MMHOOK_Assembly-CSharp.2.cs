@@ -153,8 +153,8 @@ typeof(int)
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // If the type has no parameterless instance constructor, GetConstructor returns null.
             // The cast keeps that null rather than throwing.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::HeroAnimationController).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::HeroAnimationController).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HeroAnimationController).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HeroAnimationController).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
         }
     }
 }
@@ -191,8 +191,8 @@ namespace On {
         /// without its constructor body having run.
         /// </summary>
         public static event global::On.InfectedBurstLarge.hook_ctor ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InfectedBurstLarge.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InfectedBurstLarge).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InfectedBurstLarge.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InfectedBurstLarge).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InfectedBurstLarge.hook_ctor>(typeof(global::InfectedBurstLarge).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InfectedBurstLarge.hook_ctor>(typeof(global::InfectedBurstLarge).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
         }
         /// <summary>
         /// EditorBrowsable Never only hides these delegate types from IDE completion. Handlers

@@ -14,14 +14,14 @@ namespace IL
                 // IL edit and an On hook on the same method are stored against the same
                 // MethodBase. The empty Type array limits the lookup to the parameterless OnEnable
                 // overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SoftLandEffect.hook_OnEnable>((System.Reflection.MethodBase)typeof(global::SoftLandEffect).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SoftLandEffect.hook_OnEnable>(typeof(global::SoftLandEffect).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
                 // Removal repeats the exact lookup used when adding. Only the same delegate
                 // instance that was added can be unregistered, so a fresh lambda passed here will
                 // not undo an earlier edit.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SoftLandEffect.hook_OnEnable>((System.Reflection.MethodBase)typeof(global::SoftLandEffect).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SoftLandEffect.hook_OnEnable>(typeof(global::SoftLandEffect).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -29,11 +29,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SoftLandEffect.hook_Update>((System.Reflection.MethodBase)typeof(global::SoftLandEffect).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SoftLandEffect.hook_Update>(typeof(global::SoftLandEffect).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SoftLandEffect.hook_Update>((System.Reflection.MethodBase)typeof(global::SoftLandEffect).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SoftLandEffect.hook_Update>(typeof(global::SoftLandEffect).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -44,11 +44,11 @@ namespace IL
                 // GetConstructor with an empty Type array picks the parameterless instance
                 // constructor. An edit here runs inside object construction, before any Unity
                 // lifecycle method such as OnEnable or Update.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SoftLandEffect.hook_ctor>((System.Reflection.MethodBase)typeof(global::SoftLandEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SoftLandEffect.hook_ctor>(typeof(global::SoftLandEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SoftLandEffect.hook_ctor>((System.Reflection.MethodBase)typeof(global::SoftLandEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SoftLandEffect.hook_ctor>(typeof(global::SoftLandEffect).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }
@@ -67,13 +67,13 @@ namespace On
             {
                 // Public and NonPublic are both set so that private Unity message methods like
                 // Awake are found. Instance excludes static methods with the same name.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::EndBeta).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
                 // The delegate given to remove must be the same instance that was given to add, or
                 // the hook stays in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::EndBeta).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -81,11 +81,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::EndBeta).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::EndBeta).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -93,11 +93,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::EndBeta).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::EndBeta).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -108,17 +108,17 @@ namespace On
                 // The single Collider2D entry makes the lookup match only the OnTriggerEnter2D
                 // overload that takes one Collider2D. If the signature differs, GetMethod returns
                 // null and no method is resolved.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTriggerEnter2D>(typeof(global::EndBeta).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTriggerEnter2D>(typeof(global::EndBeta).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -126,11 +126,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reactivate>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Reactivate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reactivate>(typeof(global::EndBeta).GetMethod("Reactivate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reactivate>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Reactivate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reactivate>(typeof(global::EndBeta).GetMethod("Reactivate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -138,11 +138,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::EndBeta).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::EndBeta).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::EndBeta).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::EndBeta).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -215,11 +215,11 @@ namespace IL
                 // Modify is given On.EndBeta.hook_Awake as its type argument even though the
                 // handler is an ILContext.Manipulator, so edits and hooks on Awake are tracked per
                 // method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_Awake>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_Awake>(typeof(global::EndBeta).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_Awake>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_Awake>(typeof(global::EndBeta).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -227,11 +227,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_Start>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_Start>(typeof(global::EndBeta).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_Start>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_Start>(typeof(global::EndBeta).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -239,11 +239,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_Update>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_Update>(typeof(global::EndBeta).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_Update>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_Update>(typeof(global::EndBeta).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -253,17 +253,17 @@ namespace IL
             {
                 // The parameter list here must stay identical to the one in the On event, or the
                 // IL edit and the On hook would target different methods.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_OnTriggerEnter2D>(typeof(global::EndBeta).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_OnTriggerEnter2D>(typeof(global::EndBeta).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -271,11 +271,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_Reactivate>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Reactivate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_Reactivate>(typeof(global::EndBeta).GetMethod("Reactivate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_Reactivate>((System.Reflection.MethodBase)typeof(global::EndBeta).GetMethod("Reactivate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_Reactivate>(typeof(global::EndBeta).GetMethod("Reactivate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -283,11 +283,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_ctor>((System.Reflection.MethodBase)typeof(global::EndBeta).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EndBeta.hook_ctor>(typeof(global::EndBeta).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_ctor>((System.Reflection.MethodBase)typeof(global::EndBeta).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EndBeta.hook_ctor>(typeof(global::EndBeta).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }
@@ -304,11 +304,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::AlertRange).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::AlertRange).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -316,17 +316,17 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTriggerEnter2D>(typeof(global::AlertRange).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTriggerEnter2D>(typeof(global::AlertRange).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -338,17 +338,17 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTriggerExit2D>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("OnTriggerExit2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTriggerExit2D>(typeof(global::AlertRange).GetMethod("OnTriggerExit2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTriggerExit2D>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("OnTriggerExit2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTriggerExit2D>(typeof(global::AlertRange).GetMethod("OnTriggerExit2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -360,11 +360,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StillInColliders>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("StillInColliders", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StillInColliders>(typeof(global::AlertRange).GetMethod("StillInColliders", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StillInColliders>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("StillInColliders", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StillInColliders>(typeof(global::AlertRange).GetMethod("StillInColliders", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -375,19 +375,19 @@ namespace On
                 // Find is static, so the lookup uses BindingFlags.Static instead of Instance, and
                 // its hook and orig delegates take no self argument. Both parameter types must
                 // match exactly in order (GameObject, then string), or GetMethod returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Find>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("Find", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[2]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Find>(typeof(global::AlertRange).GetMethod("Find", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[2]
                 {
                     typeof(UnityEngine.GameObject),
                     typeof(string)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Find>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("Find", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[2]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Find>(typeof(global::AlertRange).GetMethod("Find", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[2]
                 {
                     typeof(UnityEngine.GameObject),
                     typeof(string)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -395,11 +395,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::AlertRange).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::AlertRange).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::AlertRange).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::AlertRange).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -465,11 +465,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_Awake>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_Awake>(typeof(global::AlertRange).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_Awake>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_Awake>(typeof(global::AlertRange).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -477,17 +477,17 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_OnTriggerEnter2D>(typeof(global::AlertRange).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_OnTriggerEnter2D>(typeof(global::AlertRange).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -495,17 +495,17 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_OnTriggerExit2D>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("OnTriggerExit2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_OnTriggerExit2D>(typeof(global::AlertRange).GetMethod("OnTriggerExit2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_OnTriggerExit2D>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("OnTriggerExit2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_OnTriggerExit2D>(typeof(global::AlertRange).GetMethod("OnTriggerExit2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
                 {
                     typeof(UnityEngine.Collider2D)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -513,11 +513,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_StillInColliders>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("StillInColliders", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_StillInColliders>(typeof(global::AlertRange).GetMethod("StillInColliders", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_StillInColliders>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("StillInColliders", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_StillInColliders>(typeof(global::AlertRange).GetMethod("StillInColliders", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
 
@@ -527,19 +527,19 @@ namespace IL
             {
                 // The Static flag has to match the On.Find lookup. With Instance here the static
                 // Find would not be found.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_Find>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("Find", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[2]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_Find>(typeof(global::AlertRange).GetMethod("Find", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[2]
                 {
                     typeof(UnityEngine.GameObject),
                     typeof(string)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_Find>((System.Reflection.MethodBase)typeof(global::AlertRange).GetMethod("Find", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[2]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_Find>(typeof(global::AlertRange).GetMethod("Find", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[2]
                 {
                     typeof(UnityEngine.GameObject),
                     typeof(string)
-                }, (System.Reflection.ParameterModifier[])null), value);
+                }, null), value);
             }
         }
 
@@ -549,11 +549,11 @@ namespace IL
             {
                 // Only the parameterless constructor is targeted. A constructor with parameters
                 // would need its own Type list to be reached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_ctor>((System.Reflection.MethodBase)typeof(global::AlertRange).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.AlertRange.hook_ctor>(typeof(global::AlertRange).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_ctor>((System.Reflection.MethodBase)typeof(global::AlertRange).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.AlertRange.hook_ctor>(typeof(global::AlertRange).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }

@@ -16,14 +16,14 @@ namespace IL
 				// empty Type array, so only the overload with no parameters can match. If the
 				// method is renamed or gains a parameter, the lookup fails at run time, not at
 				// build time.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SetCorpseSpawnPoint.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::SetCorpseSpawnPoint).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SetCorpseSpawnPoint.hook_Reset>(typeof(global::SetCorpseSpawnPoint).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
 				// Removal must look up the same MethodBase and pass the same manipulator instance
 				// that was added. A lambda written again here is a new delegate and will not match
 				// the one registered.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SetCorpseSpawnPoint.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::SetCorpseSpawnPoint).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SetCorpseSpawnPoint.hook_Reset>(typeof(global::SetCorpseSpawnPoint).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		/// <summary>
@@ -35,11 +35,11 @@ namespace IL
 			{
 				// BindingFlags include Instance but not Static, so a static method named OnEnter
 				// would not be found.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SetCorpseSpawnPoint.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::SetCorpseSpawnPoint).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SetCorpseSpawnPoint.hook_OnEnter>(typeof(global::SetCorpseSpawnPoint).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SetCorpseSpawnPoint.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::SetCorpseSpawnPoint).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SetCorpseSpawnPoint.hook_OnEnter>(typeof(global::SetCorpseSpawnPoint).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		/// <summary>
@@ -53,11 +53,11 @@ namespace IL
 				// GetConstructor with an empty Type array selects only the constructor with no
 				// parameters. A manipulator here edits the constructor body, including any field
 				// initialisers compiled into it.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SetCorpseSpawnPoint.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SetCorpseSpawnPoint).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SetCorpseSpawnPoint.hook_ctor>(typeof(global::SetCorpseSpawnPoint).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SetCorpseSpawnPoint.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SetCorpseSpawnPoint).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SetCorpseSpawnPoint.hook_ctor>(typeof(global::SetCorpseSpawnPoint).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 	}
@@ -76,13 +76,13 @@ namespace On
             {
                 // Add registers a detour, not an IL edit. Several hooks on one method chain, and
                 // each gets an orig that leads to the next hook or to the real method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::PreSpawnCorpse).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
                 // Removal needs the same delegate instance and the same method lookup used in add.
                 // Otherwise the detour stays in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::PreSpawnCorpse).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         /// <summary>
@@ -93,11 +93,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::PreSpawnCorpse).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::PreSpawnCorpse).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         /// <summary>
@@ -109,11 +109,11 @@ namespace On
             add
             {
                 // The empty Type array means only the constructor with no parameters is hooked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::PreSpawnCorpse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::PreSpawnCorpse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         /// <summary>
@@ -166,12 +166,12 @@ namespace IL
 			{
 				// The generic argument ties this edit to the On.PreSpawnCorpse.hook_Reset
 				// signature, so it must keep matching Reset's parameter list.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PreSpawnCorpse.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PreSpawnCorpse.hook_Reset>(typeof(global::PreSpawnCorpse).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
 				// Unmodify must receive the same manipulator instance that was passed to Modify.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PreSpawnCorpse.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PreSpawnCorpse.hook_Reset>(typeof(global::PreSpawnCorpse).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		/// <summary>
@@ -182,11 +182,11 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PreSpawnCorpse.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PreSpawnCorpse.hook_OnEnter>(typeof(global::PreSpawnCorpse).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PreSpawnCorpse.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PreSpawnCorpse.hook_OnEnter>(typeof(global::PreSpawnCorpse).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		/// <summary>
@@ -196,11 +196,11 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PreSpawnCorpse.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PreSpawnCorpse.hook_ctor>(typeof(global::PreSpawnCorpse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PreSpawnCorpse.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PreSpawnCorpse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PreSpawnCorpse.hook_ctor>(typeof(global::PreSpawnCorpse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 	}
@@ -223,11 +223,11 @@ namespace On
             {
                 // The empty Type array restricts the match to an EmitEffects with no parameters.
                 // An overload that takes arguments is ignored.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBlackKnight).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEffects>(typeof(global::EnemyDeathEffectsBlackKnight).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBlackKnight).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEffects>(typeof(global::EnemyDeathEffectsBlackKnight).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         /// <summary>
@@ -238,11 +238,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBlackKnight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyDeathEffectsBlackKnight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBlackKnight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyDeathEffectsBlackKnight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -268,22 +268,22 @@ namespace IL
 			{
 				// The type argument must stay the hook delegate for EmitEffects so the edit and
 				// any detour refer to the same method.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsBlackKnight.hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBlackKnight).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsBlackKnight.hook_EmitEffects>(typeof(global::EnemyDeathEffectsBlackKnight).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsBlackKnight.hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBlackKnight).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsBlackKnight.hook_EmitEffects>(typeof(global::EnemyDeathEffectsBlackKnight).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsBlackKnight.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBlackKnight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsBlackKnight.hook_ctor>(typeof(global::EnemyDeathEffectsBlackKnight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsBlackKnight.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBlackKnight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsBlackKnight.hook_ctor>(typeof(global::EnemyDeathEffectsBlackKnight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 	}
@@ -302,11 +302,11 @@ namespace On
             {
                 // Several hooks on EmitEffects chain. Each one's orig leads to the next registered
                 // hook, then to the real method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBubble).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEffects>(typeof(global::EnemyDeathEffectsBubble).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBubble).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEffects>(typeof(global::EnemyDeathEffectsBubble).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         /// <summary>
@@ -316,11 +316,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyDeathEffectsBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyDeathEffectsBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -346,22 +346,22 @@ namespace IL
 			{
 				// A failed lookup, after a rename or a signature change, surfaces only when a
 				// manipulator is added at run time.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsBubble.hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBubble).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsBubble.hook_EmitEffects>(typeof(global::EnemyDeathEffectsBubble).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsBubble.hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBubble).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsBubble.hook_EmitEffects>(typeof(global::EnemyDeathEffectsBubble).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsBubble.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsBubble.hook_ctor>(typeof(global::EnemyDeathEffectsBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsBubble.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsBubble.hook_ctor>(typeof(global::EnemyDeathEffectsBubble).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 	}
@@ -380,11 +380,11 @@ namespace On
             {
                 // The lookup is by name string, so renaming EmitEffects in the class does not
                 // update this call.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsDung).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEffects>(typeof(global::EnemyDeathEffectsDung).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsDung).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEffects>(typeof(global::EnemyDeathEffectsDung).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         public static event hook_ctor ctor
@@ -393,11 +393,11 @@ namespace On
             {
                 // Constructor with no parameters only. Other constructor overloads are not
                 // reached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsDung).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyDeathEffectsDung).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsDung).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyDeathEffectsDung).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -422,22 +422,22 @@ namespace IL
 			add
 			{
 				// Removal must match this lookup and the same manipulator instance.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsDung.hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsDung).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsDung.hook_EmitEffects>(typeof(global::EnemyDeathEffectsDung).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsDung.hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsDung).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsDung.hook_EmitEffects>(typeof(global::EnemyDeathEffectsDung).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsDung.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsDung).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsDung.hook_ctor>(typeof(global::EnemyDeathEffectsDung).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsDung.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsDung).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsDung.hook_ctor>(typeof(global::EnemyDeathEffectsDung).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 	}
@@ -456,11 +456,11 @@ namespace On
             {
                 // A hook here can add effects around the original EmitEffects, which may do
                 // nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsNoEffect).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EmitEffects>(typeof(global::EnemyDeathEffectsNoEffect).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsNoEffect).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EmitEffects>(typeof(global::EnemyDeathEffectsNoEffect).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         public static event hook_ctor ctor
@@ -468,11 +468,11 @@ namespace On
             add
             {
                 // Wraps only the constructor with no parameters.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsNoEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyDeathEffectsNoEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsNoEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyDeathEffectsNoEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -498,22 +498,22 @@ namespace IL
 			{
 				// Edits apply to the method found by name with no parameters, keyed by the
 				// matching On hook delegate.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsNoEffect.hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsNoEffect).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsNoEffect.hook_EmitEffects>(typeof(global::EnemyDeathEffectsNoEffect).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsNoEffect.hook_EmitEffects>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsNoEffect).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsNoEffect.hook_EmitEffects>(typeof(global::EnemyDeathEffectsNoEffect).GetMethod("EmitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsNoEffect.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsNoEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.EnemyDeathEffectsNoEffect.hook_ctor>(typeof(global::EnemyDeathEffectsNoEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsNoEffect.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EnemyDeathEffectsNoEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.EnemyDeathEffectsNoEffect.hook_ctor>(typeof(global::EnemyDeathEffectsNoEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
 			}
 		}
 	}

@@ -18,7 +18,7 @@ namespace IL
                 // Modify is keyed by the On hook_GetExtension delegate type even though this event
                 // carries an ILContext.Manipulator. The generic argument only selects the
                 // endpoint, and the type it names is not declared in this file.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicFormatUtils.hook_GetExtension>((global::System.Reflection.MethodBase)typeof(global::CinematicFormatUtils).GetMethod("GetExtension", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicFormats) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicFormatUtils.hook_GetExtension>(typeof(global::CinematicFormatUtils).GetMethod("GetExtension", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicFormats) }, null), value);
             }
             // Removal must pass the same delegate instance that was added. Unmodify matches by
             // delegate, so a fresh lambda with the same body leaves the original edit in place.
@@ -27,7 +27,7 @@ namespace IL
                 // The reflection lookup is repeated rather than cached, so add and remove each
                 // resolve the method again. If GetMethod finds no match it returns null, and that
                 // null reaches Unmodify.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicFormatUtils.hook_GetExtension>((global::System.Reflection.MethodBase)typeof(global::CinematicFormatUtils).GetMethod("GetExtension", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicFormats) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicFormatUtils.hook_GetExtension>(typeof(global::CinematicFormatUtils).GetMethod("GetExtension", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicFormats) }, null), value);
             }
         }
     }
@@ -66,13 +66,13 @@ namespace On
                 // Add installs a detour. Several subscribers chain, and each one's orig leads to
                 // the next hook or the original body, so running order depends on the order they
                 // were added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayerConfig.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayerConfig).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoReference), typeof(global::UnityEngine.MeshRenderer), typeof(global::UnityEngine.AudioSource), typeof(CinematicVideoFaderStyles), typeof(float) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayerConfig.hook_ctor>(typeof(global::CinematicVideoPlayerConfig).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoReference), typeof(global::UnityEngine.MeshRenderer), typeof(global::UnityEngine.AudioSource), typeof(CinematicVideoFaderStyles), typeof(float) }, null), value);
             }
             remove
             {
                 // Remove must receive the same delegate instance given to Add. Otherwise the
                 // detour stays installed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayerConfig.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayerConfig).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoReference), typeof(global::UnityEngine.MeshRenderer), typeof(global::UnityEngine.AudioSource), typeof(CinematicVideoFaderStyles), typeof(float) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayerConfig.hook_ctor>(typeof(global::CinematicVideoPlayerConfig).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoReference), typeof(global::UnityEngine.MeshRenderer), typeof(global::UnityEngine.AudioSource), typeof(CinematicVideoFaderStyles), typeof(float) }, null), value);
             }
         }
     }
@@ -91,11 +91,11 @@ namespace IL
             {
                 // IL edits apply to the constructor body itself, so they run whether or not any On
                 // hook calls orig.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayerConfig.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayerConfig).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoReference), typeof(global::UnityEngine.MeshRenderer), typeof(global::UnityEngine.AudioSource), typeof(CinematicVideoFaderStyles), typeof(float) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayerConfig.hook_ctor>(typeof(global::CinematicVideoPlayerConfig).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoReference), typeof(global::UnityEngine.MeshRenderer), typeof(global::UnityEngine.AudioSource), typeof(CinematicVideoFaderStyles), typeof(float) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayerConfig.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayerConfig).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoReference), typeof(global::UnityEngine.MeshRenderer), typeof(global::UnityEngine.AudioSource), typeof(CinematicVideoFaderStyles), typeof(float) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayerConfig.hook_ctor>(typeof(global::CinematicVideoPlayerConfig).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoReference), typeof(global::UnityEngine.MeshRenderer), typeof(global::UnityEngine.AudioSource), typeof(CinematicVideoFaderStyles), typeof(float) }, null), value);
             }
         }
     }
@@ -147,11 +147,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayer.hook_ctor>(typeof(global::CinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayer.hook_ctor>(typeof(global::CinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
         }
         /// <summary>
@@ -164,11 +164,11 @@ namespace On
             {
                 // A hook that skips orig here leaves whatever the original Dispose releases still
                 // held.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayer.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayer.hook_Dispose>(typeof(global::CinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayer.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayer.hook_Dispose>(typeof(global::CinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -179,11 +179,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayer.hook_Update>(typeof(global::CinematicVideoPlayer).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayer.hook_Update>(typeof(global::CinematicVideoPlayer).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -196,11 +196,11 @@ namespace On
             {
                 // Hooking the factory catches every player it builds, including the Embedded and
                 // Desktop subclasses, as long as construction goes through Create.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayer.hook_Create>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Create", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.CinematicVideoPlayer.hook_Create>(typeof(global::CinematicVideoPlayer).GetMethod("Create", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayer.hook_Create>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Create", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.CinematicVideoPlayer.hook_Create>(typeof(global::CinematicVideoPlayer).GetMethod("Create", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
         }
     }
@@ -219,22 +219,22 @@ namespace IL
             {
                 // Constructor edits must keep the base constructor call intact. Removing it leaves
                 // the object's base state unset.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayer.hook_ctor>(typeof(global::CinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayer.hook_ctor>(typeof(global::CinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Dispose
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayer.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayer.hook_Dispose>(typeof(global::CinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayer.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayer.hook_Dispose>(typeof(global::CinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Update
@@ -243,11 +243,11 @@ namespace IL
             {
                 // Instruction edits to Update take effect for every player instance at once,
                 // because the method body is shared.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayer.hook_Update>(typeof(global::CinematicVideoPlayer).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayer.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayer.hook_Update>(typeof(global::CinematicVideoPlayer).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Create
@@ -256,11 +256,11 @@ namespace IL
             {
                 // Editing Create's body can change which player type is returned. Every caller of
                 // the factory sees that change.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayer.hook_Create>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Create", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CinematicVideoPlayer.hook_Create>(typeof(global::CinematicVideoPlayer).GetMethod("Create", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayer.hook_Create>((global::System.Reflection.MethodBase)typeof(global::CinematicVideoPlayer).GetMethod("Create", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CinematicVideoPlayer.hook_Create>(typeof(global::CinematicVideoPlayer).GetMethod("Create", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
         }
     }
@@ -305,11 +305,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_ctor>(typeof(global::EmbeddedCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_ctor>(typeof(global::EmbeddedCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
         }
         /// <summary>
@@ -321,11 +321,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_Dispose>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_Dispose>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -336,11 +336,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_Play>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_Play>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_Play>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_Play>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -350,11 +350,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_Stop>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_Stop>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -366,11 +366,11 @@ namespace On
             add
             {
                 // Non-public flags are included, so a private handler is still found and detoured.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_OnPrepareCompleted>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("OnPrepareCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Video.VideoPlayer) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.EmbeddedCinematicVideoPlayer.hook_OnPrepareCompleted>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("OnPrepareCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Video.VideoPlayer) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_OnPrepareCompleted>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("OnPrepareCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Video.VideoPlayer) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.EmbeddedCinematicVideoPlayer.hook_OnPrepareCompleted>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("OnPrepareCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Video.VideoPlayer) }, null), value);
             }
         }
     }
@@ -387,44 +387,44 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_ctor>(typeof(global::EmbeddedCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_ctor>(typeof(global::EmbeddedCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Dispose
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_Dispose>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_Dispose>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Play
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_Play>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_Play>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_Play>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_Play>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Stop
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_Stop>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_Stop>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnPrepareCompleted
@@ -433,11 +433,11 @@ namespace IL
             {
                 // IL edits here change the prepare-completed handler for all embedded player
                 // instances.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_OnPrepareCompleted>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("OnPrepareCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Video.VideoPlayer) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.EmbeddedCinematicVideoPlayer.hook_OnPrepareCompleted>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("OnPrepareCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Video.VideoPlayer) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_OnPrepareCompleted>((global::System.Reflection.MethodBase)typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("OnPrepareCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Video.VideoPlayer) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.EmbeddedCinematicVideoPlayer.hook_OnPrepareCompleted>(typeof(global::EmbeddedCinematicVideoPlayer).GetMethod("OnPrepareCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Video.VideoPlayer) }, null), value);
             }
         }
     }
@@ -470,11 +470,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DesktopCinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DesktopCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DesktopCinematicVideoPlayer.hook_ctor>(typeof(global::DesktopCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DesktopCinematicVideoPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DesktopCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DesktopCinematicVideoPlayer.hook_ctor>(typeof(global::DesktopCinematicVideoPlayer).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CinematicVideoPlayerConfig) }, null), value);
             }
         }
         /// <summary>
@@ -485,11 +485,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DesktopCinematicVideoPlayer.hook_GetAbsolutePath>((global::System.Reflection.MethodBase)typeof(global::DesktopCinematicVideoPlayer).GetMethod("GetAbsolutePath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DesktopCinematicVideoPlayer.hook_GetAbsolutePath>(typeof(global::DesktopCinematicVideoPlayer).GetMethod("GetAbsolutePath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DesktopCinematicVideoPlayer.hook_GetAbsolutePath>((global::System.Reflection.MethodBase)typeof(global::DesktopCinematicVideoPlayer).GetMethod("GetAbsolutePath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DesktopCinematicVideoPlayer.hook_GetAbsolutePath>(typeof(global::DesktopCinematicVideoPlayer).GetMethod("GetAbsolutePath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
     }

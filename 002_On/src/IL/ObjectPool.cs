@@ -22,24 +22,24 @@ public static class ObjectPool {
         // The lookup runs again on every add and remove, so the MethodBase is never cached here.
         // If no method matches the name, flags and empty parameter list, GetMethod returns null
         // and that null goes straight into Modify.
-        HookEndpointManager.Modify<On.ObjectPool.hook_Awake>((MethodBase) typeof (global::ObjectPool).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.ObjectPool.hook_Awake>(typeof (global::ObjectPool).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
         // Removal must pass the very delegate instance that was added, since Unmodify is keyed on
         // the same target method and the same delegate.
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Awake>((MethodBase) typeof (global::ObjectPool).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Awake>(typeof (global::ObjectPool).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
     public static event ILContext.Manipulator Start
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_Start>((MethodBase) typeof (global::ObjectPool).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.ObjectPool.hook_Start>(typeof (global::ObjectPool).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Start>((MethodBase) typeof (global::ObjectPool).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Start>(typeof (global::ObjectPool).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
     public static event ILContext.Manipulator CreateStartupPools
@@ -48,11 +48,11 @@ public static class ObjectPool {
       {
         // BindingFlags.Static is used here instead of Instance, so this lookup only finds a static
         // CreateStartupPools; an instance method of that name would not match.
-        HookEndpointManager.Modify<On.ObjectPool.hook_CreateStartupPools>((MethodBase) typeof (global::ObjectPool).GetMethod("CreateStartupPools", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.ObjectPool.hook_CreateStartupPools>(typeof (global::ObjectPool).GetMethod("CreateStartupPools", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_CreateStartupPools>((MethodBase) typeof (global::ObjectPool).GetMethod("CreateStartupPools", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_CreateStartupPools>(typeof (global::ObjectPool).GetMethod("CreateStartupPools", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
       }
     }
     public static event ILContext.Manipulator CreatePool
@@ -61,30 +61,30 @@ public static class ObjectPool {
       {
         // The type array has to list the parameters in declared order, GameObject then int. A
         // CreatePool overload with other parameter types is not affected by this event.
-        HookEndpointManager.Modify<On.ObjectPool.hook_CreatePool>((MethodBase) typeof (global::ObjectPool).GetMethod("CreatePool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.ObjectPool.hook_CreatePool>(typeof (global::ObjectPool).GetMethod("CreatePool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (int)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_CreatePool>((MethodBase) typeof (global::ObjectPool).GetMethod("CreatePool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_CreatePool>(typeof (global::ObjectPool).GetMethod("CreatePool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (int)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     public static event ILContext.Manipulator RevertToStartState
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_RevertToStartState>((MethodBase) typeof (global::ObjectPool).GetMethod("RevertToStartState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.ObjectPool.hook_RevertToStartState>(typeof (global::ObjectPool).GetMethod("RevertToStartState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_RevertToStartState>((MethodBase) typeof (global::ObjectPool).GetMethod("RevertToStartState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_RevertToStartState>(typeof (global::ObjectPool).GetMethod("RevertToStartState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
     /// <summary>
@@ -98,23 +98,23 @@ public static class ObjectPool {
       {
         // GetMethod matches the type array exactly, so this picks one overload from among the
         // other Spawn signatures in this class.
-        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Transform_Vector3_Quaternion>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[4]
+        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Transform_Vector3_Quaternion>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[4]
         {
           typeof (GameObject),
           typeof (Transform),
           typeof (Vector3),
           typeof (Quaternion)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Transform_Vector3_Quaternion>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[4]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Transform_Vector3_Quaternion>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[4]
         {
           typeof (GameObject),
           typeof (Transform),
           typeof (Vector3),
           typeof (Quaternion)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -125,21 +125,21 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Transform_Vector3>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[3]
+        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Transform_Vector3>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[3]
         {
           typeof (GameObject),
           typeof (Transform),
           typeof (Vector3)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Transform_Vector3>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[3]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Transform_Vector3>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[3]
         {
           typeof (GameObject),
           typeof (Transform),
           typeof (Vector3)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
 
@@ -151,21 +151,21 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Vector3_Quaternion>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[3]
+        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Vector3_Quaternion>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[3]
         {
           typeof (GameObject),
           typeof (Vector3),
           typeof (Quaternion)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Vector3_Quaternion>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[3]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Vector3_Quaternion>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[3]
         {
           typeof (GameObject),
           typeof (Vector3),
           typeof (Quaternion)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -176,19 +176,19 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Transform>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Transform>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (Transform)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Transform>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Transform>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (Transform)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -198,19 +198,19 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Vector3>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject_Vector3>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (Vector3)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Vector3>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject_Vector3>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (Vector3)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
 
@@ -221,17 +221,17 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.ObjectPool.hook_Spawn_GameObject>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Spawn_GameObject>(typeof (global::ObjectPool).GetMethod("Spawn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -242,17 +242,17 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_Recycle_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.ObjectPool.hook_Recycle_GameObject>(typeof (global::ObjectPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Recycle_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Recycle_GameObject>(typeof (global::ObjectPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -263,19 +263,19 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_Recycle_GameObject_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.ObjectPool.hook_Recycle_GameObject_GameObject>(typeof (global::ObjectPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_Recycle_GameObject_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_Recycle_GameObject_GameObject>(typeof (global::ObjectPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -286,17 +286,17 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_RecycleAll_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("RecycleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.ObjectPool.hook_RecycleAll_GameObject>(typeof (global::ObjectPool).GetMethod("RecycleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_RecycleAll_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("RecycleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_RecycleAll_GameObject>(typeof (global::ObjectPool).GetMethod("RecycleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -307,73 +307,73 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_RecycleAll>((MethodBase) typeof (global::ObjectPool).GetMethod("RecycleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.ObjectPool.hook_RecycleAll>(typeof (global::ObjectPool).GetMethod("RecycleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_RecycleAll>((MethodBase) typeof (global::ObjectPool).GetMethod("RecycleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_RecycleAll>(typeof (global::ObjectPool).GetMethod("RecycleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
       }
     }
     public static event ILContext.Manipulator IsSpawned
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_IsSpawned>((MethodBase) typeof (global::ObjectPool).GetMethod("IsSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.ObjectPool.hook_IsSpawned>(typeof (global::ObjectPool).GetMethod("IsSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_IsSpawned>((MethodBase) typeof (global::ObjectPool).GetMethod("IsSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_IsSpawned>(typeof (global::ObjectPool).GetMethod("IsSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     public static event ILContext.Manipulator CountPooled
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_CountPooled>((MethodBase) typeof (global::ObjectPool).GetMethod("CountPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.ObjectPool.hook_CountPooled>(typeof (global::ObjectPool).GetMethod("CountPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_CountPooled>((MethodBase) typeof (global::ObjectPool).GetMethod("CountPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_CountPooled>(typeof (global::ObjectPool).GetMethod("CountPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     public static event ILContext.Manipulator CountSpawned
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_CountSpawned>((MethodBase) typeof (global::ObjectPool).GetMethod("CountSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.ObjectPool.hook_CountSpawned>(typeof (global::ObjectPool).GetMethod("CountSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_CountSpawned>((MethodBase) typeof (global::ObjectPool).GetMethod("CountSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_CountSpawned>(typeof (global::ObjectPool).GetMethod("CountSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     public static event ILContext.Manipulator CountAllPooled
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_CountAllPooled>((MethodBase) typeof (global::ObjectPool).GetMethod("CountAllPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.ObjectPool.hook_CountAllPooled>(typeof (global::ObjectPool).GetMethod("CountAllPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_CountAllPooled>((MethodBase) typeof (global::ObjectPool).GetMethod("CountAllPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_CountAllPooled>(typeof (global::ObjectPool).GetMethod("CountAllPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[0], null), value);
       }
     }
     /// <summary>
@@ -384,21 +384,21 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_GetPooled>((MethodBase) typeof (global::ObjectPool).GetMethod("GetPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[3]
+        HookEndpointManager.Modify<On.ObjectPool.hook_GetPooled>(typeof (global::ObjectPool).GetMethod("GetPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[3]
         {
           typeof (GameObject),
           typeof (List<GameObject>),
           typeof (bool)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_GetPooled>((MethodBase) typeof (global::ObjectPool).GetMethod("GetPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[3]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_GetPooled>(typeof (global::ObjectPool).GetMethod("GetPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[3]
         {
           typeof (GameObject),
           typeof (List<GameObject>),
           typeof (bool)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -408,21 +408,21 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_GetSpawned>((MethodBase) typeof (global::ObjectPool).GetMethod("GetSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[3]
+        HookEndpointManager.Modify<On.ObjectPool.hook_GetSpawned>(typeof (global::ObjectPool).GetMethod("GetSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[3]
         {
           typeof (GameObject),
           typeof (List<GameObject>),
           typeof (bool)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_GetSpawned>((MethodBase) typeof (global::ObjectPool).GetMethod("GetSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[3]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_GetSpawned>(typeof (global::ObjectPool).GetMethod("GetSpawned", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[3]
         {
           typeof (GameObject),
           typeof (List<GameObject>),
           typeof (bool)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -433,17 +433,17 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_DestroyPooled_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("DestroyPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.ObjectPool.hook_DestroyPooled_GameObject>(typeof (global::ObjectPool).GetMethod("DestroyPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_DestroyPooled_GameObject>((MethodBase) typeof (global::ObjectPool).GetMethod("DestroyPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_DestroyPooled_GameObject>(typeof (global::ObjectPool).GetMethod("DestroyPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -453,19 +453,19 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_DestroyPooled_GameObject_int>((MethodBase) typeof (global::ObjectPool).GetMethod("DestroyPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Modify<On.ObjectPool.hook_DestroyPooled_GameObject_int>(typeof (global::ObjectPool).GetMethod("DestroyPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (int)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_DestroyPooled_GameObject_int>((MethodBase) typeof (global::ObjectPool).GetMethod("DestroyPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[2]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_DestroyPooled_GameObject_int>(typeof (global::ObjectPool).GetMethod("DestroyPooled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[2]
         {
           typeof (GameObject),
           typeof (int)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -475,17 +475,17 @@ public static class ObjectPool {
     {
       add
       {
-        HookEndpointManager.Modify<On.ObjectPool.hook_DestroyAll>((MethodBase) typeof (global::ObjectPool).GetMethod("DestroyAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Modify<On.ObjectPool.hook_DestroyAll>(typeof (global::ObjectPool).GetMethod("DestroyAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_DestroyAll>((MethodBase) typeof (global::ObjectPool).GetMethod("DestroyAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new System.Type[1]
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_DestroyAll>(typeof (global::ObjectPool).GetMethod("DestroyAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[1]
         {
           typeof (GameObject)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
     /// <summary>
@@ -498,11 +498,11 @@ public static class ObjectPool {
       {
         // If there is no parameterless instance constructor, GetConstructor returns null and that
         // null is what gets passed to Modify.
-        HookEndpointManager.Modify<On.ObjectPool.hook_ctor>((MethodBase) typeof (global::ObjectPool).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Modify<On.ObjectPool.hook_ctor>(typeof (global::ObjectPool).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Unmodify<On.ObjectPool.hook_ctor>((MethodBase) typeof (global::ObjectPool).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Unmodify<On.ObjectPool.hook_ctor>(typeof (global::ObjectPool).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
     /// <summary>
@@ -517,11 +517,11 @@ public static class ObjectPool {
         {
           // The lookup is made on the nested type global::ObjectPool.StartupPool, not on
           // ObjectPool itself, so this rewrites only StartupPool's parameterless constructor.
-          HookEndpointManager.Modify<On.ObjectPool.StartupPool.hook_ctor>((MethodBase) typeof (global::ObjectPool.StartupPool).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+          HookEndpointManager.Modify<On.ObjectPool.StartupPool.hook_ctor>(typeof (global::ObjectPool.StartupPool).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
         }
         remove
         {
-          HookEndpointManager.Unmodify<On.ObjectPool.StartupPool.hook_ctor>((MethodBase) typeof (global::ObjectPool.StartupPool).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+          HookEndpointManager.Unmodify<On.ObjectPool.StartupPool.hook_ctor>(typeof (global::ObjectPool.StartupPool).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
         }
       }
     }

@@ -13,21 +13,21 @@ namespace IL {
             add {
                 // The generic argument to Modify is the On hook delegate type for the same method.
                 // The MethodBase cast lets method and constructor lookups use the same call shape.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_Awake>(typeof(global::BossDoorCage).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             // Unmodify must get the same method and the same delegate instance that was passed to
             // add. A second lambda with an identical body is a different delegate.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_Awake>(typeof(global::BossDoorCage).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Start { //BossDoorCage
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_Start>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_Start>(typeof(global::BossDoorCage).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_Start>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_Start>(typeof(global::BossDoorCage).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -37,10 +37,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Unlock { //BossDoorCage
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_Unlock>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("Unlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_Unlock>(typeof(global::BossDoorCage).GetMethod("Unlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_Unlock>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("Unlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_Unlock>(typeof(global::BossDoorCage).GetMethod("Unlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -50,28 +50,28 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator UnlockRoutine { //BossDoorCage
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_UnlockRoutine>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("UnlockRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_UnlockRoutine>(typeof(global::BossDoorCage).GetMethod("UnlockRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_UnlockRoutine>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("UnlockRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_UnlockRoutine>(typeof(global::BossDoorCage).GetMethod("UnlockRoutine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator StartShakeLock { //BossDoorCage
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_StartShakeLock>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("StartShakeLock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_StartShakeLock>(typeof(global::BossDoorCage).GetMethod("StartShakeLock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_StartShakeLock>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("StartShakeLock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_StartShakeLock>(typeof(global::BossDoorCage).GetMethod("StartShakeLock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator StopShakeLock { //BossDoorCage
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_StopShakeLock>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("StopShakeLock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_StopShakeLock>(typeof(global::BossDoorCage).GetMethod("StopShakeLock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_StopShakeLock>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("StopShakeLock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_StopShakeLock>(typeof(global::BossDoorCage).GetMethod("StopShakeLock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -81,10 +81,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor { //BossDoorCage
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_ctor>(typeof(global::BossDoorCage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_ctor>(typeof(global::BossDoorCage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -95,13 +95,13 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator StartTriggerLambda { // Start
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_StartCallback>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("<Start>b__6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D), typeof(global::UnityEngine.GameObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_StartCallback>(typeof(global::BossDoorCage).GetMethod("<Start>b__6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D), typeof(global::UnityEngine.GameObject) }, null), value);
             }
             // Remove repeats the exact name and parameter list used by add. If one lookup changes
             // without the other, removal resolves a different method from the one that was
             // modified.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_StartCallback>((global::System.Reflection.MethodBase)typeof(global::BossDoorCage).GetMethod("<Start>b__6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D), typeof(global::UnityEngine.GameObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCage.hook_StartCallback>(typeof(global::BossDoorCage).GetMethod("<Start>b__6_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D), typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
 

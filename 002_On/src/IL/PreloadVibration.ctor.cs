@@ -16,8 +16,8 @@ namespace IL
 		{
 			// The ConstructorInfo cast selects the constructor overload of Modify. It matches
 			// instance constructors only.
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.PreloadVibration.hook_ctor>((global::System.Reflection.ConstructorInfo)typeof(global::PreloadVibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.PreloadVibration.hook_ctor>((global::System.Reflection.ConstructorInfo)typeof(global::PreloadVibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.PreloadVibration.hook_ctor>(typeof(global::PreloadVibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.PreloadVibration.hook_ctor>(typeof(global::PreloadVibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 }

@@ -22,13 +22,13 @@ public static class Recoil
 		{
 			// The On.Recoil.hook_Reset type argument keys this manipulator to the same endpoint
 			// that On-style hooks on Reset use, so both kinds of hook share one detour.
-			HookEndpointManager.Modify<On.Recoil.hook_Reset>((MethodBase)typeof(global::Recoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_Reset>(typeof(global::Recoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Removal must pass the same delegate instance given to add; a fresh lambda with the
 			// same body will not match and the manipulator stays applied.
-			HookEndpointManager.Unmodify<On.Recoil.hook_Reset>((MethodBase)typeof(global::Recoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_Reset>(typeof(global::Recoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -40,11 +40,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_Awake>((MethodBase)typeof(global::Recoil).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_Awake>(typeof(global::Recoil).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_Awake>((MethodBase)typeof(global::Recoil).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_Awake>(typeof(global::Recoil).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -52,11 +52,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_OnEnable>((MethodBase)typeof(global::Recoil).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_OnEnable>(typeof(global::Recoil).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_OnEnable>((MethodBase)typeof(global::Recoil).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_OnEnable>(typeof(global::Recoil).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -68,11 +68,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_RecoilByHealthManagerFSMParameters>((MethodBase)typeof(global::Recoil).GetMethod("RecoilByHealthManagerFSMParameters", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_RecoilByHealthManagerFSMParameters>(typeof(global::Recoil).GetMethod("RecoilByHealthManagerFSMParameters", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_RecoilByHealthManagerFSMParameters>((MethodBase)typeof(global::Recoil).GetMethod("RecoilByHealthManagerFSMParameters", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_RecoilByHealthManagerFSMParameters>(typeof(global::Recoil).GetMethod("RecoilByHealthManagerFSMParameters", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -84,11 +84,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_RecoilByDamage>((MethodBase)typeof(global::Recoil).GetMethod("RecoilByDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::HitInstance) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_RecoilByDamage>(typeof(global::Recoil).GetMethod("RecoilByDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::HitInstance) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_RecoilByDamage>((MethodBase)typeof(global::Recoil).GetMethod("RecoilByDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::HitInstance) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_RecoilByDamage>(typeof(global::Recoil).GetMethod("RecoilByDamage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::HitInstance) }, null), value);
 		}
 	}
 
@@ -100,19 +100,19 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_RecoilByDirection>((MethodBase)typeof(global::Recoil).GetMethod("RecoilByDirection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Modify<On.Recoil.hook_RecoilByDirection>(typeof(global::Recoil).GetMethod("RecoilByDirection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_RecoilByDirection>((MethodBase)typeof(global::Recoil).GetMethod("RecoilByDirection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+			HookEndpointManager.Unmodify<On.Recoil.hook_RecoilByDirection>(typeof(global::Recoil).GetMethod("RecoilByDirection", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 			{
 				typeof(int),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -120,11 +120,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_CancelRecoil>((MethodBase)typeof(global::Recoil).GetMethod("CancelRecoil", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_CancelRecoil>(typeof(global::Recoil).GetMethod("CancelRecoil", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_CancelRecoil>((MethodBase)typeof(global::Recoil).GetMethod("CancelRecoil", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_CancelRecoil>(typeof(global::Recoil).GetMethod("CancelRecoil", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -132,11 +132,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_Freeze>((MethodBase)typeof(global::Recoil).GetMethod("Freeze", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_Freeze>(typeof(global::Recoil).GetMethod("Freeze", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_Freeze>((MethodBase)typeof(global::Recoil).GetMethod("Freeze", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_Freeze>(typeof(global::Recoil).GetMethod("Freeze", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -148,11 +148,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_FixedUpdate>((MethodBase)typeof(global::Recoil).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_FixedUpdate>(typeof(global::Recoil).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_FixedUpdate>((MethodBase)typeof(global::Recoil).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_FixedUpdate>(typeof(global::Recoil).GetMethod("FixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -163,11 +163,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_UpdatePhysics>((MethodBase)typeof(global::Recoil).GetMethod("UpdatePhysics", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_UpdatePhysics>(typeof(global::Recoil).GetMethod("UpdatePhysics", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_UpdatePhysics>((MethodBase)typeof(global::Recoil).GetMethod("UpdatePhysics", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_UpdatePhysics>(typeof(global::Recoil).GetMethod("UpdatePhysics", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), value);
 		}
 	}
 
@@ -179,11 +179,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_SetRecoilSpeed>((MethodBase)typeof(global::Recoil).GetMethod("SetRecoilSpeed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_SetRecoilSpeed>(typeof(global::Recoil).GetMethod("SetRecoilSpeed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_SetRecoilSpeed>((MethodBase)typeof(global::Recoil).GetMethod("SetRecoilSpeed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_SetRecoilSpeed>(typeof(global::Recoil).GetMethod("SetRecoilSpeed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), value);
 		}
 	}
 
@@ -195,11 +195,11 @@ public static class Recoil
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.Recoil.hook_ctor>((MethodBase)typeof(global::Recoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.Recoil.hook_ctor>(typeof(global::Recoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.Recoil.hook_ctor>((MethodBase)typeof(global::Recoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.Recoil.hook_ctor>(typeof(global::Recoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -217,19 +217,19 @@ public static class Recoil
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Recoil.FreezeEvent.hook_ctor>((MethodBase)typeof(global::Recoil.FreezeEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Modify<On.Recoil.FreezeEvent.hook_ctor>(typeof(global::Recoil.FreezeEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(object),
 					typeof(IntPtr)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Recoil.FreezeEvent.hook_ctor>((MethodBase)typeof(global::Recoil.FreezeEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Unmodify<On.Recoil.FreezeEvent.hook_ctor>(typeof(global::Recoil.FreezeEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(object),
 					typeof(IntPtr)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -241,11 +241,11 @@ public static class Recoil
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Recoil.FreezeEvent.hook_Invoke>((MethodBase)typeof(global::Recoil.FreezeEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.Recoil.FreezeEvent.hook_Invoke>(typeof(global::Recoil.FreezeEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Recoil.FreezeEvent.hook_Invoke>((MethodBase)typeof(global::Recoil.FreezeEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Recoil.FreezeEvent.hook_Invoke>(typeof(global::Recoil.FreezeEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -257,19 +257,19 @@ public static class Recoil
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Recoil.FreezeEvent.hook_BeginInvoke>((MethodBase)typeof(global::Recoil.FreezeEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Modify<On.Recoil.FreezeEvent.hook_BeginInvoke>(typeof(global::Recoil.FreezeEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(AsyncCallback),
 					typeof(object)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Recoil.FreezeEvent.hook_BeginInvoke>((MethodBase)typeof(global::Recoil.FreezeEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Unmodify<On.Recoil.FreezeEvent.hook_BeginInvoke>(typeof(global::Recoil.FreezeEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(AsyncCallback),
 					typeof(object)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -277,11 +277,11 @@ public static class Recoil
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Recoil.FreezeEvent.hook_EndInvoke>((MethodBase)typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.Recoil.FreezeEvent.hook_EndInvoke>(typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Recoil.FreezeEvent.hook_EndInvoke>((MethodBase)typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Recoil.FreezeEvent.hook_EndInvoke>(typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 			}
 		}
 	}
@@ -296,19 +296,19 @@ public static class Recoil
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Recoil.CancelRecoilEvent.hook_ctor>((MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Modify<On.Recoil.CancelRecoilEvent.hook_ctor>(typeof(global::Recoil.CancelRecoilEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(object),
 					typeof(IntPtr)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Recoil.CancelRecoilEvent.hook_ctor>((MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Unmodify<On.Recoil.CancelRecoilEvent.hook_ctor>(typeof(global::Recoil.CancelRecoilEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(object),
 					typeof(IntPtr)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -316,11 +316,11 @@ public static class Recoil
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Recoil.CancelRecoilEvent.hook_Invoke>((MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.Recoil.CancelRecoilEvent.hook_Invoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Recoil.CancelRecoilEvent.hook_Invoke>((MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Recoil.CancelRecoilEvent.hook_Invoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -328,19 +328,19 @@ public static class Recoil
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Recoil.CancelRecoilEvent.hook_BeginInvoke>((MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Modify<On.Recoil.CancelRecoilEvent.hook_BeginInvoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(AsyncCallback),
 					typeof(object)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Recoil.CancelRecoilEvent.hook_BeginInvoke>((MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+				HookEndpointManager.Unmodify<On.Recoil.CancelRecoilEvent.hook_BeginInvoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 				{
 					typeof(AsyncCallback),
 					typeof(object)
-				}, null), (Delegate)value);
+				}, null), value);
 			}
 		}
 
@@ -348,11 +348,11 @@ public static class Recoil
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Recoil.CancelRecoilEvent.hook_EndInvoke>((MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.Recoil.CancelRecoilEvent.hook_EndInvoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Recoil.CancelRecoilEvent.hook_EndInvoke>((MethodBase)typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.Recoil.CancelRecoilEvent.hook_EndInvoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 			}
 		}
 	}

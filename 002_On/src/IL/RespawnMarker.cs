@@ -15,8 +15,8 @@ namespace IL
         {
             // The lookup runs again on each add and remove, so remove must resolve to the same
             // constructor for Unmodify to find the manipulator that was registered.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::RespawnMarker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::RespawnMarker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::RespawnMarker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::RespawnMarker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }

@@ -16,28 +16,28 @@ namespace IL
         {
             // An empty Type array matches only the parameterless Awake, so an overload that takes
             // arguments is never picked.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::RespawnTrigger).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::RespawnTrigger).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             // Removal looks the method up again and has to pass the same delegate instance that
             // was added, or nothing is detached.
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::RespawnTrigger).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::RespawnTrigger).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         public static event ILContext.Manipulator Start
         {
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::RespawnTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::RespawnTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::RespawnTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::RespawnTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         public static event ILContext.Manipulator OnTriggerEnter2D
         {
             // The parameter list must be exactly one Collider2D; if the signature differs,
             // GetMethod returns null and the endpoint receives no method.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::RespawnTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collider2D) }, null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::RespawnTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collider2D) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::RespawnTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collider2D) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::RespawnTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collider2D) }, null), value);
         }
         public static event ILContext.Manipulator ctor
         {
             // Instance flags only, so a static constructor is never matched here.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::RespawnTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::RespawnTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::RespawnTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::RespawnTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }
@@ -65,8 +65,8 @@ namespace On
         {
             // Both public and non-public instance methods are searched, so a private Unity message
             // method such as Awake is still found.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::RespawnTrigger).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::RespawnTrigger).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::RespawnTrigger).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::RespawnTrigger).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -75,8 +75,8 @@ namespace On
         public delegate void hook_Start(orig_Start orig, global::RespawnTrigger self);
         public static event hook_Start Start
         {
-            add => HookEndpointManager.Add((MethodBase)typeof(global::RespawnTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::RespawnTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::RespawnTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::RespawnTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -91,8 +91,8 @@ namespace On
         {
             // The Type array must stay in step with the orig and hook delegate signatures, since
             // the hook is bound to the method this lookup returns.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::RespawnTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collider2D) }, null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::RespawnTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collider2D) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::RespawnTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collider2D) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::RespawnTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Collider2D) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -106,8 +106,8 @@ namespace On
         public static event hook_ctor ctor
         {
             // A null constructor lookup here is passed on unchanged to the endpoint manager.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::RespawnTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::RespawnTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::RespawnTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::RespawnTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }

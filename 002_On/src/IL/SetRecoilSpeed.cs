@@ -16,11 +16,11 @@ public static class SetRecoilSpeed
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_Reset>((MethodBase)typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_Reset>(typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_Reset>((MethodBase)typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_Reset>(typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -30,11 +30,11 @@ public static class SetRecoilSpeed
 		{
 			// The On.SetRecoilSpeed.hook_OnEnter type argument ties this edit to the endpoint that
 			// On-style OnEnter hooks share.
-			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_OnEnter>((MethodBase)typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_OnEnter>(typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_OnEnter>((MethodBase)typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_OnEnter>(typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -43,11 +43,11 @@ public static class SetRecoilSpeed
 		add
 		{
 			// Only the parameterless instance constructor is edited.
-			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_ctor>((MethodBase)typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_ctor>(typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_ctor>((MethodBase)typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_ctor>(typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

@@ -20,8 +20,8 @@ namespace IL
         {
             // Public and non-public flags are both needed because Unity message methods are often
             // private.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleFadeOut).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleFadeOut).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::SimpleFadeOut).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::SimpleFadeOut).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         /// <summary>
         /// OnEnable is hooked separately from Awake because Unity can call it again each time the
@@ -29,8 +29,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator OnEnable
         {
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleFadeOut).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleFadeOut).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::SimpleFadeOut).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::SimpleFadeOut).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         /// <summary>
         /// Update edits run every frame, so a manipulator that adds work here adds it to each frame
@@ -40,8 +40,8 @@ namespace IL
         {
             // The name string must match the method exactly, because a rename in the game type
             // makes this lookup fail at attach time instead of at compile time.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleFadeOut).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleFadeOut).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::SimpleFadeOut).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::SimpleFadeOut).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         /// <summary>
         /// Only the parameterless FadeOut is targeted; an overload with arguments would need its
@@ -51,15 +51,15 @@ namespace IL
         {
             // Add and remove repeat the same reflection call, so the method is resolved again on
             // every attach and detach.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleFadeOut).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleFadeOut).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::SimpleFadeOut).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::SimpleFadeOut).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         public static event ILContext.Manipulator ctor
         {
             // Constructor edits change field initialisation for every new SimpleFadeOut, including
             // instances Unity creates when loading a scene.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::SimpleFadeOut).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::SimpleFadeOut).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Modify(typeof(global::SimpleFadeOut).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::SimpleFadeOut).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }
@@ -87,8 +87,8 @@ namespace On
         {
             // If several handlers are attached, each one's orig runs the next handler in the chain
             // and then the original method.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleFadeOut).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleFadeOut).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleFadeOut).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleFadeOut).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -101,8 +101,8 @@ namespace On
         /// </summary>
         public static event hook_OnEnable OnEnable
         {
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleFadeOut).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleFadeOut).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleFadeOut).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleFadeOut).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -117,8 +117,8 @@ namespace On
         {
             // Detaching needs the exact delegate instance that was attached; a new lambda with the
             // same body is not matched.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleFadeOut).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleFadeOut).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleFadeOut).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleFadeOut).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -133,8 +133,8 @@ namespace On
         {
             // The reflection lookup has to match the signature in orig_FadeOut and hook_FadeOut,
             // which take only the instance.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleFadeOut).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleFadeOut).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleFadeOut).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleFadeOut).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -148,8 +148,8 @@ namespace On
         {
             // Instance binding flags exclude the static constructor, so type initialisation is
             // never wrapped here.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleFadeOut).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleFadeOut).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleFadeOut).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleFadeOut).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }

@@ -30,8 +30,8 @@ namespace On
         {
             // With more than one handler attached, each handler's orig runs the next handler and
             // finally the original body.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace On
         /// </summary>
         public static event hook_OnEnable OnEnable
         {
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -64,8 +64,8 @@ namespace On
         {
             // Public and non-public instance methods are searched, matching Unity's private
             // message methods.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -80,8 +80,8 @@ namespace On
         {
             // This lookup has to agree with the orig_FadeIn signature, which takes only the
             // instance.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace On
         {
             // Detaching needs the same delegate instance; a new lambda with an identical body is
             // not removed.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -110,8 +110,8 @@ namespace On
         {
             // Instance flags exclude the static constructor, so only object construction is
             // wrapped.
-            add => HookEndpointManager.Add((MethodBase)typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove((MethodBase)typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
 }

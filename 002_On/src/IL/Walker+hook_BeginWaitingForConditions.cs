@@ -6,8 +6,8 @@ namespace IL {
 		/// relies on being declared with that name.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator BeginWaitingForConditions {
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Walker.hook_BeginWaitingForConditions>((global::System.Reflection.MethodBase)typeof(global::Walker).GetMethod("BeginWaitingForConditions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Walker.hook_BeginWaitingForConditions>((global::System.Reflection.MethodBase)typeof(global::Walker).GetMethod("BeginWaitingForConditions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Walker.hook_BeginWaitingForConditions>(typeof(global::Walker).GetMethod("BeginWaitingForConditions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Walker.hook_BeginWaitingForConditions>(typeof(global::Walker).GetMethod("BeginWaitingForConditions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
 		}
 	}
 }

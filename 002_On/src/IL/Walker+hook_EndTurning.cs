@@ -5,8 +5,8 @@ namespace IL {
 		/// is ignored because both public and non-public instance methods are searched by name.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator EndTurning {
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Walker.hook_EndTurning>((global::System.Reflection.MethodBase)typeof(global::Walker).GetMethod("EndTurning", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Walker.hook_EndTurning>((global::System.Reflection.MethodBase)typeof(global::Walker).GetMethod("EndTurning", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Walker.hook_EndTurning>(typeof(global::Walker).GetMethod("EndTurning", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Walker.hook_EndTurning>(typeof(global::Walker).GetMethod("EndTurning", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
 		}
 	}
 }

@@ -6,8 +6,8 @@ namespace IL {
 		/// resolve to the same method.
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator UpdateWaitingForConditions {
-			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Walker.hook_UpdateWaitingForConditions>((global::System.Reflection.MethodBase)typeof(global::Walker).GetMethod("UpdateWaitingForConditions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
-			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Walker.hook_UpdateWaitingForConditions>((global::System.Reflection.MethodBase)typeof(global::Walker).GetMethod("UpdateWaitingForConditions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Walker.hook_UpdateWaitingForConditions>(typeof(global::Walker).GetMethod("UpdateWaitingForConditions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Walker.hook_UpdateWaitingForConditions>(typeof(global::Walker).GetMethod("UpdateWaitingForConditions", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{ }, null), value);
 		}
 	}
 }

@@ -21,10 +21,10 @@ namespace IL {
             // The lookup runs again on every add and on every remove, and nothing is cached. Both
             // accessors must name the same method and the same three float parameters, or a remove
             // will not find the rewriter its add installed.
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInSine>(typeof(global::iTween).GetMethod("easeInSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInSine>(typeof(global::iTween).GetMethod("easeInSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
             // Unmodify is keyed by the method and the delegate. A new lambda that merely looks the
             // same is a different delegate and removes nothing.
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInSine>(typeof(global::iTween).GetMethod("easeInSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInSine>(typeof(global::iTween).GetMethod("easeInSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -32,8 +32,8 @@ namespace IL {
         /// The same pattern as easeInSine, for easeOutSine(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeOutSine {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeOutSine>(typeof(global::iTween).GetMethod("easeOutSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutSine>(typeof(global::iTween).GetMethod("easeOutSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeOutSine>(typeof(global::iTween).GetMethod("easeOutSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutSine>(typeof(global::iTween).GetMethod("easeOutSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -41,8 +41,8 @@ namespace IL {
         /// The same pattern, for easeInOutSine(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeInOutSine {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutSine>(typeof(global::iTween).GetMethod("easeInOutSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutSine>(typeof(global::iTween).GetMethod("easeInOutSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutSine>(typeof(global::iTween).GetMethod("easeInOutSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutSine>(typeof(global::iTween).GetMethod("easeInOutSine", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -52,8 +52,8 @@ namespace IL {
         public static event ILContext.Manipulator easeInExpo {
             // BindingFlags.Default is zero, so only Public, NonPublic and Instance take part in
             // the search. Static is not set, so a static method of this name would not be found.
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInExpo>(typeof(global::iTween).GetMethod("easeInExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInExpo>(typeof(global::iTween).GetMethod("easeInExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInExpo>(typeof(global::iTween).GetMethod("easeInExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInExpo>(typeof(global::iTween).GetMethod("easeInExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -61,8 +61,8 @@ namespace IL {
         /// The same pattern, for easeOutExpo(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeOutExpo {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeOutExpo>(typeof(global::iTween).GetMethod("easeOutExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutExpo>(typeof(global::iTween).GetMethod("easeOutExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeOutExpo>(typeof(global::iTween).GetMethod("easeOutExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutExpo>(typeof(global::iTween).GetMethod("easeOutExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -70,8 +70,8 @@ namespace IL {
         /// The same pattern, for easeInOutExpo(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeInOutExpo {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutExpo>(typeof(global::iTween).GetMethod("easeInOutExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutExpo>(typeof(global::iTween).GetMethod("easeInOutExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutExpo>(typeof(global::iTween).GetMethod("easeInOutExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutExpo>(typeof(global::iTween).GetMethod("easeInOutExpo", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -79,8 +79,8 @@ namespace IL {
         /// The same pattern, for easeInCirc(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeInCirc {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInCirc>(typeof(global::iTween).GetMethod("easeInCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInCirc>(typeof(global::iTween).GetMethod("easeInCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInCirc>(typeof(global::iTween).GetMethod("easeInCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInCirc>(typeof(global::iTween).GetMethod("easeInCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -88,8 +88,8 @@ namespace IL {
         /// The same pattern, for easeOutCirc(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeOutCirc {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeOutCirc>(typeof(global::iTween).GetMethod("easeOutCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutCirc>(typeof(global::iTween).GetMethod("easeOutCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeOutCirc>(typeof(global::iTween).GetMethod("easeOutCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutCirc>(typeof(global::iTween).GetMethod("easeOutCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -97,8 +97,8 @@ namespace IL {
         /// The same pattern, for easeInOutCirc(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeInOutCirc {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutCirc>(typeof(global::iTween).GetMethod("easeInOutCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutCirc>(typeof(global::iTween).GetMethod("easeInOutCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutCirc>(typeof(global::iTween).GetMethod("easeInOutCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutCirc>(typeof(global::iTween).GetMethod("easeInOutCirc", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -106,8 +106,8 @@ namespace IL {
         /// The same pattern, for easeInBounce(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeInBounce {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInBounce>(typeof(global::iTween).GetMethod("easeInBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInBounce>(typeof(global::iTween).GetMethod("easeInBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInBounce>(typeof(global::iTween).GetMethod("easeInBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInBounce>(typeof(global::iTween).GetMethod("easeInBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -115,8 +115,8 @@ namespace IL {
         /// The same pattern, for easeOutBounce(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeOutBounce {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeOutBounce>(typeof(global::iTween).GetMethod("easeOutBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutBounce>(typeof(global::iTween).GetMethod("easeOutBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeOutBounce>(typeof(global::iTween).GetMethod("easeOutBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutBounce>(typeof(global::iTween).GetMethod("easeOutBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -124,8 +124,8 @@ namespace IL {
         /// The same pattern, for easeInOutBounce(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeInOutBounce {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutBounce>(typeof(global::iTween).GetMethod("easeInOutBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutBounce>(typeof(global::iTween).GetMethod("easeInOutBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutBounce>(typeof(global::iTween).GetMethod("easeInOutBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutBounce>(typeof(global::iTween).GetMethod("easeInOutBounce", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -133,8 +133,8 @@ namespace IL {
         /// The same pattern, for easeInBack(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeInBack {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInBack>(typeof(global::iTween).GetMethod("easeInBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInBack>(typeof(global::iTween).GetMethod("easeInBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInBack>(typeof(global::iTween).GetMethod("easeInBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInBack>(typeof(global::iTween).GetMethod("easeInBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -142,8 +142,8 @@ namespace IL {
         /// The same pattern, for easeOutBack(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeOutBack {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeOutBack>(typeof(global::iTween).GetMethod("easeOutBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutBack>(typeof(global::iTween).GetMethod("easeOutBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeOutBack>(typeof(global::iTween).GetMethod("easeOutBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutBack>(typeof(global::iTween).GetMethod("easeOutBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -151,8 +151,8 @@ namespace IL {
         /// The same pattern, for easeInOutBack(float, float, float).
         /// </summary>
         public static event ILContext.Manipulator easeInOutBack {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutBack>(typeof(global::iTween).GetMethod("easeInOutBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutBack>(typeof(global::iTween).GetMethod("easeInOutBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutBack>(typeof(global::iTween).GetMethod("easeInOutBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutBack>(typeof(global::iTween).GetMethod("easeInOutBack", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -163,8 +163,8 @@ namespace IL {
         public static event ILContext.Manipulator punch {
             // The generic argument is the matching hook type from the On namespace. It must line
             // up with the method looked up here, and add and remove must use the same one.
-            add => HookEndpointManager.Modify<On.iTween.hook_punch>(typeof(global::iTween).GetMethod("punch", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_punch>(typeof(global::iTween).GetMethod("punch", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_punch>(typeof(global::iTween).GetMethod("punch", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_punch>(typeof(global::iTween).GetMethod("punch", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -172,8 +172,8 @@ namespace IL {
         /// The same three-float pattern, for easeInElastic.
         /// </summary>
         public static event ILContext.Manipulator easeInElastic {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInElastic>(typeof(global::iTween).GetMethod("easeInElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInElastic>(typeof(global::iTween).GetMethod("easeInElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInElastic>(typeof(global::iTween).GetMethod("easeInElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInElastic>(typeof(global::iTween).GetMethod("easeInElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -181,8 +181,8 @@ namespace IL {
         /// The same three-float pattern, for easeOutElastic.
         /// </summary>
         public static event ILContext.Manipulator easeOutElastic {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeOutElastic>(typeof(global::iTween).GetMethod("easeOutElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutElastic>(typeof(global::iTween).GetMethod("easeOutElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeOutElastic>(typeof(global::iTween).GetMethod("easeOutElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeOutElastic>(typeof(global::iTween).GetMethod("easeOutElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -190,8 +190,8 @@ namespace IL {
         /// The same three-float pattern, for easeInOutElastic.
         /// </summary>
         public static event ILContext.Manipulator easeInOutElastic {
-            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutElastic>(typeof(global::iTween).GetMethod("easeInOutElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutElastic>(typeof(global::iTween).GetMethod("easeInOutElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_easeInOutElastic>(typeof(global::iTween).GetMethod("easeInOutElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_easeInOutElastic>(typeof(global::iTween).GetMethod("easeInOutElastic", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
         }
     
     
@@ -201,8 +201,8 @@ namespace IL {
         public static event ILContext.Manipulator ctor {
             // The empty Type array selects only the constructor that takes no arguments. A
             // constructor with parameters would not match this lookup.
-            add => HookEndpointManager.Modify<On.iTween.hook_ctor>(typeof(global::iTween).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.iTween.hook_ctor>(typeof(global::iTween).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.iTween.hook_ctor>(typeof(global::iTween).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Unmodify<On.iTween.hook_ctor>(typeof(global::iTween).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         /// <summary>
         /// This static class mirrors the nested delegate type iTween.EasingFunction, so its events
@@ -216,8 +216,8 @@ namespace IL {
             /// not any one easing curve.
             /// </summary>
             public static event ILContext.Manipulator ctor {
-                add => HookEndpointManager.Modify<On.iTween.EasingFunction.hook_ctor>(typeof(global::iTween.EasingFunction).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(object), typeof(IntPtr)}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.EasingFunction.hook_ctor>(typeof(global::iTween.EasingFunction).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(object), typeof(IntPtr)}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.EasingFunction.hook_ctor>(typeof(global::iTween.EasingFunction).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(object), typeof(IntPtr)}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.EasingFunction.hook_ctor>(typeof(global::iTween.EasingFunction).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(object), typeof(IntPtr)}, null), value);
             }
             
             /// <summary>
@@ -225,8 +225,8 @@ namespace IL {
             /// them exactly, as with the easing methods.
             /// </summary>
             public static event ILContext.Manipulator Invoke {
-                add => HookEndpointManager.Modify<On.iTween.EasingFunction.hook_Invoke>(typeof(global::iTween.EasingFunction).GetMethod("Invoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.EasingFunction.hook_Invoke>(typeof(global::iTween.EasingFunction).GetMethod("Invoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.EasingFunction.hook_Invoke>(typeof(global::iTween.EasingFunction).GetMethod("Invoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.EasingFunction.hook_Invoke>(typeof(global::iTween.EasingFunction).GetMethod("Invoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float)}, null), value);
             }
             
             /// <summary>
@@ -234,16 +234,16 @@ namespace IL {
             /// state object, in that order. Reordering the array would match nothing.
             /// </summary>
             public static event ILContext.Manipulator BeginInvoke {
-                add => HookEndpointManager.Modify<On.iTween.EasingFunction.hook_BeginInvoke>(typeof(global::iTween.EasingFunction).GetMethod("BeginInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float), typeof(AsyncCallback), typeof(object)}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.EasingFunction.hook_BeginInvoke>(typeof(global::iTween.EasingFunction).GetMethod("BeginInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float), typeof(AsyncCallback), typeof(object)}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.EasingFunction.hook_BeginInvoke>(typeof(global::iTween.EasingFunction).GetMethod("BeginInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float), typeof(AsyncCallback), typeof(object)}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.EasingFunction.hook_BeginInvoke>(typeof(global::iTween.EasingFunction).GetMethod("BeginInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float), typeof(float), typeof(float), typeof(AsyncCallback), typeof(object)}, null), value);
             }
             
             /// <summary>
             /// EndInvoke takes only the IAsyncResult returned by BeginInvoke.
             /// </summary>
             public static event ILContext.Manipulator EndInvoke {
-                add => HookEndpointManager.Modify<On.iTween.EasingFunction.hook_EndInvoke>(typeof(global::iTween.EasingFunction).GetMethod("EndInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(IAsyncResult)}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.EasingFunction.hook_EndInvoke>(typeof(global::iTween.EasingFunction).GetMethod("EndInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(IAsyncResult)}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.EasingFunction.hook_EndInvoke>(typeof(global::iTween.EasingFunction).GetMethod("EndInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(IAsyncResult)}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.EasingFunction.hook_EndInvoke>(typeof(global::iTween.EasingFunction).GetMethod("EndInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(IAsyncResult)}, null), value);
             }
         }
         /// <summary>
@@ -256,8 +256,8 @@ namespace IL {
             /// resolved on the ApplyTween type instead.
             /// </summary>
             public static event ILContext.Manipulator ctor {
-                add => HookEndpointManager.Modify<On.iTween.ApplyTween.hook_ctor>(typeof(global::iTween.ApplyTween).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(object), typeof(IntPtr)}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.ApplyTween.hook_ctor>(typeof(global::iTween.ApplyTween).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(object), typeof(IntPtr)}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.ApplyTween.hook_ctor>(typeof(global::iTween.ApplyTween).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(object), typeof(IntPtr)}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.ApplyTween.hook_ctor>(typeof(global::iTween.ApplyTween).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(object), typeof(IntPtr)}, null), value);
             }
             
             /// <summary>
@@ -265,24 +265,24 @@ namespace IL {
             /// float signature used by EasingFunction.
             /// </summary>
             public static event ILContext.Manipulator Invoke {
-                add => HookEndpointManager.Modify<On.iTween.ApplyTween.hook_Invoke>(typeof(global::iTween.ApplyTween).GetMethod("Invoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.ApplyTween.hook_Invoke>(typeof(global::iTween.ApplyTween).GetMethod("Invoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.ApplyTween.hook_Invoke>(typeof(global::iTween.ApplyTween).GetMethod("Invoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.ApplyTween.hook_Invoke>(typeof(global::iTween.ApplyTween).GetMethod("Invoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             
             /// <summary>
             /// With no delegate parameters, BeginInvoke has only the callback and the state object.
             /// </summary>
             public static event ILContext.Manipulator BeginInvoke {
-                add => HookEndpointManager.Modify<On.iTween.ApplyTween.hook_BeginInvoke>(typeof(global::iTween.ApplyTween).GetMethod("BeginInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(AsyncCallback), typeof(object)}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.ApplyTween.hook_BeginInvoke>(typeof(global::iTween.ApplyTween).GetMethod("BeginInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(AsyncCallback), typeof(object)}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.ApplyTween.hook_BeginInvoke>(typeof(global::iTween.ApplyTween).GetMethod("BeginInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(AsyncCallback), typeof(object)}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.ApplyTween.hook_BeginInvoke>(typeof(global::iTween.ApplyTween).GetMethod("BeginInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(AsyncCallback), typeof(object)}, null), value);
             }
             
             /// <summary>
             /// EndInvoke takes the IAsyncResult, as for EasingFunction.
             /// </summary>
             public static event ILContext.Manipulator EndInvoke {
-                add => HookEndpointManager.Modify<On.iTween.ApplyTween.hook_EndInvoke>(typeof(global::iTween.ApplyTween).GetMethod("EndInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(IAsyncResult)}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.ApplyTween.hook_EndInvoke>(typeof(global::iTween.ApplyTween).GetMethod("EndInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(IAsyncResult)}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.ApplyTween.hook_EndInvoke>(typeof(global::iTween.ApplyTween).GetMethod("EndInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(IAsyncResult)}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.ApplyTween.hook_EndInvoke>(typeof(global::iTween.ApplyTween).GetMethod("EndInvoke", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(IAsyncResult)}, null), value);
             }
         }
         /// <summary>
@@ -294,8 +294,8 @@ namespace IL {
             /// lookup names the type in full because the using list does not import UnityEngine.
             /// </summary>
             public static event ILContext.Manipulator ctor {
-                add => HookEndpointManager.Modify<On.iTween.CRSpline.hook_ctor>(typeof(global::iTween.CRSpline).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(UnityEngine.Vector3[])}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.CRSpline.hook_ctor>(typeof(global::iTween.CRSpline).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(UnityEngine.Vector3[])}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.CRSpline.hook_ctor>(typeof(global::iTween.CRSpline).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(UnityEngine.Vector3[])}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.CRSpline.hook_ctor>(typeof(global::iTween.CRSpline).GetConstructor(BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(UnityEngine.Vector3[])}, null), value);
             }
             
             /// <summary>
@@ -303,8 +303,8 @@ namespace IL {
             /// Static means a static Interp would not be found.
             /// </summary>
             public static event ILContext.Manipulator Interp {
-                add => HookEndpointManager.Modify<On.iTween.CRSpline.hook_Interp>(typeof(global::iTween.CRSpline).GetMethod("Interp", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float)}, null), (Delegate) value);
-                remove => HookEndpointManager.Unmodify<On.iTween.CRSpline.hook_Interp>(typeof(global::iTween.CRSpline).GetMethod("Interp", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float)}, null), (Delegate) value);
+                add => HookEndpointManager.Modify<On.iTween.CRSpline.hook_Interp>(typeof(global::iTween.CRSpline).GetMethod("Interp", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float)}, null), value);
+                remove => HookEndpointManager.Unmodify<On.iTween.CRSpline.hook_Interp>(typeof(global::iTween.CRSpline).GetMethod("Interp", BindingFlags.Default |BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]{typeof(float)}, null), value);
             }
         }
     }

@@ -13,21 +13,21 @@ namespace On {
     /// </summary>
     public static class ActionButtonIconBase {
         public static event ActionButtonIconBase.hook_Awake Awake {
-            add => HookEndpointManager.Add<ActionButtonIconBase.hook_Awake>(typeof(global::ActionButtonIconBase).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_Awake>(typeof(global::ActionButtonIconBase).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<ActionButtonIconBase.hook_Awake>(typeof(global::ActionButtonIconBase).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_Awake>(typeof(global::ActionButtonIconBase).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
         /// OnEnable and OnDisable are separate targets, so a hook on one does not cover the other.
         /// </summary>
         public static event ActionButtonIconBase.hook_OnEnable OnEnable {
-            add => HookEndpointManager.Add<ActionButtonIconBase.hook_OnEnable>(typeof(global::ActionButtonIconBase).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_OnEnable>(typeof(global::ActionButtonIconBase).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<ActionButtonIconBase.hook_OnEnable>(typeof(global::ActionButtonIconBase).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_OnEnable>(typeof(global::ActionButtonIconBase).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         public static event ActionButtonIconBase.hook_OnDisable OnDisable {
-            add => HookEndpointManager.Add<ActionButtonIconBase.hook_OnDisable>(typeof(global::ActionButtonIconBase).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_OnDisable>(typeof(global::ActionButtonIconBase).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<ActionButtonIconBase.hook_OnDisable>(typeof(global::ActionButtonIconBase).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_OnDisable>(typeof(global::ActionButtonIconBase).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -35,26 +35,26 @@ namespace On {
         /// parameter list changes, no method matches and the hook cannot be attached.
         /// </summary>
         public static event ActionButtonIconBase.hook_GetButtonIcon GetButtonIcon {
-            add => HookEndpointManager.Add<ActionButtonIconBase.hook_GetButtonIcon>(typeof(global::ActionButtonIconBase).GetMethod("GetButtonIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.HeroActionButton) }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_GetButtonIcon>(typeof(global::ActionButtonIconBase).GetMethod("GetButtonIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.HeroActionButton) }, null), (Delegate) value);
+            add => HookEndpointManager.Add<ActionButtonIconBase.hook_GetButtonIcon>(typeof(global::ActionButtonIconBase).GetMethod("GetButtonIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.HeroActionButton) }, null), value);
+            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_GetButtonIcon>(typeof(global::ActionButtonIconBase).GetMethod("GetButtonIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.HeroActionButton) }, null), value);
         }
 
         public static event ActionButtonIconBase.hook_RefreshController RefreshController {
-            add => HookEndpointManager.Add<ActionButtonIconBase.hook_RefreshController>(typeof(global::ActionButtonIconBase).GetMethod("RefreshController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_RefreshController>(typeof(global::ActionButtonIconBase).GetMethod("RefreshController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<ActionButtonIconBase.hook_RefreshController>(typeof(global::ActionButtonIconBase).GetMethod("RefreshController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_RefreshController>(typeof(global::ActionButtonIconBase).GetMethod("RefreshController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         public static event ActionButtonIconBase.hook_RefreshButtonIcon RefreshButtonIcon {
-            add => HookEndpointManager.Add<ActionButtonIconBase.hook_RefreshButtonIcon>(typeof(global::ActionButtonIconBase).GetMethod("RefreshButtonIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_RefreshButtonIcon>(typeof(global::ActionButtonIconBase).GetMethod("RefreshButtonIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<ActionButtonIconBase.hook_RefreshButtonIcon>(typeof(global::ActionButtonIconBase).GetMethod("RefreshButtonIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_RefreshButtonIcon>(typeof(global::ActionButtonIconBase).GetMethod("RefreshButtonIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
         /// Only the parameterless constructor is reachable here.
         /// </summary>
         public static event ActionButtonIconBase.hook_ctor ctor {
-            add => HookEndpointManager.Add<ActionButtonIconBase.hook_ctor>(typeof(global::ActionButtonIconBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_ctor>(typeof(global::ActionButtonIconBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<ActionButtonIconBase.hook_ctor>(typeof(global::ActionButtonIconBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<ActionButtonIconBase.hook_ctor>(typeof(global::ActionButtonIconBase).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace On {
             /// lookup asks for object and IntPtr in that order.
             /// </summary>
             public static event ActionButtonIconBase.IconUpdateEvent.hook_ctor ctor {
-                add => HookEndpointManager.Add<ActionButtonIconBase.IconUpdateEvent.hook_ctor>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), (Delegate) value);
-                remove => HookEndpointManager.Remove<ActionButtonIconBase.IconUpdateEvent.hook_ctor>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), (Delegate) value);
+                add => HookEndpointManager.Add<ActionButtonIconBase.IconUpdateEvent.hook_ctor>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
+                remove => HookEndpointManager.Remove<ActionButtonIconBase.IconUpdateEvent.hook_ctor>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), value);
             }
 
             /// <summary>
@@ -76,8 +76,8 @@ namespace On {
             /// instances, not the subscribers themselves.
             /// </summary>
             public static event ActionButtonIconBase.IconUpdateEvent.hook_Invoke Invoke {
-                add => HookEndpointManager.Add<ActionButtonIconBase.IconUpdateEvent.hook_Invoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-                remove => HookEndpointManager.Remove<ActionButtonIconBase.IconUpdateEvent.hook_Invoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                add => HookEndpointManager.Add<ActionButtonIconBase.IconUpdateEvent.hook_Invoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                remove => HookEndpointManager.Remove<ActionButtonIconBase.IconUpdateEvent.hook_Invoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -85,16 +85,16 @@ namespace On {
             /// the IAsyncResult that EndInvoke later receives.
             /// </summary>
             public static event ActionButtonIconBase.IconUpdateEvent.hook_BeginInvoke BeginInvoke {
-                add => HookEndpointManager.Add<ActionButtonIconBase.IconUpdateEvent.hook_BeginInvoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), (Delegate) value);
-                remove => HookEndpointManager.Remove<ActionButtonIconBase.IconUpdateEvent.hook_BeginInvoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), (Delegate) value);
+                add => HookEndpointManager.Add<ActionButtonIconBase.IconUpdateEvent.hook_BeginInvoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
+                remove => HookEndpointManager.Remove<ActionButtonIconBase.IconUpdateEvent.hook_BeginInvoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
             }
 
             /// <summary>
             /// EndInvoke returns void here because the wrapped delegate returns void.
             /// </summary>
             public static event ActionButtonIconBase.IconUpdateEvent.hook_EndInvoke EndInvoke {
-                add => HookEndpointManager.Add<ActionButtonIconBase.IconUpdateEvent.hook_EndInvoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate) value);
-                remove => HookEndpointManager.Remove<ActionButtonIconBase.IconUpdateEvent.hook_EndInvoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate) value);
+                add => HookEndpointManager.Add<ActionButtonIconBase.IconUpdateEvent.hook_EndInvoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                remove => HookEndpointManager.Remove<ActionButtonIconBase.IconUpdateEvent.hook_EndInvoke>(typeof(global::ActionButtonIconBase.IconUpdateEvent).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -15,8 +15,8 @@ public static class AreaBackground
     {
         // The empty type array picks the parameterless constructor, and removal needs the same
         // delegate.
-        add => HookEndpointManager.Add<hook_ctor>(typeof(global::AreaBackground).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::AreaBackground).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(global::AreaBackground).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::AreaBackground).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

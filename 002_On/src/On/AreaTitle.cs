@@ -15,8 +15,8 @@ namespace On {
         public static event AreaTitle.hook_Awake Awake {
             // The empty Type array restricts the match to the parameterless Awake, so an overload
             // taking arguments is never picked.
-            add => HookEndpointManager.Add<AreaTitle.hook_Awake>(typeof(global::AreaTitle).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<AreaTitle.hook_Awake>(typeof(global::AreaTitle).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<AreaTitle.hook_Awake>(typeof(global::AreaTitle).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<AreaTitle.hook_Awake>(typeof(global::AreaTitle).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -24,8 +24,8 @@ namespace On {
         /// in the constructor are unset until orig is called.
         /// </summary>
         public static event AreaTitle.hook_ctor ctor {
-            add => HookEndpointManager.Add<AreaTitle.hook_ctor>(typeof(global::AreaTitle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
-            remove => HookEndpointManager.Remove<AreaTitle.hook_ctor>(typeof(global::AreaTitle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+            add => HookEndpointManager.Add<AreaTitle.hook_ctor>(typeof(global::AreaTitle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<AreaTitle.hook_ctor>(typeof(global::AreaTitle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         
         /// <summary>

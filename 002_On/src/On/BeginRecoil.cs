@@ -48,12 +48,12 @@ public static class BeginRecoil
 		{
 			// Add attaches a detour on first subscription; later subscribers chain on the same
 			// method.
-			HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::BeginRecoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_Reset>(typeof(global::BeginRecoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Remove must receive the same delegate instance that was added.
-			HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::BeginRecoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_Reset>(typeof(global::BeginRecoil).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -61,11 +61,11 @@ public static class BeginRecoil
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::BeginRecoil).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_OnEnter>(typeof(global::BeginRecoil).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::BeginRecoil).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_OnEnter>(typeof(global::BeginRecoil).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -77,11 +77,11 @@ public static class BeginRecoil
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::BeginRecoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_ctor>(typeof(global::BeginRecoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::BeginRecoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_ctor>(typeof(global::BeginRecoil).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

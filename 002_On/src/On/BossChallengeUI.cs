@@ -24,13 +24,13 @@ namespace On {
                 // The target is found by reflection on every add, using the exact name, binding
                 // flags and parameter types. If the target's signature changes, the lookup no
                 // longer finds it, and this handler stays unattached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossChallengeUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::BossChallengeUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
                 // Remove resolves the same target again and has to receive the same delegate
                 // instance that was added. A new lambda with the same body does not match, so the
                 // original hook would stay in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossChallengeUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::BossChallengeUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -50,10 +50,10 @@ namespace On {
                 // Awake and Start are found with the Instance, Public and NonPublic flags, so a
                 // private Unity message method is still matched. A static method of the same name
                 // would not be.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::BossChallengeUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::BossChallengeUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -64,10 +64,10 @@ namespace On {
             add {
                 // Start runs after Awake for the same object. Hooks on the two fire in that order,
                 // whatever order the handlers were added in.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::BossChallengeUI).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::BossChallengeUI).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -79,7 +79,7 @@ namespace On {
                 // Setup takes five parameters, and all five types must match in this order:
                 // BossStatue, then four strings. The string arguments are handed to the hook as
                 // they are and may be null or empty. Any check on them belongs in the handler.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Setup>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Setup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Setup>(typeof(global::BossChallengeUI).GetMethod("Setup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::BossStatue),
                     typeof(string),
                     typeof(string),
@@ -88,7 +88,7 @@ namespace On {
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Setup>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Setup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Setup>(typeof(global::BossChallengeUI).GetMethod("Setup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::BossStatue),
                     typeof(string),
                     typeof(string),
@@ -107,10 +107,10 @@ namespace On {
                 // return orig's enumerator, or one that wraps it. Returning null or a different
                 // sequence changes what the caller steps through, and code placed around orig runs
                 // when the enumerator is created, not while it is stepped.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShowUnlockEffect>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("ShowUnlockEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShowUnlockEffect>(typeof(global::BossChallengeUI).GetMethod("ShowUnlockEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowUnlockEffect>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("ShowUnlockEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowUnlockEffect>(typeof(global::BossChallengeUI).GetMethod("ShowUnlockEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -122,10 +122,10 @@ namespace On {
                 // The IEnumerator rule for ShowUnlockEffect applies here as well. Work that must
                 // happen after the first selection is made has to be done inside a wrapping
                 // enumerator, not after orig returns.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFirstSelected>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("SetFirstSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFirstSelected>(typeof(global::BossChallengeUI).GetMethod("SetFirstSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFirstSelected>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("SetFirstSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFirstSelected>(typeof(global::BossChallengeUI).GetMethod("SetFirstSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -137,10 +137,10 @@ namespace On {
                 // The empty Type[0] picks the parameterless Hide and nothing else. Looking up
                 // "Hide" by name alone would be ambiguous, because a second Hide(bool) exists, and
                 // reflection throws AmbiguousMatchException in that case.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Hide>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Hide>(typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Hide>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Hide>(typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -153,12 +153,12 @@ namespace On {
                 // apart only by the parameter array. Here it is exactly { bool }. If the bool
                 // parameter is ever changed or removed, this lookup stops matching, and it will
                 // not fall back to the other overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Hide_bool>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Hide_bool>(typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(bool)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Hide_bool>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Hide_bool>(typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(bool)
                 }, null), value);
             }
@@ -171,10 +171,10 @@ namespace On {
             add {
                 // HideAnim also returns an enumerator, with the same rule: wrap what orig returns
                 // rather than acting on it right away.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HideAnim>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("HideAnim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HideAnim>(typeof(global::BossChallengeUI).GetMethod("HideAnim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HideAnim>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("HideAnim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HideAnim>(typeof(global::BossChallengeUI).GetMethod("HideAnim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -186,12 +186,12 @@ namespace On {
                 // LoadBoss has an (int) overload and an (int, bool) overload. This one must list
                 // only typeof(int), or it would bind to the wrong method. The event name carries
                 // the parameter types so the two can be told apart.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadBoss_int>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("LoadBoss", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadBoss_int>(typeof(global::BossChallengeUI).GetMethod("LoadBoss", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadBoss_int>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("LoadBoss", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadBoss_int>(typeof(global::BossChallengeUI).GetMethod("LoadBoss", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int)
                 }, null), value);
             }
@@ -205,13 +205,13 @@ namespace On {
                 // The order in this array must match the declared order, int then bool. Swapping
                 // them, or listing only int, would bind to nothing or to the one-argument
                 // overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadBoss_int_bool>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("LoadBoss", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LoadBoss_int_bool>(typeof(global::BossChallengeUI).GetMethod("LoadBoss", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int),
                     typeof(bool)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadBoss_int_bool>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("LoadBoss", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadBoss_int_bool>(typeof(global::BossChallengeUI).GetMethod("LoadBoss", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int),
                     typeof(bool)
                 }, null), value);
@@ -226,12 +226,12 @@ namespace On {
                 // The index passed to RecordLastSelected is an int with no range enforced at this
                 // level. A handler that changes it before calling orig controls what gets
                 // recorded.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RecordLastSelected>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("RecordLastSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RecordLastSelected>(typeof(global::BossChallengeUI).GetMethod("RecordLastSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int)
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RecordLastSelected>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI).GetMethod("RecordLastSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RecordLastSelected>(typeof(global::BossChallengeUI).GetMethod("RecordLastSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int)
                 }, null), value);
             }
@@ -251,13 +251,13 @@ namespace On {
                     // A delegate constructor receives the target object and a native method
                     // pointer. In the nint, a handler should pass along unchanged what it receives
                     // when it calls orig.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossChallengeUI.HideEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::BossChallengeUI.HideEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(nint)
                     }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossChallengeUI.HideEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::BossChallengeUI.HideEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(nint)
                     }, null), value);
@@ -272,10 +272,10 @@ namespace On {
                     // Invoke takes no arguments, because the delegate's signature takes none.
                     // Wrapping it affects every call made through any HideEvent instance, not one
                     // subscriber.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.HideEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.HideEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -287,13 +287,13 @@ namespace On {
                     // BeginInvoke takes the callback and a state object after the delegate's own
                     // parameters, which are none here. Its IAsyncResult is the value later handed
                     // to EndInvoke.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.HideEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.HideEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
@@ -307,12 +307,12 @@ namespace On {
                 add {
                     // EndInvoke receives the IAsyncResult returned by BeginInvoke. A handler that
                     // replaces either one has to keep the two consistent.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.HideEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.HideEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
@@ -331,13 +331,13 @@ namespace On {
                 add {
                     // This is the same delegate-constructor lookup as in HideEvent, with the
                     // (object, nint) types in that order.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossChallengeUI.LevelSelectedEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(nint)
                     }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossChallengeUI.LevelSelectedEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(object),
                         typeof(nint)
                     }, null), value);
@@ -351,10 +351,10 @@ namespace On {
                 add {
                     // Invoke is parameterless, so the selected level is not passed to this hook
                     // through arguments.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -363,13 +363,13 @@ namespace On {
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossChallengeUI.LevelSelectedEvent self, global::System.AsyncCallback callback, object @object);
             public static event hook_BeginInvoke BeginInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::System.AsyncCallback),
                         typeof(object)
                     }, null), value);
@@ -381,12 +381,12 @@ namespace On {
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossChallengeUI.LevelSelectedEvent self, global::System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(global::System.IAsyncResult)
                     }, null), value);
                 }
@@ -401,10 +401,10 @@ namespace On {
                 add {
                     // ButtonDisplay's constructor is looked up with no parameters. Only the
                     // parameterless constructor can be hooked here.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossChallengeUI.ButtonDisplay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::BossChallengeUI.ButtonDisplay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossChallengeUI.ButtonDisplay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::BossChallengeUI.ButtonDisplay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
@@ -416,14 +416,14 @@ namespace On {
                     // The navigation neighbours are passed as ButtonDisplay references and may be
                     // null for the top or bottom entry. The three types must stay in the order
                     // bool, ButtonDisplay, ButtonDisplay.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetupNavigation>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetupNavigation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetupNavigation>(typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetupNavigation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(bool),
                         typeof(global::BossChallengeUI.ButtonDisplay),
                         typeof(global::BossChallengeUI.ButtonDisplay)
                     }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetupNavigation>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetupNavigation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetupNavigation>(typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetupNavigation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(bool),
                         typeof(global::BossChallengeUI.ButtonDisplay),
                         typeof(global::BossChallengeUI.ButtonDisplay)
@@ -438,12 +438,12 @@ namespace On {
                 add {
                     // SetState takes a single bool. A handler that forwards a different value to
                     // orig changes the complete or incomplete display for that button only.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetState>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetState>(typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(bool)
                     }, null), value);
                 }
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetState>((global::System.Reflection.MethodInfo)typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetState>(typeof(global::BossChallengeUI.ButtonDisplay).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                         typeof(bool)
                     }, null), value);
                 }

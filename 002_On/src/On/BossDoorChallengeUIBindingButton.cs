@@ -10,12 +10,12 @@ namespace On {
                 // The lookup matches only the exact parameter list given, here none. If the method
                 // is renamed or its parameters change, this string and type array must change with
                 // it, or no method is found.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_Awake>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 // Detaching only works if the same delegate instance used in add is passed here. A
                 // new lambda with the same body is a different instance and will not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_Awake>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -25,19 +25,19 @@ namespace On {
         /// </summary>
         public static event global::On.BossDoorChallengeUIBindingButton.hook_Reset Reset {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_Reset>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_Reset>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
         public static event global::On.BossDoorChallengeUIBindingButton.hook_OnDisable OnDisable {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_OnDisable>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_OnDisable>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -47,10 +47,10 @@ namespace On {
         /// </summary>
         public static event global::On.BossDoorChallengeUIBindingButton.hook_OnSubmit OnSubmit {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_OnSubmit>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_OnSubmit>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_OnSubmit>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_OnSubmit>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
         }
 
@@ -60,10 +60,10 @@ namespace On {
         /// </summary>
         public static event global::On.BossDoorChallengeUIBindingButton.hook_SetAllSelected SetAllSelected {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_SetAllSelected>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("SetAllSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_SetAllSelected>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("SetAllSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_SetAllSelected>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("SetAllSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_SetAllSelected>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("SetAllSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -76,10 +76,10 @@ namespace On {
             add {
                 // Both parameter types, string then float, must match in this order. Swapping them
                 // in the lookup finds no method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_SetAnimSizeDelayed>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("SetAnimSizeDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_SetAnimSizeDelayed>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("SetAnimSizeDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(float) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_SetAnimSizeDelayed>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("SetAnimSizeDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_SetAnimSizeDelayed>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("SetAnimSizeDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(float) }, null), value);
             }
         }
 
@@ -89,10 +89,10 @@ namespace On {
         /// </summary>
         public static event global::On.BossDoorChallengeUIBindingButton.hook_OnCancel OnCancel {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_OnCancel>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnCancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_OnCancel>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnCancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_OnCancel>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnCancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_OnCancel>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnCancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
         }
 
@@ -102,10 +102,10 @@ namespace On {
         /// </summary>
         public static event global::On.BossDoorChallengeUIBindingButton.hook_OnPointerClick OnPointerClick {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_OnPointerClick>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_OnPointerClick>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_OnPointerClick>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_OnPointerClick>(typeof(global::BossDoorChallengeUIBindingButton).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
             }
         }
 
@@ -116,10 +116,10 @@ namespace On {
         /// </summary>
         public static event global::On.BossDoorChallengeUIBindingButton.hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.hook_ctor>(typeof(global::BossDoorChallengeUIBindingButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.hook_ctor>(typeof(global::BossDoorChallengeUIBindingButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -132,10 +132,10 @@ namespace On {
                 add {
                     // A delegate constructor takes the target object and a native-sized method
                     // pointer. That is why the lookup lists object then nint.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_ctor>(typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_ctor>(typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
             }
 
@@ -143,10 +143,10 @@ namespace On {
                 add {
                     // Hooking Invoke affects every synchronous call through any OnSelectionEvent
                     // instance, not just those owned by one button.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_Invoke>(typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_Invoke>(typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -154,13 +154,13 @@ namespace On {
                 add {
                     // BeginInvoke is looked up by its AsyncCallback and state-object parameters.
                     // Since the delegate itself takes no arguments, no others come before them.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_BeginInvoke>(typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::System.AsyncCallback),
                     typeof(object)
                 }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_BeginInvoke>(typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::System.AsyncCallback),
                     typeof(object)
                 }, null), value);
@@ -170,12 +170,12 @@ namespace On {
             public static event global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_EndInvoke EndInvoke {
                 add {
                     // EndInvoke takes only the IAsyncResult returned by BeginInvoke.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_EndInvoke>(typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::System.IAsyncResult)
                 }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnSelectionEvent.hook_EndInvoke>(typeof(global::BossDoorChallengeUIBindingButton.OnSelectionEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::System.IAsyncResult)
                 }, null), value);
                 }
@@ -212,32 +212,32 @@ namespace On {
                 add {
                     // As with OnSelectionEvent, the constructor takes a target object and a method
                     // pointer.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_ctor>(typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_ctor>(typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
             }
 
             public static event global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_Invoke Invoke {
                 add {
                     // Invoke hooks apply to all OnCancelEvent instances.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_Invoke>(typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_Invoke>(typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
             public static event global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_BeginInvoke BeginInvoke {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_BeginInvoke>(typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::System.AsyncCallback),
                     typeof(object)
                 }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_BeginInvoke>(typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::System.AsyncCallback),
                     typeof(object)
                 }, null), value);
@@ -246,12 +246,12 @@ namespace On {
 
             public static event global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_EndInvoke EndInvoke {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_EndInvoke>(typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::System.IAsyncResult)
                 }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.BossDoorChallengeUIBindingButton.OnCancelEvent.hook_EndInvoke>(typeof(global::BossDoorChallengeUIBindingButton.OnCancelEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(global::System.IAsyncResult)
                 }, null), value);
                 }

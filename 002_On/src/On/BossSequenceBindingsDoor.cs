@@ -13,12 +13,12 @@ public static class BossSequenceBindingsDoor
 			// Public, NonPublic and Instance are all set because Unity message methods such as
 			// Awake are usually private; the empty type array picks the overload with no
 			// parameters.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::BossSequenceBindingsDoor).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
 			// A handler is removed only if the same delegate instance is passed here as was added.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::BossSequenceBindingsDoor).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -29,11 +29,11 @@ public static class BossSequenceBindingsDoor
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::BossSequenceBindingsDoor).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::BossSequenceBindingsDoor).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -43,11 +43,11 @@ public static class BossSequenceBindingsDoor
 		{
 			// The single Collider2D parameter must match the game's signature exactly; GetMethod
 			// returns null if the target's parameters differ.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTriggerEnter2D>(typeof(global::BossSequenceBindingsDoor).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider2D) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTriggerEnter2D>(typeof(global::BossSequenceBindingsDoor).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.Collider2D) }, null), value);
 		}
 	}
 
@@ -59,19 +59,19 @@ public static class BossSequenceBindingsDoor
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetUnlocked>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("SetUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetUnlocked>(typeof(global::BossSequenceBindingsDoor).GetMethod("SetUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 			{
 				typeof(bool),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetUnlocked>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("SetUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetUnlocked>(typeof(global::BossSequenceBindingsDoor).GetMethod("SetUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2]
 			{
 				typeof(bool),
 				typeof(bool)
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -81,11 +81,11 @@ public static class BossSequenceBindingsDoor
 		{
 			// The target returns an IEnumerator, so a hook that skips orig must still return an
 			// enumerator and not null if the caller runs it as a coroutine.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoUnlockAnimation>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("DoUnlockAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoUnlockAnimation>(typeof(global::BossSequenceBindingsDoor).GetMethod("DoUnlockAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoUnlockAnimation>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetMethod("DoUnlockAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoUnlockAnimation>(typeof(global::BossSequenceBindingsDoor).GetMethod("DoUnlockAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -96,11 +96,11 @@ public static class BossSequenceBindingsDoor
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::BossSequenceBindingsDoor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossSequenceBindingsDoor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::BossSequenceBindingsDoor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 

@@ -38,13 +38,13 @@ namespace On
             {
                 // The empty Type array picks out the parameterless overload only. A Start that
                 // takes arguments would not match.
-                HookEndpointManager.Add<hook_Start>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_Start>(typeof(global::BuildEquippedCharms).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
                 // The lookup is repeated word for word so that remove resolves to the same
                 // MethodBase that add registered against.
-                HookEndpointManager.Remove<hook_Start>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_Start>(typeof(global::BuildEquippedCharms).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -62,11 +62,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_BuildCharmList>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("BuildCharmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_BuildCharmList>(typeof(global::BuildEquippedCharms).GetMethod("BuildCharmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_BuildCharmList>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("BuildCharmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_BuildCharmList>(typeof(global::BuildEquippedCharms).GetMethod("BuildCharmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -83,11 +83,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_UpdateNotches>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("UpdateNotches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_UpdateNotches>(typeof(global::BuildEquippedCharms).GetMethod("UpdateNotches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_UpdateNotches>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("UpdateNotches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_UpdateNotches>(typeof(global::BuildEquippedCharms).GetMethod("UpdateNotches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -109,11 +109,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_GetObjectAt>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetObjectAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), (Delegate) value);
+                HookEndpointManager.Add<hook_GetObjectAt>(typeof(global::BuildEquippedCharms).GetMethod("GetObjectAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetObjectAt>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetObjectAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_GetObjectAt>(typeof(global::BuildEquippedCharms).GetMethod("GetObjectAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), value);
             }
         }
 
@@ -130,11 +130,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_GetUICount>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetUICount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_GetUICount>(typeof(global::BuildEquippedCharms).GetMethod("GetUICount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetUICount>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetUICount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_GetUICount>(typeof(global::BuildEquippedCharms).GetMethod("GetUICount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -152,11 +152,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_GetItemName>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), (Delegate) value);
+                HookEndpointManager.Add<hook_GetItemName>(typeof(global::BuildEquippedCharms).GetMethod("GetItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetItemName>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_GetItemName>(typeof(global::BuildEquippedCharms).GetMethod("GetItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), value);
             }
         }
 
@@ -177,11 +177,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::BuildEquippedCharms).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::BuildEquippedCharms).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::BuildEquippedCharms).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::BuildEquippedCharms).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }
@@ -202,12 +202,12 @@ namespace IL
             {
                 // The type argument On.BuildEquippedCharms.hook_Start ties this manipulator to the
                 // same endpoint that On handlers use, so both kinds apply to one method.
-                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_Start>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_Start>(typeof(global::BuildEquippedCharms).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
                 // Unmodify must receive the same manipulator instance that was passed to Modify.
-                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_Start>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_Start>(typeof(global::BuildEquippedCharms).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -216,11 +216,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_BuildCharmList>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("BuildCharmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_BuildCharmList>(typeof(global::BuildEquippedCharms).GetMethod("BuildCharmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_BuildCharmList>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("BuildCharmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_BuildCharmList>(typeof(global::BuildEquippedCharms).GetMethod("BuildCharmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -229,11 +229,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_UpdateNotches>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("UpdateNotches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_UpdateNotches>(typeof(global::BuildEquippedCharms).GetMethod("UpdateNotches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_UpdateNotches>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("UpdateNotches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_UpdateNotches>(typeof(global::BuildEquippedCharms).GetMethod("UpdateNotches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -242,11 +242,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_GetObjectAt>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetObjectAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), (Delegate) value);
+                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_GetObjectAt>(typeof(global::BuildEquippedCharms).GetMethod("GetObjectAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_GetObjectAt>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetObjectAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_GetObjectAt>(typeof(global::BuildEquippedCharms).GetMethod("GetObjectAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), value);
             }
         }
 
@@ -255,11 +255,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_GetUICount>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetUICount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_GetUICount>(typeof(global::BuildEquippedCharms).GetMethod("GetUICount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_GetUICount>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetUICount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_GetUICount>(typeof(global::BuildEquippedCharms).GetMethod("GetUICount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -268,11 +268,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_GetItemName>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), (Delegate) value);
+                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_GetItemName>(typeof(global::BuildEquippedCharms).GetMethod("GetItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_GetItemName>((MethodBase) typeof(global::BuildEquippedCharms).GetMethod("GetItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_GetItemName>(typeof(global::BuildEquippedCharms).GetMethod("GetItemName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(int)}, null), value);
             }
         }
 
@@ -283,11 +283,11 @@ namespace IL
             {
                 // A manipulator on the constructor edits its IL, so it has to leave the base
                 // constructor call in place for the object to initialise.
-                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_ctor>((MethodBase) typeof(global::BuildEquippedCharms).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Modify<On.BuildEquippedCharms.hook_ctor>(typeof(global::BuildEquippedCharms).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_ctor>((MethodBase) typeof(global::BuildEquippedCharms).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.BuildEquippedCharms.hook_ctor>(typeof(global::BuildEquippedCharms).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

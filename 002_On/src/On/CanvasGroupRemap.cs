@@ -25,11 +25,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_Awake>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_Awake>(typeof(global::CanvasGroupRemap).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Awake>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_Awake>(typeof(global::CanvasGroupRemap).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -46,11 +46,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_Update>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::CanvasGroupRemap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Update>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::CanvasGroupRemap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -69,11 +69,11 @@ namespace On
             add
             {
                 // Matched on one float parameter. Sync(double) would not bind.
-                HookEndpointManager.Add<hook_Sync>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Sync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(float)}, null), (Delegate) value);
+                HookEndpointManager.Add<hook_Sync>(typeof(global::CanvasGroupRemap).GetMethod("Sync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(float)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Sync>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Sync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(float)}, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_Sync>(typeof(global::CanvasGroupRemap).GetMethod("Sync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(float)}, null), value);
             }
         }
 
@@ -91,11 +91,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::CanvasGroupRemap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::CanvasGroupRemap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::CanvasGroupRemap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::CanvasGroupRemap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }
@@ -113,11 +113,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CanvasGroupRemap.hook_Awake>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Modify<On.CanvasGroupRemap.hook_Awake>(typeof(global::CanvasGroupRemap).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CanvasGroupRemap.hook_Awake>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.CanvasGroupRemap.hook_Awake>(typeof(global::CanvasGroupRemap).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -126,11 +126,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CanvasGroupRemap.hook_Update>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Modify<On.CanvasGroupRemap.hook_Update>(typeof(global::CanvasGroupRemap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CanvasGroupRemap.hook_Update>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.CanvasGroupRemap.hook_Update>(typeof(global::CanvasGroupRemap).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -141,11 +141,11 @@ namespace IL
             {
                 // Rewrites the body of Sync(float). The manipulator runs again whenever the
                 // endpoint is rebuilt, so it must not depend on having run only once.
-                HookEndpointManager.Modify<On.CanvasGroupRemap.hook_Sync>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Sync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(float)}, null), (Delegate) value);
+                HookEndpointManager.Modify<On.CanvasGroupRemap.hook_Sync>(typeof(global::CanvasGroupRemap).GetMethod("Sync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(float)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CanvasGroupRemap.hook_Sync>((MethodBase) typeof(global::CanvasGroupRemap).GetMethod("Sync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(float)}, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.CanvasGroupRemap.hook_Sync>(typeof(global::CanvasGroupRemap).GetMethod("Sync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(float)}, null), value);
             }
         }
 
@@ -154,11 +154,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CanvasGroupRemap.hook_ctor>((MethodBase) typeof(global::CanvasGroupRemap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Modify<On.CanvasGroupRemap.hook_ctor>(typeof(global::CanvasGroupRemap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CanvasGroupRemap.hook_ctor>((MethodBase) typeof(global::CanvasGroupRemap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.CanvasGroupRemap.hook_ctor>(typeof(global::CanvasGroupRemap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

@@ -27,11 +27,11 @@ namespace On
             {
                 // The parameter type is UnityEngine.EventSystems.PointerEventData, and the lookup
                 // must name that exact type to bind.
-                HookEndpointManager.Add<hook_OnPointerEnter>((MethodBase) typeof(global::CaptureMouseEvents).GetMethod("OnPointerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(PointerEventData)}, null), (Delegate) value);
+                HookEndpointManager.Add<hook_OnPointerEnter>(typeof(global::CaptureMouseEvents).GetMethod("OnPointerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(PointerEventData)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnPointerEnter>((MethodBase) typeof(global::CaptureMouseEvents).GetMethod("OnPointerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(PointerEventData)}, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_OnPointerEnter>(typeof(global::CaptureMouseEvents).GetMethod("OnPointerEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(PointerEventData)}, null), value);
             }
         }
 
@@ -49,11 +49,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_OnPointerExit>((MethodBase) typeof(global::CaptureMouseEvents).GetMethod("OnPointerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(PointerEventData)}, null), (Delegate) value);
+                HookEndpointManager.Add<hook_OnPointerExit>(typeof(global::CaptureMouseEvents).GetMethod("OnPointerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(PointerEventData)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnPointerExit>((MethodBase) typeof(global::CaptureMouseEvents).GetMethod("OnPointerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(PointerEventData)}, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_OnPointerExit>(typeof(global::CaptureMouseEvents).GetMethod("OnPointerExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] {typeof(PointerEventData)}, null), value);
             }
         }
 
@@ -70,11 +70,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::CaptureMouseEvents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::CaptureMouseEvents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::CaptureMouseEvents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::CaptureMouseEvents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

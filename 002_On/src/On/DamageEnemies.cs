@@ -13,13 +13,13 @@ namespace On {
                 // The lookup matches on name, instance binding and an empty parameter list, so
                 // only a parameterless instance Reset is found. If GetMethod returns null, the
                 // cast passes null through to the manager.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_Reset>(typeof(global::DamageEnemies).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 // Removal repeats the same reflection lookup, so it reaches the same MethodBase.
                 // The handler passed must be the same delegate that was added, or nothing is
                 // detached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_Reset>(typeof(global::DamageEnemies).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -30,10 +30,10 @@ namespace On {
             add {
                 // The Type array pins the overload to the one taking a single Collision2D. This
                 // keeps the lookup unambiguous if other overloads exist.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_OnCollisionEnter2D>(typeof(global::DamageEnemies).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_OnCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_OnCollisionEnter2D>(typeof(global::DamageEnemies).GetMethod("OnCollisionEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -44,10 +44,10 @@ namespace On {
             add {
                 // This overload is selected by its one Collider2D parameter. The exit hook below
                 // is told apart from this one by name alone.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_OnTriggerEnter2D>(typeof(global::DamageEnemies).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_OnTriggerEnter2D>(typeof(global::DamageEnemies).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -56,10 +56,10 @@ namespace On {
         public delegate void hook_OnTriggerExit2D(global::On.DamageEnemies.orig_OnTriggerExit2D orig, global::DamageEnemies self, global::UnityEngine.Collider2D collision);
         public static event global::On.DamageEnemies.hook_OnTriggerExit2D OnTriggerExit2D {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_OnTriggerExit2D>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_OnTriggerExit2D>(typeof(global::DamageEnemies).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_OnTriggerExit2D>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_OnTriggerExit2D>(typeof(global::DamageEnemies).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -68,10 +68,10 @@ namespace On {
         public delegate void hook_OnDisable(global::On.DamageEnemies.orig_OnDisable orig, global::DamageEnemies self);
         public static event global::On.DamageEnemies.hook_OnDisable OnDisable {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_OnDisable>(typeof(global::DamageEnemies).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_OnDisable>(typeof(global::DamageEnemies).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -80,10 +80,10 @@ namespace On {
         public delegate void hook_FixedUpdate(global::On.DamageEnemies.orig_FixedUpdate orig, global::DamageEnemies self);
         public static event global::On.DamageEnemies.hook_FixedUpdate FixedUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_FixedUpdate>(typeof(global::DamageEnemies).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_FixedUpdate>(typeof(global::DamageEnemies).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -93,10 +93,10 @@ namespace On {
         public static event global::On.DamageEnemies.hook_DoDamage DoDamage {
             add {
                 // The lookup matches DoDamage only when it takes exactly one GameObject.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_DoDamage>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("DoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_DoDamage>(typeof(global::DamageEnemies).GetMethod("DoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_DoDamage>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetMethod("DoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_DoDamage>(typeof(global::DamageEnemies).GetMethod("DoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -107,10 +107,10 @@ namespace On {
             add {
                 // GetConstructor with an empty Type array selects the parameterless instance
                 // constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_ctor>(typeof(global::DamageEnemies).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DamageEnemies).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DamageEnemies.hook_ctor>(typeof(global::DamageEnemies).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }

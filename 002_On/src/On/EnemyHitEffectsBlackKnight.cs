@@ -28,13 +28,13 @@ namespace On
 			{
 				// The empty Type array restricts the lookup to the parameterless overload, and the
 				// flags let a private Unity message such as Awake be found.
-				HookEndpointManager.Add<hook_Awake>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Awake>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
 				// Removal must pass the same delegate instance that was added, since the manager
 				// matches hooks by delegate.
-				HookEndpointManager.Remove<hook_Awake>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Awake>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -50,11 +50,11 @@ namespace On
 			{
 				// The name keeps the target's spelling "Recieve". Correcting it here would make
 				// GetMethod find nothing.
-				HookEndpointManager.Add<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 		}
 
@@ -68,11 +68,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Update>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Update>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -92,11 +92,11 @@ namespace On
 			{
 				// GetConstructor with an empty Type array picks the parameterless instance
 				// constructor, whether public or not.
-				HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyHitEffectsBlackKnight).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyHitEffectsBlackKnight).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyHitEffectsBlackKnight).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyHitEffectsBlackKnight).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -115,11 +115,11 @@ namespace IL
 			{
 				// The manipulator is applied to the method body. Unmodify must receive the same
 				// delegate for the edit to be undone.
-				HookEndpointManager.Modify<On.EnemyHitEffectsBlackKnight.hook_Awake>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsBlackKnight.hook_Awake>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsBlackKnight.hook_Awake>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsBlackKnight.hook_Awake>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -127,11 +127,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EnemyHitEffectsBlackKnight.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsBlackKnight.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsBlackKnight.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsBlackKnight.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 		}
 
@@ -139,11 +139,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EnemyHitEffectsBlackKnight.hook_Update>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsBlackKnight.hook_Update>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsBlackKnight.hook_Update>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsBlackKnight.hook_Update>(typeof(global::EnemyHitEffectsBlackKnight).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -153,11 +153,11 @@ namespace IL
 			{
 				// Editing constructor instructions also changes field initialisers, because the
 				// compiler places them in the constructor body.
-				HookEndpointManager.Modify<On.EnemyHitEffectsBlackKnight.hook_ctor>(typeof(global::EnemyHitEffectsBlackKnight).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsBlackKnight.hook_ctor>(typeof(global::EnemyHitEffectsBlackKnight).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsBlackKnight.hook_ctor>(typeof(global::EnemyHitEffectsBlackKnight).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsBlackKnight.hook_ctor>(typeof(global::EnemyHitEffectsBlackKnight).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

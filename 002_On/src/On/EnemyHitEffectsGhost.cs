@@ -28,11 +28,11 @@ namespace On
 			{
 				// The empty Type array selects the parameterless Awake, and the NonPublic flag is
 				// needed because Unity messages are often private.
-				HookEndpointManager.Add<hook_Awake>(typeof(global::EnemyHitEffectsGhost).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Awake>(typeof(global::EnemyHitEffectsGhost).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Awake>(typeof(global::EnemyHitEffectsGhost).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Awake>(typeof(global::EnemyHitEffectsGhost).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -48,12 +48,12 @@ namespace On
 			{
 				// "RecieveHitEffect" must keep the target's misspelling and its single float
 				// parameter, or the lookup returns null.
-				HookEndpointManager.Add<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsGhost).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsGhost).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 			remove
 			{
 				// Removal only succeeds when given the same delegate instance that was added.
-				HookEndpointManager.Remove<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsGhost).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsGhost).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 		}
 
@@ -67,11 +67,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Update>(typeof(global::EnemyHitEffectsGhost).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::EnemyHitEffectsGhost).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Update>(typeof(global::EnemyHitEffectsGhost).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::EnemyHitEffectsGhost).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -87,11 +87,11 @@ namespace On
 			{
 				// The constructor hook fires for every instance Unity creates, including ones
 				// created during scene load.
-				HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyHitEffectsGhost).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyHitEffectsGhost).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyHitEffectsGhost).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyHitEffectsGhost).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -108,11 +108,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EnemyHitEffectsGhost.hook_Awake>(typeof(global::EnemyHitEffectsGhost).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsGhost.hook_Awake>(typeof(global::EnemyHitEffectsGhost).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsGhost.hook_Awake>(typeof(global::EnemyHitEffectsGhost).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsGhost.hook_Awake>(typeof(global::EnemyHitEffectsGhost).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -122,11 +122,11 @@ namespace IL
 			{
 				// Uses the same float-only signature as the On hook, so both always refer to the
 				// same overload.
-				HookEndpointManager.Modify<On.EnemyHitEffectsGhost.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsGhost).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsGhost.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsGhost).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsGhost.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsGhost).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsGhost.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsGhost).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 		}
 
@@ -134,11 +134,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EnemyHitEffectsGhost.hook_Update>(typeof(global::EnemyHitEffectsGhost).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsGhost.hook_Update>(typeof(global::EnemyHitEffectsGhost).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsGhost.hook_Update>(typeof(global::EnemyHitEffectsGhost).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsGhost.hook_Update>(typeof(global::EnemyHitEffectsGhost).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -148,11 +148,11 @@ namespace IL
 			{
 				// Constructor body edits also reach field initialisers, which the compiler emits
 				// into the constructor.
-				HookEndpointManager.Modify<On.EnemyHitEffectsGhost.hook_ctor>(typeof(global::EnemyHitEffectsGhost).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsGhost.hook_ctor>(typeof(global::EnemyHitEffectsGhost).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsGhost.hook_ctor>(typeof(global::EnemyHitEffectsGhost).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsGhost.hook_ctor>(typeof(global::EnemyHitEffectsGhost).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

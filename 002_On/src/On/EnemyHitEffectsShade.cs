@@ -27,11 +27,11 @@ namespace On
 			{
 				// The empty Type array matches only the parameterless Awake, and the NonPublic
 				// flag covers a private Unity message.
-				HookEndpointManager.Add<hook_Awake>(typeof(global::EnemyHitEffectsShade).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Awake>(typeof(global::EnemyHitEffectsShade).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Awake>(typeof(global::EnemyHitEffectsShade).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Awake>(typeof(global::EnemyHitEffectsShade).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -47,12 +47,12 @@ namespace On
 			{
 				// The name keeps the target's spelling "Recieve" together with the single float
 				// parameter. Changing either makes GetMethod return null.
-				HookEndpointManager.Add<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsShade).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsShade).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 			remove
 			{
 				// Pass the same delegate instance that was added, or the hook stays attached.
-				HookEndpointManager.Remove<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsShade).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsShade).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 		}
 
@@ -66,11 +66,11 @@ namespace On
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Update>(typeof(global::EnemyHitEffectsShade).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::EnemyHitEffectsShade).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Update>(typeof(global::EnemyHitEffectsShade).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::EnemyHitEffectsShade).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -85,11 +85,11 @@ namespace On
 			add
 			{
 				// Runs around the parameterless constructor for every instance Unity creates.
-				HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyHitEffectsShade).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::EnemyHitEffectsShade).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyHitEffectsShade).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::EnemyHitEffectsShade).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -106,11 +106,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EnemyHitEffectsShade.hook_Awake>(typeof(global::EnemyHitEffectsShade).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsShade.hook_Awake>(typeof(global::EnemyHitEffectsShade).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsShade.hook_Awake>(typeof(global::EnemyHitEffectsShade).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsShade.hook_Awake>(typeof(global::EnemyHitEffectsShade).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -119,11 +119,11 @@ namespace IL
 			add
 			{
 				// Targets the float overload, matching the On hook exactly.
-				HookEndpointManager.Modify<On.EnemyHitEffectsShade.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsShade).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsShade.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsShade).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsShade.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsShade).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsShade.hook_RecieveHitEffect>(typeof(global::EnemyHitEffectsShade).GetMethod("RecieveHitEffect", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
 			}
 		}
 
@@ -131,11 +131,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.EnemyHitEffectsShade.hook_Update>(typeof(global::EnemyHitEffectsShade).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsShade.hook_Update>(typeof(global::EnemyHitEffectsShade).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsShade.hook_Update>(typeof(global::EnemyHitEffectsShade).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsShade.hook_Update>(typeof(global::EnemyHitEffectsShade).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0] { }, null), value);
 			}
 		}
 
@@ -145,11 +145,11 @@ namespace IL
 			{
 				// Constructor edits also change field initialisers, since the compiler places them
 				// in the constructor body.
-				HookEndpointManager.Modify<On.EnemyHitEffectsShade.hook_ctor>(typeof(global::EnemyHitEffectsShade).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.EnemyHitEffectsShade.hook_ctor>(typeof(global::EnemyHitEffectsShade).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.EnemyHitEffectsShade.hook_ctor>(typeof(global::EnemyHitEffectsShade).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.EnemyHitEffectsShade.hook_ctor>(typeof(global::EnemyHitEffectsShade).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

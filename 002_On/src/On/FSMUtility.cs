@@ -43,14 +43,14 @@ namespace On {
                 // Both binding flags are given, so the lookup finds the method whether it is
                 // public or not. The Type[] must list the exact parameter types, because GetMethod
                 // matches the signature and not just the name.
-                HookEndpointManager.Add<hook_ContainsFSM>((MethodBase)typeof(global::FSMUtility).GetMethod("ContainsFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_ContainsFSM>(typeof(global::FSMUtility).GetMethod("ContainsFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
             }
             remove
             {
                 // Removal looks the method up again and has to pass the same delegate instance
                 // that was added. A new lambda with the same body is a different delegate and does
                 // not match the one that was added.
-                HookEndpointManager.Remove<hook_ContainsFSM>((MethodBase)typeof(global::FSMUtility).GetMethod("ContainsFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_ContainsFSM>(typeof(global::FSMUtility).GetMethod("ContainsFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
             }
         }
         
@@ -68,11 +68,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_LocateFSM>((MethodBase)typeof(global::FSMUtility).GetMethod("LocateFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_LocateFSM>(typeof(global::FSMUtility).GetMethod("LocateFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_LocateFSM>((MethodBase)typeof(global::FSMUtility).GetMethod("LocateFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_LocateFSM>(typeof(global::FSMUtility).GetMethod("LocateFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
             }
         }
         
@@ -86,11 +86,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_LocateMyFSM>((MethodBase)typeof(global::FSMUtility).GetMethod("LocateMyFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_LocateMyFSM>(typeof(global::FSMUtility).GetMethod("LocateMyFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_LocateMyFSM>((MethodBase)typeof(global::FSMUtility).GetMethod("LocateMyFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_LocateMyFSM>(typeof(global::FSMUtility).GetMethod("LocateMyFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string) }, null), value);
             }
         }
         
@@ -106,11 +106,11 @@ namespace On {
             {
                 // An empty Type[] matches only the parameterless ObtainFsmList. If an overload
                 // with parameters were added later, it would not be hooked by this event.
-                HookEndpointManager.Add<hook_ObtainFsmList>((MethodBase)typeof(global::FSMUtility).GetMethod("ObtainFsmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_ObtainFsmList>(typeof(global::FSMUtility).GetMethod("ObtainFsmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ObtainFsmList>((MethodBase)typeof(global::FSMUtility).GetMethod("ObtainFsmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_ObtainFsmList>(typeof(global::FSMUtility).GetMethod("ObtainFsmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
             }
         }
         
@@ -131,11 +131,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_ReleaseFsmList>((MethodBase)typeof(global::FSMUtility).GetMethod("ReleaseFsmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<PlayMakerFSM>) }, null), value);
+                HookEndpointManager.Add<hook_ReleaseFsmList>(typeof(global::FSMUtility).GetMethod("ReleaseFsmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<PlayMakerFSM>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReleaseFsmList>((MethodBase)typeof(global::FSMUtility).GetMethod("ReleaseFsmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<PlayMakerFSM>) }, null), value);
+                HookEndpointManager.Remove<hook_ReleaseFsmList>(typeof(global::FSMUtility).GetMethod("ReleaseFsmList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(List<PlayMakerFSM>) }, null), value);
             }
         }
         
@@ -153,11 +153,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_GetFSM>((MethodBase)typeof(global::FSMUtility).GetMethod("GetFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject) }, null), value);
+                HookEndpointManager.Add<hook_GetFSM>(typeof(global::FSMUtility).GetMethod("GetFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetFSM>((MethodBase)typeof(global::FSMUtility).GetMethod("GetFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject) }, null), value);
+                HookEndpointManager.Remove<hook_GetFSM>(typeof(global::FSMUtility).GetMethod("GetFSM", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject) }, null), value);
             }
         }
         
@@ -178,11 +178,11 @@ namespace On {
             {
                 // The Type[] here is string and bool. Only the (GameObject, string, bool) overload
                 // is picked out.
-                HookEndpointManager.Add<hook_SendEventToGameObject_GameObject_string_bool>((MethodBase)typeof(global::FSMUtility).GetMethod("SendEventToGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_SendEventToGameObject_GameObject_string_bool>(typeof(global::FSMUtility).GetMethod("SendEventToGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SendEventToGameObject_GameObject_string_bool>((MethodBase)typeof(global::FSMUtility).GetMethod("SendEventToGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_SendEventToGameObject_GameObject_string_bool>(typeof(global::FSMUtility).GetMethod("SendEventToGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(string), typeof(bool) }, null), value);
             }
         }
         
@@ -198,11 +198,11 @@ namespace On {
             {
                 // The Type[] here has FsmEvent in the second slot, so this picks out the other
                 // overload of the same name.
-                HookEndpointManager.Add<hook_SendEventToGameObject_GameObject_FsmEvent_bool>((MethodBase)typeof(global::FSMUtility).GetMethod("SendEventToGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(FsmEvent), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_SendEventToGameObject_GameObject_FsmEvent_bool>(typeof(global::FSMUtility).GetMethod("SendEventToGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(FsmEvent), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SendEventToGameObject_GameObject_FsmEvent_bool>((MethodBase)typeof(global::FSMUtility).GetMethod("SendEventToGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(FsmEvent), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_SendEventToGameObject_GameObject_FsmEvent_bool>(typeof(global::FSMUtility).GetMethod("SendEventToGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(GameObject), typeof(FsmEvent), typeof(bool) }, null), value);
             }
         }
         
@@ -220,11 +220,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_GetSafe>((MethodBase)typeof(global::FSMUtility).GetMethod("GetSafe", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(FsmOwnerDefault), typeof(FsmStateAction) }, null), value);
+                HookEndpointManager.Add<hook_GetSafe>(typeof(global::FSMUtility).GetMethod("GetSafe", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(FsmOwnerDefault), typeof(FsmStateAction) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetSafe>((MethodBase)typeof(global::FSMUtility).GetMethod("GetSafe", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(FsmOwnerDefault), typeof(FsmStateAction) }, null), value);
+                HookEndpointManager.Remove<hook_GetSafe>(typeof(global::FSMUtility).GetMethod("GetSafe", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(FsmOwnerDefault), typeof(FsmStateAction) }, null), value);
             }
         }
         
@@ -242,11 +242,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_GetBool>((MethodBase)typeof(global::FSMUtility).GetMethod("GetBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_GetBool>(typeof(global::FSMUtility).GetMethod("GetBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetBool>((MethodBase)typeof(global::FSMUtility).GetMethod("GetBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_GetBool>(typeof(global::FSMUtility).GetMethod("GetBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
         }
         
@@ -260,11 +260,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_GetInt>((MethodBase)typeof(global::FSMUtility).GetMethod("GetInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_GetInt>(typeof(global::FSMUtility).GetMethod("GetInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetInt>((MethodBase)typeof(global::FSMUtility).GetMethod("GetInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_GetInt>(typeof(global::FSMUtility).GetMethod("GetInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
         }
         
@@ -278,11 +278,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_GetFloat>((MethodBase)typeof(global::FSMUtility).GetMethod("GetFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_GetFloat>(typeof(global::FSMUtility).GetMethod("GetFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetFloat>((MethodBase)typeof(global::FSMUtility).GetMethod("GetFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_GetFloat>(typeof(global::FSMUtility).GetMethod("GetFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
         }
         
@@ -296,11 +296,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_GetString>((MethodBase)typeof(global::FSMUtility).GetMethod("GetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_GetString>(typeof(global::FSMUtility).GetMethod("GetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetString>((MethodBase)typeof(global::FSMUtility).GetMethod("GetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_GetString>(typeof(global::FSMUtility).GetMethod("GetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
         }
         
@@ -314,11 +314,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_GetVector3>((MethodBase)typeof(global::FSMUtility).GetMethod("GetVector3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_GetVector3>(typeof(global::FSMUtility).GetMethod("GetVector3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetVector3>((MethodBase)typeof(global::FSMUtility).GetMethod("GetVector3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_GetVector3>(typeof(global::FSMUtility).GetMethod("GetVector3", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string) }, null), value);
             }
         }
         
@@ -336,11 +336,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_SetBool>((MethodBase)typeof(global::FSMUtility).GetMethod("SetBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_SetBool>(typeof(global::FSMUtility).GetMethod("SetBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetBool>((MethodBase)typeof(global::FSMUtility).GetMethod("SetBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_SetBool>(typeof(global::FSMUtility).GetMethod("SetBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(bool) }, null), value);
             }
         }
         
@@ -354,11 +354,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_SetInt>((MethodBase)typeof(global::FSMUtility).GetMethod("SetInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_SetInt>(typeof(global::FSMUtility).GetMethod("SetInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetInt>((MethodBase)typeof(global::FSMUtility).GetMethod("SetInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_SetInt>(typeof(global::FSMUtility).GetMethod("SetInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(int) }, null), value);
             }
         }
         
@@ -372,11 +372,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_SetFloat>((MethodBase)typeof(global::FSMUtility).GetMethod("SetFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_SetFloat>(typeof(global::FSMUtility).GetMethod("SetFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetFloat>((MethodBase)typeof(global::FSMUtility).GetMethod("SetFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_SetFloat>(typeof(global::FSMUtility).GetMethod("SetFloat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(float) }, null), value);
             }
         }
         
@@ -390,11 +390,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_SetString>((MethodBase)typeof(global::FSMUtility).GetMethod("SetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_SetString>(typeof(global::FSMUtility).GetMethod("SetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetString>((MethodBase)typeof(global::FSMUtility).GetMethod("SetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_SetString>(typeof(global::FSMUtility).GetMethod("SetString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM), typeof(string), typeof(string) }, null), value);
             }
         }
         
@@ -412,11 +412,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_FindFSMWithPersistentBool>((MethodBase)typeof(global::FSMUtility).GetMethod("FindFSMWithPersistentBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM[]) }, null), value);
+                HookEndpointManager.Add<hook_FindFSMWithPersistentBool>(typeof(global::FSMUtility).GetMethod("FindFSMWithPersistentBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM[]) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_FindFSMWithPersistentBool>((MethodBase)typeof(global::FSMUtility).GetMethod("FindFSMWithPersistentBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM[]) }, null), value);
+                HookEndpointManager.Remove<hook_FindFSMWithPersistentBool>(typeof(global::FSMUtility).GetMethod("FindFSMWithPersistentBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM[]) }, null), value);
             }
         }
         
@@ -430,11 +430,11 @@ namespace On {
         {
             add
             {
-                HookEndpointManager.Add<hook_FindFSMWithPersistentInt>((MethodBase)typeof(global::FSMUtility).GetMethod("FindFSMWithPersistentInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM[]) }, null), value);
+                HookEndpointManager.Add<hook_FindFSMWithPersistentInt>(typeof(global::FSMUtility).GetMethod("FindFSMWithPersistentInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM[]) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_FindFSMWithPersistentInt>((MethodBase)typeof(global::FSMUtility).GetMethod("FindFSMWithPersistentInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM[]) }, null), value);
+                HookEndpointManager.Remove<hook_FindFSMWithPersistentInt>(typeof(global::FSMUtility).GetMethod("FindFSMWithPersistentInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(PlayMakerFSM[]) }, null), value);
             }
         }
         
@@ -461,11 +461,11 @@ namespace On {
                 {
                     // BindingFlags.Instance is used here in place of Static, because OnEnter
                     // belongs to each action object.
-                    HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::FSMUtility.CheckFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_OnEnter>(typeof(global::FSMUtility.CheckFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::FSMUtility.CheckFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_OnEnter>(typeof(global::FSMUtility.CheckFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             
@@ -483,11 +483,11 @@ namespace On {
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::FSMUtility.CheckFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_Reset>(typeof(global::FSMUtility.CheckFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::FSMUtility.CheckFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_Reset>(typeof(global::FSMUtility.CheckFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             /// <summary>
@@ -506,11 +506,11 @@ namespace On {
                 {
                     // GetConstructor is used in place of GetMethod, since constructors are not
                     // returned by a method lookup by name.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FSMUtility.CheckFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::FSMUtility.CheckFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FSMUtility.CheckFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::FSMUtility.CheckFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
         }
@@ -531,11 +531,11 @@ namespace On {
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::FSMUtility.GetIntFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_OnEnter>(typeof(global::FSMUtility.GetIntFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::FSMUtility.GetIntFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_OnEnter>(typeof(global::FSMUtility.GetIntFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             
@@ -549,11 +549,11 @@ namespace On {
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::FSMUtility.GetIntFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_Reset>(typeof(global::FSMUtility.GetIntFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::FSMUtility.GetIntFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_Reset>(typeof(global::FSMUtility.GetIntFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -566,11 +566,11 @@ namespace On {
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FSMUtility.GetIntFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::FSMUtility.GetIntFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FSMUtility.GetIntFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::FSMUtility.GetIntFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
         }
@@ -591,11 +591,11 @@ namespace On {
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::FSMUtility.SetBoolFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_OnEnter>(typeof(global::FSMUtility.SetBoolFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::FSMUtility.SetBoolFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_OnEnter>(typeof(global::FSMUtility.SetBoolFsmStateAction).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             
@@ -609,11 +609,11 @@ namespace On {
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::FSMUtility.SetBoolFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_Reset>(typeof(global::FSMUtility.SetBoolFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::FSMUtility.SetBoolFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_Reset>(typeof(global::FSMUtility.SetBoolFsmStateAction).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -626,11 +626,11 @@ namespace On {
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::FSMUtility.SetBoolFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::FSMUtility.SetBoolFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::FSMUtility.SetBoolFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::FSMUtility.SetBoolFsmStateAction).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
         }

@@ -12,11 +12,11 @@ namespace On {
         public static event hook_OnEnable OnEnable {
             add {
                 // The remove accessor repeats this exact lookup to resolve the same MethodBase.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>(typeof(global::FadeGroup).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 // Removal matches on the delegate instance, so keep the reference that was added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>(typeof(global::FadeGroup).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -27,10 +27,10 @@ namespace On {
             add {
                 // When several handlers are added, each one's orig calls the handler added before
                 // it, ending at the real Update.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::FadeGroup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::FadeGroup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -39,10 +39,10 @@ namespace On {
         /// </summary>
         public static event hook_FadeUp FadeUp {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeUp>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("FadeUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeUp>(typeof(global::FadeGroup).GetMethod("FadeUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeUp>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("FadeUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeUp>(typeof(global::FadeGroup).GetMethod("FadeUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -51,10 +51,10 @@ namespace On {
         /// </summary>
         public static event hook_FadeDown FadeDown {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeDown>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("FadeDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeDown>(typeof(global::FadeGroup).GetMethod("FadeDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeDown>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("FadeDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeDown>(typeof(global::FadeGroup).GetMethod("FadeDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -62,10 +62,10 @@ namespace On {
         /// </summary>
         public static event hook_FadeDownFast FadeDownFast {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeDownFast>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("FadeDownFast", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeDownFast>(typeof(global::FadeGroup).GetMethod("FadeDownFast", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeDownFast>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("FadeDownFast", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeDownFast>(typeof(global::FadeGroup).GetMethod("FadeDownFast", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -74,10 +74,10 @@ namespace On {
         /// </summary>
         public static event hook_DisableRenderers DisableRenderers {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableRenderers>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("DisableRenderers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableRenderers>(typeof(global::FadeGroup).GetMethod("DisableRenderers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableRenderers>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetMethod("DisableRenderers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableRenderers>(typeof(global::FadeGroup).GetMethod("DisableRenderers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -86,10 +86,10 @@ namespace On {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::FadeGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::FadeGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FadeGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>

@@ -31,10 +31,10 @@ namespace On {
             // The empty Type array picks the parameterless overload, and NonPublic is included
             // because the game may declare Start as private. If no matching method exists,
             // GetMethod returns null and HookEndpointManager receives null.
-            add { HookEndpointManager.Add<hook_Start>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_Start>(typeof(global::GradeOverride).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
             // The method is looked up again here rather than cached, so add and remove always
             // resolve the target the same way.
-            remove { HookEndpointManager.Remove<hook_Start>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_Start>(typeof(global::GradeOverride).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -46,8 +46,8 @@ namespace On {
         /// handler here can run many times on one instance.
         /// </summary>
         public static event hook_OnEnable OnEnable {
-            add { HookEndpointManager.Add<hook_OnEnable>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_OnEnable>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_OnEnable>(typeof(global::GradeOverride).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_OnEnable>(typeof(global::GradeOverride).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -55,8 +55,8 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnDisable(orig_OnDisable orig, global::GradeOverride self);
         public static event hook_OnDisable OnDisable {
-            add { HookEndpointManager.Add<hook_OnDisable>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_OnDisable>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_OnDisable>(typeof(global::GradeOverride).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_OnDisable>(typeof(global::GradeOverride).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -68,8 +68,8 @@ namespace On {
         /// matching change in the other to keep the grading state balanced.
         /// </summary>
         public static event hook_Activate Activate {
-            add { HookEndpointManager.Add<hook_Activate>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_Activate>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_Activate>(typeof(global::GradeOverride).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_Activate>(typeof(global::GradeOverride).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -77,8 +77,8 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Deactivate(orig_Deactivate orig, global::GradeOverride self);
         public static event hook_Deactivate Deactivate {
-            add { HookEndpointManager.Add<hook_Deactivate>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_Deactivate>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_Deactivate>(typeof(global::GradeOverride).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_Deactivate>(typeof(global::GradeOverride).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -92,8 +92,8 @@ namespace On {
         public static event hook_ctor ctor {
             // GetConstructor is used instead of GetMethod because constructors are not returned by
             // GetMethod. The empty Type array selects the parameterless constructor only.
-            add { HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::GradeOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::GradeOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
     }
 }
@@ -108,35 +108,35 @@ namespace IL {
         /// of one method are tracked under the same entry.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Start {
-            add { HookEndpointManager.Modify<On.GradeOverride.hook_Start>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeOverride.hook_Start>(typeof(global::GradeOverride).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
             // Unmodify must receive the same manipulator instance that was added, or the IL change
             // stays applied.
-            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_Start>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_Start>(typeof(global::GradeOverride).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator OnEnable {
-            add { HookEndpointManager.Modify<On.GradeOverride.hook_OnEnable>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_OnEnable>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeOverride.hook_OnEnable>(typeof(global::GradeOverride).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_OnEnable>(typeof(global::GradeOverride).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator OnDisable {
-            add { HookEndpointManager.Modify<On.GradeOverride.hook_OnDisable>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_OnDisable>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeOverride.hook_OnDisable>(typeof(global::GradeOverride).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_OnDisable>(typeof(global::GradeOverride).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator Activate {
-            add { HookEndpointManager.Modify<On.GradeOverride.hook_Activate>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_Activate>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeOverride.hook_Activate>(typeof(global::GradeOverride).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_Activate>(typeof(global::GradeOverride).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator Deactivate {
-            add { HookEndpointManager.Modify<On.GradeOverride.hook_Deactivate>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_Deactivate>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeOverride.hook_Deactivate>(typeof(global::GradeOverride).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_Deactivate>(typeof(global::GradeOverride).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
-            add { HookEndpointManager.Modify<On.GradeOverride.hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeOverride.hook_ctor>(typeof(global::GradeOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeOverride.hook_ctor>(typeof(global::GradeOverride).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
     }
 }

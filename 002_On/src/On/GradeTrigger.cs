@@ -16,8 +16,8 @@ namespace On {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Start(orig_Start orig, global::GradeTrigger self);
         public static event hook_Start Start {
-            add { HookEndpointManager.Add<hook_Start>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_Start>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_Start>(typeof(global::GradeTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_Start>(typeof(global::GradeTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         /// <summary>
@@ -31,8 +31,8 @@ namespace On {
         public static event hook_OnTriggerEnter2D OnTriggerEnter2D {
             // The lookup asks for one Collider2D parameter, so an overload with any other
             // signature is not matched.
-            add { HookEndpointManager.Add<hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
-            remove { HookEndpointManager.Remove<hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
+            add { HookEndpointManager.Add<hook_OnTriggerEnter2D>(typeof(global::GradeTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_OnTriggerEnter2D>(typeof(global::GradeTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -44,8 +44,8 @@ namespace On {
         /// state unbalanced across an enter/exit pair.
         /// </summary>
         public static event hook_OnTriggerExit2D OnTriggerExit2D {
-            add { HookEndpointManager.Add<hook_OnTriggerExit2D>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("OnTriggerExit2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
-            remove { HookEndpointManager.Remove<hook_OnTriggerExit2D>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("OnTriggerExit2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
+            add { HookEndpointManager.Add<hook_OnTriggerExit2D>(typeof(global::GradeTrigger).GetMethod("OnTriggerExit2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_OnTriggerExit2D>(typeof(global::GradeTrigger).GetMethod("OnTriggerExit2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -55,8 +55,8 @@ namespace On {
         public static event hook_ctor ctor {
             // This hooks the parameterless instance constructor; other constructor overloads are
             // not matched.
-            add { HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::GradeTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::GradeTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
     }
 }
@@ -66,25 +66,25 @@ namespace IL {
     /// </summary>
     public static class GradeTrigger {
         public static event MonoMod.Cil.ILContext.Manipulator Start {
-            add { HookEndpointManager.Modify<On.GradeTrigger.hook_Start>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeTrigger.hook_Start>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeTrigger.hook_Start>(typeof(global::GradeTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeTrigger.hook_Start>(typeof(global::GradeTrigger).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator OnTriggerEnter2D {
             // The hook_OnTriggerEnter2D type serves here only as the key that groups IL edits with
             // On hooks for this method.
-            add { HookEndpointManager.Modify<On.GradeTrigger.hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeTrigger.hook_OnTriggerEnter2D>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeTrigger.hook_OnTriggerEnter2D>(typeof(global::GradeTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeTrigger.hook_OnTriggerEnter2D>(typeof(global::GradeTrigger).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator OnTriggerExit2D {
-            add { HookEndpointManager.Modify<On.GradeTrigger.hook_OnTriggerExit2D>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("OnTriggerExit2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeTrigger.hook_OnTriggerExit2D>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetMethod("OnTriggerExit2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeTrigger.hook_OnTriggerExit2D>(typeof(global::GradeTrigger).GetMethod("OnTriggerExit2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeTrigger.hook_OnTriggerExit2D>(typeof(global::GradeTrigger).GetMethod("OnTriggerExit2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::UnityEngine.Collider2D) }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
-            add { HookEndpointManager.Modify<On.GradeTrigger.hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeTrigger.hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeTrigger.hook_ctor>(typeof(global::GradeTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeTrigger.hook_ctor>(typeof(global::GradeTrigger).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
     }
 }

@@ -18,8 +18,8 @@ namespace On {
         /// Start runs after the constructor, so a hook here sees a fully constructed instance.
         /// </summary>
         public static event hook_Start Start {
-            add { HookEndpointManager.Add<hook_Start>((System.Reflection.MethodBase)typeof(global::GradeZone).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_Start>((System.Reflection.MethodBase)typeof(global::GradeZone).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_Start>(typeof(global::GradeZone).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_Start>(typeof(global::GradeZone).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -28,8 +28,8 @@ namespace On {
         public delegate void hook_ctor(orig_ctor orig, global::GradeZone self);
         public static event hook_ctor ctor {
             // GetConstructor with an empty Type array selects only the parameterless constructor.
-            add { HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeZone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeZone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::GradeZone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::GradeZone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
     }
 }
@@ -40,13 +40,13 @@ namespace IL {
     /// </summary>
     public static class GradeZone {
         public static event MonoMod.Cil.ILContext.Manipulator Start {
-            add { HookEndpointManager.Modify<On.GradeZone.hook_Start>((System.Reflection.MethodBase)typeof(global::GradeZone).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeZone.hook_Start>((System.Reflection.MethodBase)typeof(global::GradeZone).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeZone.hook_Start>(typeof(global::GradeZone).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeZone.hook_Start>(typeof(global::GradeZone).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
-            add { HookEndpointManager.Modify<On.GradeZone.hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeZone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.GradeZone.hook_ctor>((System.Reflection.MethodBase)typeof(global::GradeZone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            add { HookEndpointManager.Modify<On.GradeZone.hook_ctor>(typeof(global::GradeZone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.GradeZone.hook_ctor>(typeof(global::GradeZone).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value); }
         }
     }
 }

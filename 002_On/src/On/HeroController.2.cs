@@ -35,10 +35,10 @@ namespace On {
 
         public static event hook_ResetAirMoves ResetAirMoves {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetAirMoves>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ResetAirMoves", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetAirMoves>(typeof(global::HeroController).GetMethod("ResetAirMoves", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetAirMoves>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ResetAirMoves", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetAirMoves>(typeof(global::HeroController).GetMethod("ResetAirMoves", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -83,10 +83,10 @@ namespace On {
 
         public static event hook_SceneInit SceneInit {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SceneInit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SceneInit>(typeof(global::HeroController).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SceneInit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SceneInit>(typeof(global::HeroController).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -95,10 +95,10 @@ namespace On {
 
         public static event hook_SetBackOnGround SetBackOnGround {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBackOnGround>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetBackOnGround", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBackOnGround>(typeof(global::HeroController).GetMethod("SetBackOnGround", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBackOnGround>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetBackOnGround", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBackOnGround>(typeof(global::HeroController).GetMethod("SetBackOnGround", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -112,10 +112,10 @@ namespace On {
 
         public static event hook_SetBenchRespawn SetBenchRespawn {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBenchRespawn>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetBenchRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int), typeof(bool) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBenchRespawn>(typeof(global::HeroController).GetMethod("SetBenchRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int), typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBenchRespawn>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetBenchRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int), typeof(bool) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBenchRespawn>(typeof(global::HeroController).GetMethod("SetBenchRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int), typeof(bool) }, null), value);
             }
         }
 
@@ -131,10 +131,10 @@ namespace On {
 
         public static event hook_SetConveyorSpeed SetConveyorSpeed {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetConveyorSpeed>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetConveyorSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetConveyorSpeed>(typeof(global::HeroController).GetMethod("SetConveyorSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetConveyorSpeed>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetConveyorSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetConveyorSpeed>(typeof(global::HeroController).GetMethod("SetConveyorSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
         }
 
@@ -143,10 +143,10 @@ namespace On {
 
         public static event hook_SetConveyorSpeedV SetConveyorSpeedV {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetConveyorSpeedV>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetConveyorSpeedV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetConveyorSpeedV>(typeof(global::HeroController).GetMethod("SetConveyorSpeedV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetConveyorSpeedV>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetConveyorSpeedV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetConveyorSpeedV>(typeof(global::HeroController).GetMethod("SetConveyorSpeedV", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
         }
 
@@ -174,10 +174,10 @@ namespace On {
 
         public static event hook_SetDarkness SetDarkness {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDarkness>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetDarkness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDarkness>(typeof(global::HeroController).GetMethod("SetDarkness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDarkness>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetDarkness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDarkness>(typeof(global::HeroController).GetMethod("SetDarkness", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
 
@@ -190,10 +190,10 @@ namespace On {
 
         public static event hook_SetHazardRespawn SetHazardRespawn {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHazardRespawn>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetHazardRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Vector3), typeof(bool) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHazardRespawn>(typeof(global::HeroController).GetMethod("SetHazardRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Vector3), typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHazardRespawn>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetHazardRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Vector3), typeof(bool) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHazardRespawn>(typeof(global::HeroController).GetMethod("SetHazardRespawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Vector3), typeof(bool) }, null), value);
             }
         }
 
@@ -202,10 +202,10 @@ namespace On {
 
         public static event hook_SetHeroParent SetHeroParent {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHeroParent>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetHeroParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Transform) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHeroParent>(typeof(global::HeroController).GetMethod("SetHeroParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Transform) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHeroParent>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetHeroParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Transform) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetHeroParent>(typeof(global::HeroController).GetMethod("SetHeroParent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Transform) }, null), value);
             }
         }
 
@@ -221,10 +221,10 @@ namespace On {
 
         public static event hook_SetQuakeExit SetQuakeExit {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetQuakeExit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetQuakeExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetQuakeExit>(typeof(global::HeroController).GetMethod("SetQuakeExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetQuakeExit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetQuakeExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetQuakeExit>(typeof(global::HeroController).GetMethod("SetQuakeExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -233,10 +233,10 @@ namespace On {
 
         public static event hook_SetStartWithAttack SetStartWithAttack {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithAttack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithAttack>(typeof(global::HeroController).GetMethod("SetStartWithAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithAttack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithAttack>(typeof(global::HeroController).GetMethod("SetStartWithAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -245,10 +245,10 @@ namespace On {
 
         public static event hook_SetStartWithDash SetStartWithDash {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithDash>(typeof(global::HeroController).GetMethod("SetStartWithDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithDash>(typeof(global::HeroController).GetMethod("SetStartWithDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -257,10 +257,10 @@ namespace On {
 
         public static event hook_SetStartWithFullJump SetStartWithFullJump {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithFullJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithFullJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithFullJump>(typeof(global::HeroController).GetMethod("SetStartWithFullJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithFullJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithFullJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithFullJump>(typeof(global::HeroController).GetMethod("SetStartWithFullJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -269,10 +269,10 @@ namespace On {
 
         public static event hook_SetStartWithJump SetStartWithJump {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithJump>(typeof(global::HeroController).GetMethod("SetStartWithJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithJump>(typeof(global::HeroController).GetMethod("SetStartWithJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -281,10 +281,10 @@ namespace On {
 
         public static event hook_SetStartWithWallslide SetStartWithWallslide {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithWallslide>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithWallslide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetStartWithWallslide>(typeof(global::HeroController).GetMethod("SetStartWithWallslide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithWallslide>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetStartWithWallslide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetStartWithWallslide>(typeof(global::HeroController).GetMethod("SetStartWithWallslide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -307,10 +307,10 @@ namespace On {
 
         public static event hook_SetSuperDashExit SetSuperDashExit {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSuperDashExit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetSuperDashExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSuperDashExit>(typeof(global::HeroController).GetMethod("SetSuperDashExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSuperDashExit>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetSuperDashExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSuperDashExit>(typeof(global::HeroController).GetMethod("SetSuperDashExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -319,10 +319,10 @@ namespace On {
 
         public static event hook_SetTakeNoDamage SetTakeNoDamage {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTakeNoDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTakeNoDamage>(typeof(global::HeroController).GetMethod("SetTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTakeNoDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTakeNoDamage>(typeof(global::HeroController).GetMethod("SetTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -334,10 +334,10 @@ namespace On {
 
         public static event hook_SetWieldingLantern SetWieldingLantern {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetWieldingLantern>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetWieldingLantern", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetWieldingLantern>(typeof(global::HeroController).GetMethod("SetWieldingLantern", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetWieldingLantern>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SetWieldingLantern", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetWieldingLantern>(typeof(global::HeroController).GetMethod("SetWieldingLantern", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
             }
         }
 
@@ -352,10 +352,10 @@ namespace On {
 
         public static event hook_ShadowDash ShadowDash {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShadowDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ShadowDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShadowDash>(typeof(global::HeroController).GetMethod("ShadowDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShadowDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ShadowDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShadowDash>(typeof(global::HeroController).GetMethod("ShadowDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -375,10 +375,10 @@ namespace On {
 
         public static event hook_SoulGain SoulGain {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SoulGain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SoulGain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SoulGain>(typeof(global::HeroController).GetMethod("SoulGain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SoulGain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SoulGain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SoulGain>(typeof(global::HeroController).GetMethod("SoulGain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -390,10 +390,10 @@ namespace On {
 
         public static event hook_Start Start {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::HeroController).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::HeroController).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -415,10 +415,10 @@ namespace On {
 
         public static event hook_StartMPDrain StartMPDrain {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartMPDrain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StartMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartMPDrain>(typeof(global::HeroController).GetMethod("StartMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartMPDrain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StartMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartMPDrain>(typeof(global::HeroController).GetMethod("StartMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
         }
 
@@ -438,10 +438,10 @@ namespace On {
 
         public static event hook_StopMPDrain StopMPDrain {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopMPDrain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StopMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopMPDrain>(typeof(global::HeroController).GetMethod("StopMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopMPDrain>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StopMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopMPDrain>(typeof(global::HeroController).GetMethod("StopMPDrain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -450,10 +450,10 @@ namespace On {
 
         public static event hook_StopPlayingAudio StopPlayingAudio {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopPlayingAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StopPlayingAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopPlayingAudio>(typeof(global::HeroController).GetMethod("StopPlayingAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopPlayingAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("StopPlayingAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopPlayingAudio>(typeof(global::HeroController).GetMethod("StopPlayingAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -465,10 +465,10 @@ namespace On {
 
         public static event hook_SuperDash SuperDash {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuperDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SuperDash>(typeof(global::HeroController).GetMethod("SuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuperDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("SuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SuperDash>(typeof(global::HeroController).GetMethod("SuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -483,10 +483,10 @@ namespace On {
 
         public static event hook_TakeDamage TakeDamage {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TakeDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TakeDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.GameObject), typeof(global::GlobalEnums.CollisionSide), typeof(int), typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TakeDamage>(typeof(global::HeroController).GetMethod("TakeDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.GameObject), typeof(global::GlobalEnums.CollisionSide), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TakeDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TakeDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.GameObject), typeof(global::GlobalEnums.CollisionSide), typeof(int), typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TakeDamage>(typeof(global::HeroController).GetMethod("TakeDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.GameObject), typeof(global::GlobalEnums.CollisionSide), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -499,10 +499,10 @@ namespace On {
 
         public static event hook_TakeGeo TakeGeo {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TakeGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TakeGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TakeGeo>(typeof(global::HeroController).GetMethod("TakeGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TakeGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TakeGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TakeGeo>(typeof(global::HeroController).GetMethod("TakeGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
 
@@ -541,10 +541,10 @@ namespace On {
 
         public static event hook_ToZero ToZero {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToZero>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ToZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToZero>(typeof(global::HeroController).GetMethod("ToZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToZero>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("ToZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToZero>(typeof(global::HeroController).GetMethod("ToZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -557,10 +557,10 @@ namespace On {
 
         public static event hook_TryAddMPChargeSpa TryAddMPChargeSpa {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryAddMPChargeSpa>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TryAddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryAddMPChargeSpa>(typeof(global::HeroController).GetMethod("TryAddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryAddMPChargeSpa>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("TryAddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryAddMPChargeSpa>(typeof(global::HeroController).GetMethod("TryAddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
 
@@ -572,10 +572,10 @@ namespace On {
 
         public static event hook_UnPauseAudio UnPauseAudio {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnPauseAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UnPauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnPauseAudio>(typeof(global::HeroController).GetMethod("UnPauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnPauseAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UnPauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnPauseAudio>(typeof(global::HeroController).GetMethod("UnPauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -584,10 +584,10 @@ namespace On {
 
         public static event hook_UnPauseInput UnPauseInput {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnPauseInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UnPauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UnPauseInput>(typeof(global::HeroController).GetMethod("UnPauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnPauseInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UnPauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UnPauseInput>(typeof(global::HeroController).GetMethod("UnPauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -600,10 +600,10 @@ namespace On {
 
         public static event hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::HeroController).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::HeroController).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -615,10 +615,10 @@ namespace On {
 
         public static event hook_Update10 Update10 {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update10>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Update10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update10>(typeof(global::HeroController).GetMethod("Update10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update10>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Update10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update10>(typeof(global::HeroController).GetMethod("Update10", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -627,10 +627,10 @@ namespace On {
 
         public static event hook_UpdateGeo UpdateGeo {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UpdateGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateGeo>(typeof(global::HeroController).GetMethod("UpdateGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("UpdateGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateGeo>(typeof(global::HeroController).GetMethod("UpdateGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -639,10 +639,10 @@ namespace On {
 
         public static event hook_checkEnvironment checkEnvironment {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_checkEnvironment>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("checkEnvironment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_checkEnvironment>(typeof(global::HeroController).GetMethod("checkEnvironment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_checkEnvironment>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("checkEnvironment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_checkEnvironment>(typeof(global::HeroController).GetMethod("checkEnvironment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -673,10 +673,10 @@ namespace On {
 
         public static event hook_AddGeo AddGeo {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeo>(typeof(global::HeroController).GetMethod("AddGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeo>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeo>(typeof(global::HeroController).GetMethod("AddGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
 
@@ -688,10 +688,10 @@ namespace On {
 
         public static event hook_AddGeoQuietly AddGeoQuietly {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeoQuietly>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeoQuietly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeoQuietly>(typeof(global::HeroController).GetMethod("AddGeoQuietly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeoQuietly>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeoQuietly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeoQuietly>(typeof(global::HeroController).GetMethod("AddGeoQuietly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
 
@@ -703,10 +703,10 @@ namespace On {
 
         public static event hook_AddGeoToCounter AddGeoToCounter {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeoToCounter>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeoToCounter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddGeoToCounter>(typeof(global::HeroController).GetMethod("AddGeoToCounter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeoToCounter>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddGeoToCounter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddGeoToCounter>(typeof(global::HeroController).GetMethod("AddGeoToCounter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
 
@@ -724,10 +724,10 @@ namespace On {
 
         public static event hook_AddMPCharge AddMPCharge {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddMPCharge>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddMPCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddMPCharge>(typeof(global::HeroController).GetMethod("AddMPCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddMPCharge>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddMPCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddMPCharge>(typeof(global::HeroController).GetMethod("AddMPCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
 
@@ -739,10 +739,10 @@ namespace On {
 
         public static event hook_AddMPChargeSpa AddMPChargeSpa {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddMPChargeSpa>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddMPChargeSpa>(typeof(global::HeroController).GetMethod("AddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddMPChargeSpa>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("AddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddMPChargeSpa>(typeof(global::HeroController).GetMethod("AddMPChargeSpa", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int) }, null), value);
             }
         }
 
@@ -772,10 +772,10 @@ namespace On {
 
         public static event hook_Attack Attack {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Attack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::GlobalEnums.AttackDirection) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Attack>(typeof(global::HeroController).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::GlobalEnums.AttackDirection) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Attack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::GlobalEnums.AttackDirection) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Attack>(typeof(global::HeroController).GetMethod("Attack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::GlobalEnums.AttackDirection) }, null), value);
             }
         }
 
@@ -787,10 +787,10 @@ namespace On {
 
         public static event hook_Awake Awake {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::HeroController).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::HeroController).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -802,10 +802,10 @@ namespace On {
 
         public static event hook_BackDash BackDash {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BackDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("BackDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BackDash>(typeof(global::HeroController).GetMethod("BackDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BackDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("BackDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BackDash>(typeof(global::HeroController).GetMethod("BackDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -852,10 +852,10 @@ namespace On {
 
         public static event hook_CanAttack CanAttack {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanAttack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanAttack>(typeof(global::HeroController).GetMethod("CanAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanAttack>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanAttack>(typeof(global::HeroController).GetMethod("CanAttack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -873,10 +873,10 @@ namespace On {
 
         public static event hook_CanDash CanDash {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDash>(typeof(global::HeroController).GetMethod("CanDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDash>(typeof(global::HeroController).GetMethod("CanDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -888,10 +888,10 @@ namespace On {
 
         public static event hook_CanDoubleJump CanDoubleJump {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDoubleJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanDoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanDoubleJump>(typeof(global::HeroController).GetMethod("CanDoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDoubleJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanDoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDoubleJump>(typeof(global::HeroController).GetMethod("CanDoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -912,10 +912,10 @@ namespace On {
 
         public static event hook_CanInfiniteAirJump CanInfiniteAirJump {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanInfiniteAirJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanInfiniteAirJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanInfiniteAirJump>(typeof(global::HeroController).GetMethod("CanInfiniteAirJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanInfiniteAirJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanInfiniteAirJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanInfiniteAirJump>(typeof(global::HeroController).GetMethod("CanInfiniteAirJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -927,10 +927,10 @@ namespace On {
 
         public static event hook_CanInput CanInput {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanInput>(typeof(global::HeroController).GetMethod("CanInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanInput>(typeof(global::HeroController).GetMethod("CanInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -948,10 +948,10 @@ namespace On {
 
         public static event hook_CanJump CanJump {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanJump>(typeof(global::HeroController).GetMethod("CanJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanJump>(typeof(global::HeroController).GetMethod("CanJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -966,10 +966,10 @@ namespace On {
 
         public static event hook_CanNailCharge CanNailCharge {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanNailCharge>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanNailCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanNailCharge>(typeof(global::HeroController).GetMethod("CanNailCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanNailCharge>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanNailCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanNailCharge>(typeof(global::HeroController).GetMethod("CanNailCharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -990,10 +990,10 @@ namespace On {
 
         public static event hook_CanSwim CanSwim {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanSwim>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanSwim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanSwim>(typeof(global::HeroController).GetMethod("CanSwim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanSwim>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanSwim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanSwim>(typeof(global::HeroController).GetMethod("CanSwim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -1015,10 +1015,10 @@ namespace On {
 
         public static event hook_CanTalk CanTalk {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanTalk>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanTalk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanTalk>(typeof(global::HeroController).GetMethod("CanTalk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanTalk>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CanTalk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanTalk>(typeof(global::HeroController).GetMethod("CanTalk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -1084,10 +1084,10 @@ namespace On {
 
         public static event hook_CancelHeroJump CancelHeroJump {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelHeroJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CancelHeroJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelHeroJump>(typeof(global::HeroController).GetMethod("CancelHeroJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelHeroJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CancelHeroJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelHeroJump>(typeof(global::HeroController).GetMethod("CancelHeroJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -1105,10 +1105,10 @@ namespace On {
 
         public static event hook_CancelParryInvuln CancelParryInvuln {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelParryInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CancelParryInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelParryInvuln>(typeof(global::HeroController).GetMethod("CancelParryInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelParryInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CancelParryInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelParryInvuln>(typeof(global::HeroController).GetMethod("CancelParryInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -1138,10 +1138,10 @@ namespace On {
 
         public static event hook_CharmUpdate CharmUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CharmUpdate>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CharmUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CharmUpdate>(typeof(global::HeroController).GetMethod("CharmUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CharmUpdate>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CharmUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CharmUpdate>(typeof(global::HeroController).GetMethod("CharmUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -1204,10 +1204,10 @@ namespace On {
 
         public static event hook_CycloneInvuln CycloneInvuln {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CycloneInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CycloneInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CycloneInvuln>(typeof(global::HeroController).GetMethod("CycloneInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CycloneInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("CycloneInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CycloneInvuln>(typeof(global::HeroController).GetMethod("CycloneInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -1219,10 +1219,10 @@ namespace On {
 
         public static event hook_Dash Dash {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Dash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dash>(typeof(global::HeroController).GetMethod("Dash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dash>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Dash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dash>(typeof(global::HeroController).GetMethod("Dash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 

@@ -14,10 +14,10 @@ namespace On {
 
         public static event hook_DoubleJump DoubleJump {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoubleJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("DoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoubleJump>(typeof(global::HeroController).GetMethod("DoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoubleJump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("DoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoubleJump>(typeof(global::HeroController).GetMethod("DoubleJump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -29,10 +29,10 @@ namespace On {
 
         public static event hook_EnableRenderer EnableRenderer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableRenderer>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EnableRenderer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableRenderer>(typeof(global::HeroController).GetMethod("EnableRenderer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableRenderer>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EnableRenderer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableRenderer>(typeof(global::HeroController).GetMethod("EnableRenderer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -50,10 +50,10 @@ namespace On {
 
         public static event hook_EndTakeNoDamage EndTakeNoDamage {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndTakeNoDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EndTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndTakeNoDamage>(typeof(global::HeroController).GetMethod("EndTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndTakeNoDamage>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EndTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndTakeNoDamage>(typeof(global::HeroController).GetMethod("EndTakeNoDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -85,10 +85,10 @@ namespace On {
 
         public static event hook_EnterWithoutInput EnterWithoutInput {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnterWithoutInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EnterWithoutInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnterWithoutInput>(typeof(global::HeroController).GetMethod("EnterWithoutInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnterWithoutInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("EnterWithoutInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnterWithoutInput>(typeof(global::HeroController).GetMethod("EnterWithoutInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool) }, null), value);
             }
         }
 
@@ -103,10 +103,10 @@ namespace On {
 
         public static event hook_FaceLeft FaceLeft {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FaceLeft>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FaceLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FaceLeft>(typeof(global::HeroController).GetMethod("FaceLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FaceLeft>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FaceLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FaceLeft>(typeof(global::HeroController).GetMethod("FaceLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -118,10 +118,10 @@ namespace On {
 
         public static event hook_FaceRight FaceRight {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FaceRight>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FaceRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FaceRight>(typeof(global::HeroController).GetMethod("FaceRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FaceRight>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FaceRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FaceRight>(typeof(global::HeroController).GetMethod("FaceRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -195,10 +195,10 @@ namespace On {
 
         public static event hook_FixedUpdate FixedUpdate {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FixedUpdate>(typeof(global::HeroController).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixedUpdate>(typeof(global::HeroController).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -210,10 +210,10 @@ namespace On {
 
         public static event hook_FlipSprite FlipSprite {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FlipSprite>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FlipSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FlipSprite>(typeof(global::HeroController).GetMethod("FlipSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FlipSprite>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("FlipSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FlipSprite>(typeof(global::HeroController).GetMethod("FlipSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -241,10 +241,10 @@ namespace On {
 
         public static event hook_GetEntryGateName GetEntryGateName {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEntryGateName>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("GetEntryGateName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEntryGateName>(typeof(global::HeroController).GetMethod("GetEntryGateName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEntryGateName>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("GetEntryGateName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEntryGateName>(typeof(global::HeroController).GetMethod("GetEntryGateName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -309,10 +309,10 @@ namespace On {
 
         public static event hook_IsSwimming IsSwimming {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsSwimming>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("IsSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsSwimming>(typeof(global::HeroController).GetMethod("IsSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsSwimming>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("IsSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsSwimming>(typeof(global::HeroController).GetMethod("IsSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -324,10 +324,10 @@ namespace On {
 
         public static event hook_Jump Jump {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Jump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Jump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Jump>(typeof(global::HeroController).GetMethod("Jump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Jump>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Jump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Jump>(typeof(global::HeroController).GetMethod("Jump", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -386,10 +386,10 @@ namespace On {
 
         public static event hook_Move Move {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Move>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Move", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Move>(typeof(global::HeroController).GetMethod("Move", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("Move", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Move>(typeof(global::HeroController).GetMethod("Move", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
         }
 
@@ -401,10 +401,10 @@ namespace On {
 
         public static event hook_NailParry NailParry {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NailParry>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NailParry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NailParry>(typeof(global::HeroController).GetMethod("NailParry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NailParry>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NailParry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NailParry>(typeof(global::HeroController).GetMethod("NailParry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -416,10 +416,10 @@ namespace On {
 
         public static event hook_NailParryRecover NailParryRecover {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NailParryRecover>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NailParryRecover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NailParryRecover>(typeof(global::HeroController).GetMethod("NailParryRecover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NailParryRecover>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NailParryRecover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NailParryRecover>(typeof(global::HeroController).GetMethod("NailParryRecover", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -434,10 +434,10 @@ namespace On {
 
         public static event hook_NotSwimming NotSwimming {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NotSwimming>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NotSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NotSwimming>(typeof(global::HeroController).GetMethod("NotSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NotSwimming>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("NotSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NotSwimming>(typeof(global::HeroController).GetMethod("NotSwimming", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -467,10 +467,10 @@ namespace On {
 
         public static event hook_OnDisable OnDisable {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>(typeof(global::HeroController).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>(typeof(global::HeroController).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -482,10 +482,10 @@ namespace On {
 
         public static event hook_OnLevelUnload OnLevelUnload {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnLevelUnload>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnLevelUnload>(typeof(global::HeroController).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnLevelUnload>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnLevelUnload>(typeof(global::HeroController).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -506,10 +506,10 @@ namespace On {
 
         public static event hook_PauseAudio PauseAudio {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PauseAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("PauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PauseAudio>(typeof(global::HeroController).GetMethod("PauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PauseAudio>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("PauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PauseAudio>(typeof(global::HeroController).GetMethod("PauseAudio", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -521,10 +521,10 @@ namespace On {
 
         public static event hook_PauseInput PauseInput {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PauseInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("PauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PauseInput>(typeof(global::HeroController).GetMethod("PauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PauseInput>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("PauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PauseInput>(typeof(global::HeroController).GetMethod("PauseInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -539,10 +539,10 @@ namespace On {
 
         public static event hook_QuakeInvuln QuakeInvuln {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QuakeInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("QuakeInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QuakeInvuln>(typeof(global::HeroController).GetMethod("QuakeInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QuakeInvuln>((global::System.Reflection.MethodBase)typeof(global::HeroController).GetMethod("QuakeInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), (global::System.Delegate)(object)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QuakeInvuln>(typeof(global::HeroController).GetMethod("QuakeInvuln", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 

@@ -29,14 +29,14 @@ namespace On{
                 // is included so the lookup still matches if that constructor is not public. A
                 // handler that skips orig skips the whole constructor body, including any field
                 // initializers, because C# places them inside the constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::INIParser).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
                 // Removal resolves the constructor exactly as add does. Pass the same delegate
                 // instance that was added, so keep a reference to it instead of writing a new
                 // lambda at the point of removal.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::INIParser).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -50,11 +50,11 @@ namespace On{
                 // Only instance methods are searched, so a static isComment would not match. The
                 // name lookup is case-sensitive, so the lowercase spelling must stay exactly as
                 // the game's type declares it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_isComment>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("isComment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_isComment>(typeof(global::INIParser).GetMethod("isComment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_isComment>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("isComment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_isComment>(typeof(global::INIParser).GetMethod("isComment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -68,11 +68,11 @@ namespace On{
                 // Open has more than one overload, so the single string in the Type array is what
                 // selects this one. The event name carries the parameter type so each overload can
                 // be hooked on its own.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Open_string>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Open_string>(typeof(global::INIParser).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Open_string>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Open_string>(typeof(global::INIParser).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -86,11 +86,11 @@ namespace On{
                 // This shares the name Open with the string overload. Only
                 // typeof(UnityEngine.TextAsset) in the array tells the two apart, so the two
                 // events must keep different type lists.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Open_TextAsset>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.TextAsset)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Open_TextAsset>(typeof(global::INIParser).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.TextAsset)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Open_TextAsset>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.TextAsset)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Open_TextAsset>(typeof(global::INIParser).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.TextAsset)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -103,11 +103,11 @@ namespace On{
             {
                 // OpenFromString is a separate method from Open, so a handler on the Open events
                 // does not see text passed in this way.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenFromString>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("OpenFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenFromString>(typeof(global::INIParser).GetMethod("OpenFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenFromString>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("OpenFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenFromString>(typeof(global::INIParser).GetMethod("OpenFromString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -124,11 +124,11 @@ namespace On{
             {
                 // The flags lack DeclaredOnly, so this lookup returns whichever parameterless
                 // ToString INIParser resolves to, whether it is declared there or inherited.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::INIParser).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::INIParser).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -141,11 +141,11 @@ namespace On{
             {
                 // The order string then bool must match the declaration. Swapping the array
                 // entries would match no method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(bool)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>(typeof(global::INIParser).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(bool)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(bool)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>(typeof(global::INIParser).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(bool)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -158,11 +158,11 @@ namespace On{
             {
                 // Close takes no arguments, so a handler can only run code around orig or skip it
                 // entirely.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Close>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Close>(typeof(global::INIParser).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Close>(typeof(global::INIParser).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -175,11 +175,11 @@ namespace On{
             {
                 // The string this handler returns stands in for the parsed section name wherever
                 // the caller uses it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ParseSectionName>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ParseSectionName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ParseSectionName>(typeof(global::INIParser).GetMethod("ParseSectionName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ParseSectionName>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ParseSectionName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ParseSectionName>(typeof(global::INIParser).GetMethod("ParseSectionName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -193,11 +193,11 @@ namespace On{
                 // MakeByRefType is needed for the two ref parameters. A plain typeof(string) does
                 // not match a parameter declared as ref string, so without it the lookup would
                 // find nothing to hook.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ParseKeyValuePair>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ParseKeyValuePair", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string).MakeByRefType(), typeof(string).MakeByRefType()}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ParseKeyValuePair>(typeof(global::INIParser).GetMethod("ParseKeyValuePair", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string).MakeByRefType(), typeof(string).MakeByRefType()}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ParseKeyValuePair>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ParseKeyValuePair", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string).MakeByRefType(), typeof(string).MakeByRefType()}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ParseKeyValuePair>(typeof(global::INIParser).GetMethod("ParseKeyValuePair", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string).MakeByRefType(), typeof(string).MakeByRefType()}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -210,11 +210,11 @@ namespace On{
             {
                 // Refresh is matched by its empty parameter list. An overload of Refresh that
                 // takes arguments would not be hooked by this event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Refresh>(typeof(global::INIParser).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Refresh>(typeof(global::INIParser).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -227,11 +227,11 @@ namespace On{
             {
                 // PerformFlush is matched by name and an empty parameter list. A handler that
                 // skips orig suppresses that call's flush completely.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PerformFlush>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("PerformFlush", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PerformFlush>(typeof(global::INIParser).GetMethod("PerformFlush", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PerformFlush>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("PerformFlush", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PerformFlush>(typeof(global::INIParser).GetMethod("PerformFlush", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -244,11 +244,11 @@ namespace On{
             {
                 // The bool returned replaces the original's answer for that SectionName, so a
                 // handler can report a section as present or absent without touching the data.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsSectionExists>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("IsSectionExists", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsSectionExists>(typeof(global::INIParser).GetMethod("IsSectionExists", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsSectionExists>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("IsSectionExists", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsSectionExists>(typeof(global::INIParser).GetMethod("IsSectionExists", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -261,11 +261,11 @@ namespace On{
             {
                 // The two strings are the section name and then the key, in the order of the
                 // delegate's parameters.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsKeyExists>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("IsKeyExists", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsKeyExists>(typeof(global::INIParser).GetMethod("IsKeyExists", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsKeyExists>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("IsKeyExists", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsKeyExists>(typeof(global::INIParser).GetMethod("IsKeyExists", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -278,11 +278,11 @@ namespace On{
             {
                 // Skipping orig here leaves the section in place even though the caller asked for
                 // its deletion.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SectionDelete>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("SectionDelete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SectionDelete>(typeof(global::INIParser).GetMethod("SectionDelete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SectionDelete>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("SectionDelete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SectionDelete>(typeof(global::INIParser).GetMethod("SectionDelete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -295,11 +295,11 @@ namespace On{
             {
                 // Section comes before key, as in IsKeyExists. A handler passing them to orig must
                 // keep that order, because both are strings and a swap would still compile.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_KeyDelete>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("KeyDelete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_KeyDelete>(typeof(global::INIParser).GetMethod("KeyDelete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_KeyDelete>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("KeyDelete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_KeyDelete>(typeof(global::INIParser).GetMethod("KeyDelete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -313,11 +313,11 @@ namespace On{
                 // ReadValue has overloads that differ only in the type of the third parameter:
                 // string, bool, int, long, double, byte[] and DateTime. Each ReadValue event fixes
                 // one of them through the last entry of its Type array.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_string>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_string>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_string>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_string>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -330,11 +330,11 @@ namespace On{
             {
                 // WriteValue has the same set of overloads as ReadValue. This event hooks only the
                 // string one, so writes of other types pass by a handler attached here.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_string>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_string>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_string>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_string>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -348,11 +348,11 @@ namespace On{
                 // If a handler changes how EncodeByteArray turns bytes into text, DecodeByteArray
                 // needs the matching change, or text it produced will not decode back to the same
                 // bytes.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EncodeByteArray>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("EncodeByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(byte[])}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EncodeByteArray>(typeof(global::INIParser).GetMethod("EncodeByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(byte[])}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EncodeByteArray>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("EncodeByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(byte[])}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EncodeByteArray>(typeof(global::INIParser).GetMethod("EncodeByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(byte[])}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -365,11 +365,11 @@ namespace On{
             {
                 // The byte array returned here goes to the caller as is. Returning orig's array
                 // after changing its elements changes what the caller receives.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DecodeByteArray>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("DecodeByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DecodeByteArray>(typeof(global::INIParser).GetMethod("DecodeByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DecodeByteArray>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("DecodeByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DecodeByteArray>(typeof(global::INIParser).GetMethod("DecodeByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -381,11 +381,11 @@ namespace On{
             add
             {
                 // typeof(bool) as the third entry selects the bool overload of ReadValue.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_bool>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(bool)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_bool>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(bool)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_bool>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(bool)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_bool>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(bool)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -398,11 +398,11 @@ namespace On{
             {
                 // typeof(int) selects the Int32 overload. The Int64 overload has its own event
                 // below, so a handler on one does not see calls to the other.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_int>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_int>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_int>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_int>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -415,11 +415,11 @@ namespace On{
             {
                 // typeof(long) selects the Int64 overload. The event names follow the C# keywords
                 // of each overload's third parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_long>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(long)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_long>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(long)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_long>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(long)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_long>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(long)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -432,11 +432,11 @@ namespace On{
             {
                 // typeof(double) selects the double overload. A float default would reach this
                 // overload only if the caller's argument converts to double at compile time.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_double>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(double)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_double>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(double)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_double>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(double)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_double>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(double)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -449,11 +449,11 @@ namespace On{
             {
                 // The byte[] overload is named ByteArray in its event and delegates because
                 // brackets cannot appear in an identifier.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_ByteArray>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(byte[])}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_ByteArray>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(byte[])}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_ByteArray>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(byte[])}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_ByteArray>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(byte[])}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -467,11 +467,11 @@ namespace On{
                 // typeof(System.DateTime) selects the DateTime overload. DateTime is a struct, so
                 // the handler gets a copy of DefaultValue, and changing it does not affect the
                 // caller.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_DateTime>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(global::System.DateTime)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadValue_string_string_DateTime>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(global::System.DateTime)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_DateTime>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(global::System.DateTime)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadValue_string_string_DateTime>(typeof(global::INIParser).GetMethod("ReadValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(global::System.DateTime)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -484,11 +484,11 @@ namespace On{
             {
                 // typeof(bool) selects the bool overload of WriteValue. A handler here sees only
                 // writes made through that overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_bool>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(bool)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_bool>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(bool)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_bool>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(bool)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_bool>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(bool)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -501,11 +501,11 @@ namespace On{
             {
                 // typeof(int) selects the Int32 overload. Values passed as long go to the event
                 // after this one.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_int>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_int>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_int>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_int>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(int)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -517,11 +517,11 @@ namespace On{
             add
             {
                 // typeof(long) selects the Int64 overload of WriteValue.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_long>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(long)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_long>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(long)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_long>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(long)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_long>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(long)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -533,11 +533,11 @@ namespace On{
             add
             {
                 // typeof(double) selects the double overload of WriteValue.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_double>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(double)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_double>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(double)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_double>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(double)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_double>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(double)}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -550,11 +550,11 @@ namespace On{
             {
                 // The Value array is the caller's object. Changing its elements before calling
                 // orig also changes the caller's copy.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_ByteArray>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(byte[])}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_ByteArray>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(byte[])}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_ByteArray>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(byte[])}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_ByteArray>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(byte[])}, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -567,11 +567,11 @@ namespace On{
             {
                 // typeof(System.DateTime) selects the DateTime overload of WriteValue. The handler
                 // may pass orig a different DateTime to change what gets written.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_DateTime>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(global::System.DateTime)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteValue_string_string_DateTime>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(global::System.DateTime)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_DateTime>((global::System.Reflection.MethodBase)typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(global::System.DateTime)}, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteValue_string_string_DateTime>(typeof(global::INIParser).GetMethod("WriteValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string), typeof(string), typeof(global::System.DateTime)}, null), value);
             }
         }
         #pragma warning restore CS0067

@@ -22,11 +22,11 @@ namespace On
                 // modifiers on the game method do not matter. Static methods of the same name are
                 // never matched.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BuildItemList>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "BuildItemList", global::System.Reflection.BindingFlags.Public
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
             // Removal looks the method up again and passes the same delegate instance to
             // HookEndpointManager, so a mod has to unsubscribe with the very delegate it added. A
@@ -34,11 +34,11 @@ namespace On
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BuildItemList>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "BuildItemList", global::System.Reflection.BindingFlags.Public
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
         }
 
@@ -56,20 +56,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetItemCount>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetItemCount", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetItemCount>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetItemCount", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
         }
 
@@ -89,20 +89,20 @@ namespace On
                 // which differs from passing null. Here the array holds typeof(int), so only the
                 // GetNameConvo overload taking a single int is matched.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNameConvo>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetNameConvo", global::System.Reflection.BindingFlags.Public | 
                         global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNameConvo>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetNameConvo", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
         }
 
@@ -115,20 +115,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDescConvo>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetDescConvo", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDescConvo>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetDescConvo", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
         }
 
@@ -145,20 +145,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetWarriorGhost>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetWarriorGhost", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetWarriorGhost>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetWarriorGhost", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
         }
 
@@ -171,20 +171,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNotesConvo>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetNotesConvo", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNotesConvo>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetNotesConvo", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
         }
 
@@ -201,20 +201,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPlayerDataBoolName>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetPlayerDataBoolName", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPlayerDataBoolName>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetPlayerDataBoolName", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
         }
 
@@ -227,20 +227,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPlayerDataKillsName>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetPlayerDataKillsName", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPlayerDataKillsName>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetPlayerDataKillsName", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
         }
 
@@ -253,20 +253,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPlayerDataNewDataName>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetPlayerDataNewDataName", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPlayerDataNewDataName>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetPlayerDataNewDataName", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
         }
 
@@ -284,20 +284,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSprite>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetSprite", global::System.Reflection.BindingFlags.Public | 
                         global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSprite>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetSprite", global::System.Reflection.BindingFlags.Public | 
                         global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-    typeof(int)}, null), (global::System.Delegate)value);
+    typeof(int)}, null), value);
             }
         }
 
@@ -313,20 +313,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetYDistance>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetYDistance", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetYDistance>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetYDistance", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
         }
 
@@ -342,20 +342,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFirstNewItem>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetFirstNewItem", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFirstNewItem>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "GetFirstNewItem", global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
         }
 
@@ -372,20 +372,20 @@ namespace On
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "Start", global::System.Reflection.BindingFlags.Public | 
                         global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetMethod(
+                    typeof(global::JournalListOld).GetMethod(
                         "Start", global::System.Reflection.BindingFlags.Public | 
                         global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
         }
 
@@ -405,20 +405,20 @@ namespace On
                 // Constructors have no name to pass, so only the binding flags and the empty
                 // parameter array select the target.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetConstructor(
+                    typeof(global::JournalListOld).GetConstructor(
                         global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                    (global::System.Reflection.MethodBase)typeof(global::JournalListOld).GetConstructor(
+                    typeof(global::JournalListOld).GetConstructor(
                         global::System.Reflection.BindingFlags.Public 
                         | global::System.Reflection.BindingFlags.NonPublic | 
                         global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), 
-                        (global::System.Delegate)value);
+                        value);
             }
         }
     }

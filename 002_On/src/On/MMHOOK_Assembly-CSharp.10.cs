@@ -25,21 +25,21 @@ namespace On {
                 // GetMethod is asked for a method taking no parameters, with public and non-public
                 // instance flags, so the hook binds whatever the method's visibility is but fails
                 // to find it if its parameter list changes.
-                HookEndpointManager.Add<hook_Awake>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Awake>(typeof(global::ForceCameraAspect).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             // Removal repeats the lookup and must be handed the same delegate instance that was
             // added; a new lambda with the same body is a different delegate and detaches nothing.
             remove {
-                HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Awake>(typeof(global::ForceCameraAspect).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event hook_Start Start {
             add {
-                HookEndpointManager.Add<hook_Start>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Start>(typeof(global::ForceCameraAspect).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Start>(typeof(global::ForceCameraAspect).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -49,10 +49,10 @@ namespace On {
         /// </summary>
         public static event hook_Update Update {
             add {
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::ForceCameraAspect).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::ForceCameraAspect).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -62,10 +62,10 @@ namespace On {
         /// </summary>
         public static event hook_SetOverscanViewport SetOverscanViewport {
             add {
-                HookEndpointManager.Add<hook_SetOverscanViewport>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("SetOverscanViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_SetOverscanViewport>(typeof(global::ForceCameraAspect).GetMethod("SetOverscanViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetOverscanViewport>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("SetOverscanViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_SetOverscanViewport>(typeof(global::ForceCameraAspect).GetMethod("SetOverscanViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
             }
         }
 
@@ -76,10 +76,10 @@ namespace On {
         /// </summary>
         public static event hook_AutoScaleViewport AutoScaleViewport {
             add {
-                HookEndpointManager.Add<hook_AutoScaleViewport>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_AutoScaleViewport>(typeof(global::ForceCameraAspect).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AutoScaleViewport>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_AutoScaleViewport>(typeof(global::ForceCameraAspect).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -90,10 +90,10 @@ namespace On {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::ForceCameraAspect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::ForceCameraAspect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::ForceCameraAspect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::ForceCameraAspect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -156,48 +156,48 @@ namespace IL {
             add {
                 // The On hook type is given as the generic argument only to key the modification
                 // to the same method the matching On event uses; it is not called.
-                HookEndpointManager.Modify<On.ForceCameraAspect.hook_Awake>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspect.hook_Awake>(typeof(global::ForceCameraAspect).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
                 // Unmodify needs the same manipulator instance passed to Modify, or the rewrite
                 // stays in place.
-                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_Awake>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_Awake>(typeof(global::ForceCameraAspect).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event ILContext.Manipulator Start {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspect.hook_Start>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspect.hook_Start>(typeof(global::ForceCameraAspect).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_Start>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_Start>(typeof(global::ForceCameraAspect).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event ILContext.Manipulator Update {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspect.hook_Update>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspect.hook_Update>(typeof(global::ForceCameraAspect).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_Update>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_Update>(typeof(global::ForceCameraAspect).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event ILContext.Manipulator SetOverscanViewport {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspect.hook_SetOverscanViewport>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("SetOverscanViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspect.hook_SetOverscanViewport>(typeof(global::ForceCameraAspect).GetMethod("SetOverscanViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_SetOverscanViewport>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("SetOverscanViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_SetOverscanViewport>(typeof(global::ForceCameraAspect).GetMethod("SetOverscanViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
             }
         }
 
         public static event ILContext.Manipulator AutoScaleViewport {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspect.hook_AutoScaleViewport>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspect.hook_AutoScaleViewport>(typeof(global::ForceCameraAspect).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_AutoScaleViewport>((MethodBase)typeof(global::ForceCameraAspect).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_AutoScaleViewport>(typeof(global::ForceCameraAspect).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -207,10 +207,10 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspect.hook_ctor>((MethodBase)typeof(global::ForceCameraAspect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspect.hook_ctor>(typeof(global::ForceCameraAspect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_ctor>((MethodBase)typeof(global::ForceCameraAspect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspect.hook_ctor>(typeof(global::ForceCameraAspect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }
@@ -224,28 +224,28 @@ namespace On {
     public static class ForceCameraAspectLite {
         public static event hook_Start Start {
             add {
-                HookEndpointManager.Add<hook_Start>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Start>(typeof(global::ForceCameraAspectLite).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Start>(typeof(global::ForceCameraAspectLite).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event hook_Update Update {
             add {
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::ForceCameraAspectLite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::ForceCameraAspectLite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event hook_AutoScaleViewport AutoScaleViewport {
             add {
-                HookEndpointManager.Add<hook_AutoScaleViewport>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_AutoScaleViewport>(typeof(global::ForceCameraAspectLite).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AutoScaleViewport>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_AutoScaleViewport>(typeof(global::ForceCameraAspectLite).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -255,10 +255,10 @@ namespace On {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::ForceCameraAspectLite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::ForceCameraAspectLite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::ForceCameraAspectLite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::ForceCameraAspectLite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -300,37 +300,37 @@ namespace IL {
     public static class ForceCameraAspectLite {
         public static event ILContext.Manipulator Start {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspectLite.hook_Start>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspectLite.hook_Start>(typeof(global::ForceCameraAspectLite).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspectLite.hook_Start>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspectLite.hook_Start>(typeof(global::ForceCameraAspectLite).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event ILContext.Manipulator Update {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspectLite.hook_Update>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspectLite.hook_Update>(typeof(global::ForceCameraAspectLite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspectLite.hook_Update>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspectLite.hook_Update>(typeof(global::ForceCameraAspectLite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event ILContext.Manipulator AutoScaleViewport {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspectLite.hook_AutoScaleViewport>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspectLite.hook_AutoScaleViewport>(typeof(global::ForceCameraAspectLite).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspectLite.hook_AutoScaleViewport>((MethodBase)typeof(global::ForceCameraAspectLite).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspectLite.hook_AutoScaleViewport>(typeof(global::ForceCameraAspectLite).GetMethod("AutoScaleViewport", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.ForceCameraAspectLite.hook_ctor>((MethodBase)typeof(global::ForceCameraAspectLite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.ForceCameraAspectLite.hook_ctor>(typeof(global::ForceCameraAspectLite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ForceCameraAspectLite.hook_ctor>((MethodBase)typeof(global::ForceCameraAspectLite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.ForceCameraAspectLite.hook_ctor>(typeof(global::ForceCameraAspectLite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

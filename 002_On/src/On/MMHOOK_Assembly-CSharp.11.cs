@@ -23,18 +23,18 @@ namespace On {
             add {
                 // typeof(int).MakeByRefType() is required because the target takes ref int. With
                 // plain typeof(int), GetMethod would find no overload and return null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_CheatButton>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("CheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_CheatButton>(typeof(global::CheatManager).GetMethod("CheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int).MakeByRefType(),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
                 // The lookup repeats the add side exactly, so that remove resolves the same
                 // MethodBase that add detoured.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_CheatButton>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("CheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_CheatButton>(typeof(global::CheatManager).GetMethod("CheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int).MakeByRefType(),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -51,14 +51,14 @@ namespace On {
             add {
                 // A single typeof(int) entry selects the GetGeo(int) overload only. Another
                 // overload with a different parameter list would not be hooked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_GetGeo>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("GetGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_GetGeo>(typeof(global::CheatManager).GetMethod("GetGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_GetGeo>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("GetGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_GetGeo>(typeof(global::CheatManager).GetMethod("GetGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -74,10 +74,10 @@ namespace On {
         public static event CheatManager.hook_Init Init {
             add {
                 // new Type[0] selects the overload with no parameters.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Init>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Init>(typeof(global::CheatManager).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Init>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Init>(typeof(global::CheatManager).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -91,10 +91,10 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_Kill Kill {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Kill>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Kill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Kill>(typeof(global::CheatManager).GetMethod("Kill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Kill>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Kill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Kill>(typeof(global::CheatManager).GetMethod("Kill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -108,10 +108,10 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_OnDestroy OnDestroy {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_OnDestroy>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_OnDestroy>(typeof(global::CheatManager).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_OnDestroy>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_OnDestroy>(typeof(global::CheatManager).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -125,10 +125,10 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_OnGUI OnGUI {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_OnGUI>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OnGUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_OnGUI>(typeof(global::CheatManager).GetMethod("OnGUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_OnGUI>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OnGUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_OnGUI>(typeof(global::CheatManager).GetMethod("OnGUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -143,10 +143,10 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_OpenStagStations OpenStagStations {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_OpenStagStations>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OpenStagStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_OpenStagStations>(typeof(global::CheatManager).GetMethod("OpenStagStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_OpenStagStations>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OpenStagStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_OpenStagStations>(typeof(global::CheatManager).GetMethod("OpenStagStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -160,10 +160,10 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_Restore Restore {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Restore>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Restore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Restore>(typeof(global::CheatManager).GetMethod("Restore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Restore>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Restore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Restore>(typeof(global::CheatManager).GetMethod("Restore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -178,16 +178,16 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_SafetyCheatButton SafetyCheatButton {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_SafetyCheatButton>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("SafetyCheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_SafetyCheatButton>(typeof(global::CheatManager).GetMethod("SafetyCheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int).MakeByRefType(),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_SafetyCheatButton>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("SafetyCheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_SafetyCheatButton>(typeof(global::CheatManager).GetMethod("SafetyCheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int).MakeByRefType(),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -202,10 +202,10 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_Start Start {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Start>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Start>(typeof(global::CheatManager).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Start>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Start>(typeof(global::CheatManager).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -219,10 +219,10 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_ToggleCheatMenu ToggleCheatMenu {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_ToggleCheatMenu>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("ToggleCheatMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_ToggleCheatMenu>(typeof(global::CheatManager).GetMethod("ToggleCheatMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_ToggleCheatMenu>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("ToggleCheatMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_ToggleCheatMenu>(typeof(global::CheatManager).GetMethod("ToggleCheatMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -236,10 +236,10 @@ namespace On {
         /// </summary>
         public static event CheatManager.hook_Update Update {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_Update>(typeof(global::CheatManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_Update>(typeof(global::CheatManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -255,10 +255,10 @@ namespace On {
             add {
                 // The empty Type array picks the parameterless constructor only. Constructors with
                 // other parameter lists are not hooked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CheatManager.hook_ctor>(typeof(global::CheatManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CheatManager.hook_ctor>(typeof(global::CheatManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }
@@ -278,17 +278,17 @@ namespace IL {
             add {
                 // Modify registers the manipulator. Its handler must be removed with the same
                 // delegate instance for Unmodify to undo it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_CheatButton>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("CheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_CheatButton>(typeof(global::CheatManager).GetMethod("CheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int).MakeByRefType(),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
                 // Unmodify needs the same MethodBase and delegate that were passed to Modify.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_CheatButton>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("CheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_CheatButton>(typeof(global::CheatManager).GetMethod("CheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int).MakeByRefType(),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -296,14 +296,14 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetGeo {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_GetGeo>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("GetGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_GetGeo>(typeof(global::CheatManager).GetMethod("GetGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_GetGeo>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("GetGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_GetGeo>(typeof(global::CheatManager).GetMethod("GetGeo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -312,10 +312,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Init {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Init>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Init>(typeof(global::CheatManager).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Init>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Init>(typeof(global::CheatManager).GetMethod("Init", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -324,10 +324,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Kill {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Kill>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Kill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Kill>(typeof(global::CheatManager).GetMethod("Kill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Kill>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Kill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Kill>(typeof(global::CheatManager).GetMethod("Kill", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -336,10 +336,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OnDestroy {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_OnDestroy>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_OnDestroy>(typeof(global::CheatManager).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_OnDestroy>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_OnDestroy>(typeof(global::CheatManager).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -348,10 +348,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OnGUI {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_OnGUI>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OnGUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_OnGUI>(typeof(global::CheatManager).GetMethod("OnGUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_OnGUI>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OnGUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_OnGUI>(typeof(global::CheatManager).GetMethod("OnGUI", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -360,10 +360,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OpenStagStations {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_OpenStagStations>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OpenStagStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_OpenStagStations>(typeof(global::CheatManager).GetMethod("OpenStagStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_OpenStagStations>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("OpenStagStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_OpenStagStations>(typeof(global::CheatManager).GetMethod("OpenStagStations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -372,10 +372,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Restore {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Restore>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Restore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Restore>(typeof(global::CheatManager).GetMethod("Restore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Restore>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Restore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Restore>(typeof(global::CheatManager).GetMethod("Restore", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -384,16 +384,16 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SafetyCheatButton {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_SafetyCheatButton>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("SafetyCheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_SafetyCheatButton>(typeof(global::CheatManager).GetMethod("SafetyCheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int).MakeByRefType(),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_SafetyCheatButton>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("SafetyCheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_SafetyCheatButton>(typeof(global::CheatManager).GetMethod("SafetyCheatButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                     typeof(int).MakeByRefType(),
                     typeof(string)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -402,10 +402,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Start {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Start>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Start>(typeof(global::CheatManager).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Start>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Start>(typeof(global::CheatManager).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -414,10 +414,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ToggleCheatMenu {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_ToggleCheatMenu>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("ToggleCheatMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_ToggleCheatMenu>(typeof(global::CheatManager).GetMethod("ToggleCheatMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_ToggleCheatMenu>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("ToggleCheatMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_ToggleCheatMenu>(typeof(global::CheatManager).GetMethod("ToggleCheatMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -426,10 +426,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Update {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_Update>(typeof(global::CheatManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_Update>(typeof(global::CheatManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -439,10 +439,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CheatManager.hook_ctor>(typeof(global::CheatManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CheatManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CheatManager.hook_ctor>(typeof(global::CheatManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }

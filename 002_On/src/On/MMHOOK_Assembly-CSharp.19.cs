@@ -12,13 +12,13 @@ namespace On {
                 // The flags include NonPublic because Unity calls trigger messages by name
                 // whatever their access. A private OnTriggerEnter2D is still found, while a static
                 // overload is never matched because only Instance is set.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.hook_OnTriggerEnter2D>(typeof(global::HeroDetect).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 			}
             // Removal resolves the same MethodBase again and must receive the very delegate
             // instance that was added. A new lambda with the same body is a different delegate, so
             // it detaches nothing.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.hook_OnTriggerEnter2D>(typeof(global::HeroDetect).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 			}
 		}
         /// <summary>
@@ -29,10 +29,10 @@ namespace On {
             add {
                 // Adding the same delegate twice stacks two wrappers, so each one must be removed
                 // separately.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.hook_OnTriggerExit2D>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.hook_OnTriggerExit2D>(typeof(global::HeroDetect).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.hook_OnTriggerExit2D>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.hook_OnTriggerExit2D>(typeof(global::HeroDetect).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 			}
 		}
         /// <summary>
@@ -42,10 +42,10 @@ namespace On {
         /// </summary>
         public static event HeroDetect.hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.hook_ctor>(typeof(global::HeroDetect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.hook_ctor>(typeof(global::HeroDetect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         /// <summary>
@@ -63,10 +63,10 @@ namespace On {
                     // the target object and method pointer every delegate type's constructor
                     // takes. A hook here runs each time a ColliderEvent delegate is created,
                     // before the orig call has bound anything.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.ColliderEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.ColliderEvent.hook_ctor>(typeof(global::HeroDetect.ColliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), value);
 				}
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.ColliderEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.ColliderEvent.hook_ctor>(typeof(global::HeroDetect.ColliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), value);
 				}
 			}
             /// <summary>
@@ -76,10 +76,10 @@ namespace On {
             /// </summary>
             public static event HeroDetect.ColliderEvent.hook_Invoke Invoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.ColliderEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.ColliderEvent.hook_Invoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 				}
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.ColliderEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.ColliderEvent.hook_Invoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 				}
 			}
             /// <summary>
@@ -89,10 +89,10 @@ namespace On {
             /// </summary>
             public static event HeroDetect.ColliderEvent.hook_BeginInvoke BeginInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.ColliderEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.ColliderEvent.hook_BeginInvoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 				}
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.ColliderEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.ColliderEvent.hook_BeginInvoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 				}
 			}
             /// <summary>
@@ -101,10 +101,10 @@ namespace On {
             /// </summary>
             public static event HeroDetect.ColliderEvent.hook_EndInvoke EndInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.ColliderEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HeroDetect.ColliderEvent.hook_EndInvoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				}
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.ColliderEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HeroDetect.ColliderEvent.hook_EndInvoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				}
 			}
             /// <summary>
@@ -178,20 +178,20 @@ namespace IL {
                 // A manipulator rewrites the method body itself rather than wrapping the call. It
                 // runs when the method is patched, not on each trigger, and any orig-based On
                 // hooks then call into the rewritten body.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.hook_OnTriggerEnter2D>(typeof(global::HeroDetect).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 			}
             // Unmodify needs the same manipulator instance passed to Modify. Keep a reference to
             // the delegate instead of subscribing an inline lambda if it must later be detached.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.hook_OnTriggerEnter2D>(typeof(global::HeroDetect).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 			}
 		}
         public static event global::MonoMod.Cil.ILContext.Manipulator OnTriggerExit2D {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.hook_OnTriggerExit2D>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.hook_OnTriggerExit2D>(typeof(global::HeroDetect).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.hook_OnTriggerExit2D>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.hook_OnTriggerExit2D>(typeof(global::HeroDetect).GetMethod("OnTriggerExit2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 			}
 		}
         /// <summary>
@@ -200,10 +200,10 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.hook_ctor>(typeof(global::HeroDetect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HeroDetect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.hook_ctor>(typeof(global::HeroDetect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         /// <summary>
@@ -218,10 +218,10 @@ namespace IL {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.ColliderEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.ColliderEvent.hook_ctor>(typeof(global::HeroDetect.ColliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), value);
 				}
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.ColliderEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.ColliderEvent.hook_ctor>(typeof(global::HeroDetect.ColliderEvent).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(IntPtr) }, null), value);
 				}
 			}
             /// <summary>
@@ -230,10 +230,10 @@ namespace IL {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.ColliderEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.ColliderEvent.hook_Invoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 				}
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.ColliderEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.ColliderEvent.hook_Invoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
 				}
 			}
             /// <summary>
@@ -242,18 +242,18 @@ namespace IL {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.ColliderEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.ColliderEvent.hook_BeginInvoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 				}
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.ColliderEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.ColliderEvent.hook_BeginInvoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
 				}
 			}
             public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.ColliderEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HeroDetect.ColliderEvent.hook_EndInvoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				}
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.ColliderEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HeroDetect.ColliderEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HeroDetect.ColliderEvent.hook_EndInvoke>(typeof(global::HeroDetect.ColliderEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
 				}
 			}
 		}
@@ -274,10 +274,10 @@ namespace On {
             add {
                 // A null lookup result here would mean no parameterless constructor exists, so the
                 // detour has nothing to attach to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerMapping.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerMapping).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerMapping.hook_ctor>(typeof(global::ControllerMapping).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerMapping.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerMapping).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerMapping.hook_ctor>(typeof(global::ControllerMapping).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         /// <summary>
@@ -300,10 +300,10 @@ namespace IL {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // Modify pairs with Unmodify below. Both must use the same manipulator instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ControllerMapping.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerMapping).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ControllerMapping.hook_ctor>(typeof(global::ControllerMapping).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ControllerMapping.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerMapping).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ControllerMapping.hook_ctor>(typeof(global::ControllerMapping).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
     }
@@ -322,10 +322,10 @@ namespace IL {
         public static event global::MonoMod.Cil.ILContext.Manipulator Start {
             add {
                 // The On hook type named here keys the edit to the Start method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnlockGGMode.hook_Start>((global::System.Reflection.MethodBase)typeof(global::UnlockGGMode).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnlockGGMode.hook_Start>(typeof(global::UnlockGGMode).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnlockGGMode.hook_Start>((global::System.Reflection.MethodBase)typeof(global::UnlockGGMode).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnlockGGMode.hook_Start>(typeof(global::UnlockGGMode).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         /// <summary>
@@ -335,10 +335,10 @@ namespace IL {
         public static event global::MonoMod.Cil.ILContext.Manipulator SetUnlocked {
             add {
                 // Keyed on hook_SetUnlocked so it stacks with any On hook on the same method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnlockGGMode.hook_SetUnlocked>((global::System.Reflection.MethodBase)typeof(global::UnlockGGMode).GetMethod("SetUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnlockGGMode.hook_SetUnlocked>(typeof(global::UnlockGGMode).GetMethod("SetUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnlockGGMode.hook_SetUnlocked>((global::System.Reflection.MethodBase)typeof(global::UnlockGGMode).GetMethod("SetUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnlockGGMode.hook_SetUnlocked>(typeof(global::UnlockGGMode).GetMethod("SetUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
         /// <summary>
@@ -347,10 +347,10 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnlockGGMode.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnlockGGMode).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnlockGGMode.hook_ctor>(typeof(global::UnlockGGMode).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnlockGGMode.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnlockGGMode).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnlockGGMode.hook_ctor>(typeof(global::UnlockGGMode).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
     }

@@ -24,14 +24,14 @@ namespace On
                 // admit private methods, since Unity message methods are often private. If Start
                 // is renamed or gains parameters, GetMethod returns null, and that null is what
                 // reaches the endpoint manager.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ActivatePerLanguage.hook_Start>((global::System.Reflection.MethodBase)typeof(global::ActivatePerLanguage).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ActivatePerLanguage.hook_Start>(typeof(global::ActivatePerLanguage).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
                 // Removal looks the method up again with the same flags and signature, and must
                 // pass the very delegate instance given to add. A new lambda with the same body is
                 // a different instance and will not be matched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ActivatePerLanguage.hook_Start>((global::System.Reflection.MethodBase)typeof(global::ActivatePerLanguage).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ActivatePerLanguage.hook_Start>(typeof(global::ActivatePerLanguage).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -47,11 +47,11 @@ namespace On
             {
                 // GetConstructor with an empty Type array binds only the parameterless instance
                 // constructor. A constructor with parameters is not covered by this event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ActivatePerLanguage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ActivatePerLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ActivatePerLanguage.hook_ctor>(typeof(global::ActivatePerLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ActivatePerLanguage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ActivatePerLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ActivatePerLanguage.hook_ctor>(typeof(global::ActivatePerLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -72,11 +72,11 @@ namespace IL
                 // of wrapping the call. The generic argument only reuses the On delegate type. The
                 // manipulator passed to remove must be the same delegate instance given to add, or
                 // Unmodify finds nothing to drop.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ActivatePerLanguage.hook_Start>((global::System.Reflection.MethodBase)typeof(global::ActivatePerLanguage).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ActivatePerLanguage.hook_Start>(typeof(global::ActivatePerLanguage).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ActivatePerLanguage.hook_Start>((global::System.Reflection.MethodBase)typeof(global::ActivatePerLanguage).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ActivatePerLanguage.hook_Start>(typeof(global::ActivatePerLanguage).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -86,11 +86,11 @@ namespace IL
             {
                 // Rewrites the parameterless constructor body. The same lookup must be used in
                 // remove so that the same endpoint is found.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ActivatePerLanguage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ActivatePerLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.ActivatePerLanguage.hook_ctor>(typeof(global::ActivatePerLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ActivatePerLanguage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ActivatePerLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.ActivatePerLanguage.hook_ctor>(typeof(global::ActivatePerLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -113,11 +113,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_Awake>(typeof(global::AutoLocalizeTextUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_Awake>(typeof(global::AutoLocalizeTextUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -131,11 +131,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_OnEnable>(typeof(global::AutoLocalizeTextUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_OnEnable>(typeof(global::AutoLocalizeTextUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -149,11 +149,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_OnDisable>(typeof(global::AutoLocalizeTextUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_OnDisable>(typeof(global::AutoLocalizeTextUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -169,11 +169,11 @@ namespace On
             {
                 // The lookup takes only the parameterless RefreshTextFromLocalization. An overload
                 // with arguments is left unhooked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_RefreshTextFromLocalization>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("RefreshTextFromLocalization", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_RefreshTextFromLocalization>(typeof(global::AutoLocalizeTextUI).GetMethod("RefreshTextFromLocalization", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_RefreshTextFromLocalization>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("RefreshTextFromLocalization", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_RefreshTextFromLocalization>(typeof(global::AutoLocalizeTextUI).GetMethod("RefreshTextFromLocalization", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -187,11 +187,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AutoLocalizeTextUI.hook_ctor>(typeof(global::AutoLocalizeTextUI).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.AutoLocalizeTextUI.hook_ctor>(typeof(global::AutoLocalizeTextUI).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -208,11 +208,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_Awake>(typeof(global::AutoLocalizeTextUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_Awake>(typeof(global::AutoLocalizeTextUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -220,11 +220,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_OnEnable>(typeof(global::AutoLocalizeTextUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_OnEnable>(typeof(global::AutoLocalizeTextUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -232,11 +232,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_OnDisable>(typeof(global::AutoLocalizeTextUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_OnDisable>(typeof(global::AutoLocalizeTextUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -246,11 +246,11 @@ namespace IL
             {
                 // The manipulator runs on the parameterless RefreshTextFromLocalization body. It
                 // must leave valid IL, or applying the change fails.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_RefreshTextFromLocalization>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("RefreshTextFromLocalization", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_RefreshTextFromLocalization>(typeof(global::AutoLocalizeTextUI).GetMethod("RefreshTextFromLocalization", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_RefreshTextFromLocalization>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetMethod("RefreshTextFromLocalization", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_RefreshTextFromLocalization>(typeof(global::AutoLocalizeTextUI).GetMethod("RefreshTextFromLocalization", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -258,11 +258,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.AutoLocalizeTextUI.hook_ctor>(typeof(global::AutoLocalizeTextUI).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::AutoLocalizeTextUI).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.AutoLocalizeTextUI.hook_ctor>(typeof(global::AutoLocalizeTextUI).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -284,11 +284,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DisplayCurrentLanguage.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DisplayCurrentLanguage.hook_Awake>(typeof(global::DisplayCurrentLanguage).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DisplayCurrentLanguage.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DisplayCurrentLanguage.hook_Awake>(typeof(global::DisplayCurrentLanguage).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -302,11 +302,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DisplayCurrentLanguage.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DisplayCurrentLanguage.hook_OnEnable>(typeof(global::DisplayCurrentLanguage).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DisplayCurrentLanguage.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DisplayCurrentLanguage.hook_OnEnable>(typeof(global::DisplayCurrentLanguage).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -320,11 +320,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DisplayCurrentLanguage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DisplayCurrentLanguage.hook_ctor>(typeof(global::DisplayCurrentLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DisplayCurrentLanguage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.DisplayCurrentLanguage.hook_ctor>(typeof(global::DisplayCurrentLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -340,11 +340,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DisplayCurrentLanguage.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DisplayCurrentLanguage.hook_Awake>(typeof(global::DisplayCurrentLanguage).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DisplayCurrentLanguage.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DisplayCurrentLanguage.hook_Awake>(typeof(global::DisplayCurrentLanguage).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -352,11 +352,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DisplayCurrentLanguage.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DisplayCurrentLanguage.hook_OnEnable>(typeof(global::DisplayCurrentLanguage).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DisplayCurrentLanguage.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DisplayCurrentLanguage.hook_OnEnable>(typeof(global::DisplayCurrentLanguage).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -364,11 +364,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DisplayCurrentLanguage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.DisplayCurrentLanguage.hook_ctor>(typeof(global::DisplayCurrentLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DisplayCurrentLanguage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::DisplayCurrentLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.DisplayCurrentLanguage.hook_ctor>(typeof(global::DisplayCurrentLanguage).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -394,19 +394,19 @@ namespace On
                 // Instance and the parameter list must name string then FontSource in that order.
                 // If either parameter type changes, GetMethod finds nothing and the hook cannot
                 // bind.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.LocalisationHelper.hook_GetProcessed>((global::System.Reflection.MethodBase)typeof(global::LocalisationHelper).GetMethod("GetProcessed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.LocalisationHelper.hook_GetProcessed>(typeof(global::LocalisationHelper).GetMethod("GetProcessed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(string),
                     typeof(global::LocalisationHelper.FontSource)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.LocalisationHelper.hook_GetProcessed>((global::System.Reflection.MethodBase)typeof(global::LocalisationHelper).GetMethod("GetProcessed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.LocalisationHelper.hook_GetProcessed>(typeof(global::LocalisationHelper).GetMethod("GetProcessed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(string),
                     typeof(global::LocalisationHelper.FontSource)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -431,19 +431,19 @@ namespace IL
                 // This rewrites the body of the static GetProcessed(string, FontSource) overload.
                 // Its lookup must use the same flags and parameter types as the On event, or the
                 // two would target different methods.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.LocalisationHelper.hook_GetProcessed>((global::System.Reflection.MethodBase)typeof(global::LocalisationHelper).GetMethod("GetProcessed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.LocalisationHelper.hook_GetProcessed>(typeof(global::LocalisationHelper).GetMethod("GetProcessed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(string),
                     typeof(global::LocalisationHelper.FontSource)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.LocalisationHelper.hook_GetProcessed>((global::System.Reflection.MethodBase)typeof(global::LocalisationHelper).GetMethod("GetProcessed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.LocalisationHelper.hook_GetProcessed>(typeof(global::LocalisationHelper).GetMethod("GetProcessed", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(string),
                     typeof(global::LocalisationHelper.FontSource)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }
@@ -466,11 +466,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GetLanguageStringProcessed.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::GetLanguageStringProcessed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GetLanguageStringProcessed.hook_OnEnter>(typeof(global::GetLanguageStringProcessed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GetLanguageStringProcessed.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::GetLanguageStringProcessed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GetLanguageStringProcessed.hook_OnEnter>(typeof(global::GetLanguageStringProcessed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -485,11 +485,11 @@ namespace On
             add
             {
                 // Binds only the parameterless instance Reset, whether it is public or not.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GetLanguageStringProcessed.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GetLanguageStringProcessed).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GetLanguageStringProcessed.hook_Reset>(typeof(global::GetLanguageStringProcessed).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GetLanguageStringProcessed.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::GetLanguageStringProcessed).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GetLanguageStringProcessed.hook_Reset>(typeof(global::GetLanguageStringProcessed).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -505,11 +505,11 @@ namespace On
             {
                 // Only the parameterless constructor is hooked. The action object already exists
                 // when the hook runs.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GetLanguageStringProcessed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GetLanguageStringProcessed).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GetLanguageStringProcessed.hook_ctor>(typeof(global::GetLanguageStringProcessed).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GetLanguageStringProcessed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::GetLanguageStringProcessed).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GetLanguageStringProcessed.hook_ctor>(typeof(global::GetLanguageStringProcessed).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
     }

@@ -19,13 +19,13 @@ namespace On
                 // The constructor is looked up with an empty parameter-type array, so only the
                 // parameterless constructor is hooked; if none exists, null is passed on and
                 // attaching fails.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlatformVibrationHelper.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlatformVibrationHelper.hook_ctor>(typeof(global::PlatformVibrationHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
                 // Removal repeats the same reflection lookup, so the handler must be the same
                 // delegate instance that was added or nothing is detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlatformVibrationHelper.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlatformVibrationHelper.hook_ctor>(typeof(global::PlatformVibrationHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -42,11 +42,11 @@ namespace On
                 // GetMethod is matched by name plus an empty parameter list, so an overload of
                 // Destroy that takes arguments is never the target; if only such overloads exist
                 // the lookup yields null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlatformVibrationHelper.hook_Destroy>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlatformVibrationHelper.hook_Destroy>(typeof(global::PlatformVibrationHelper).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlatformVibrationHelper.hook_Destroy>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlatformVibrationHelper.hook_Destroy>(typeof(global::PlatformVibrationHelper).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -60,11 +60,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlatformVibrationHelper.hook_UpdateVibration>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("UpdateVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlatformVibrationHelper.hook_UpdateVibration>(typeof(global::PlatformVibrationHelper).GetMethod("UpdateVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlatformVibrationHelper.hook_UpdateVibration>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("UpdateVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlatformVibrationHelper.hook_UpdateVibration>(typeof(global::PlatformVibrationHelper).GetMethod("UpdateVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -78,11 +78,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlatformVibrationHelper.hook_GetMixer>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("GetMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<PlatformVibrationHelper.hook_GetMixer>(typeof(global::PlatformVibrationHelper).GetMethod("GetMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlatformVibrationHelper.hook_GetMixer>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("GetMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<PlatformVibrationHelper.hook_GetMixer>(typeof(global::PlatformVibrationHelper).GetMethod("GetMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
     }
@@ -105,13 +105,13 @@ namespace IL
             {
                 // Modify keys the IL edit on the hook_ctor delegate type, so the manipulator
                 // rewrites the same constructor body that On.PlatformVibrationHelper.ctor wraps.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlatformVibrationHelper.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlatformVibrationHelper.hook_ctor>(typeof(global::PlatformVibrationHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
                 // Unmodify must get the exact manipulator passed to Modify; a new lambda with the
                 // same body is a different delegate and leaves the edit in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlatformVibrationHelper.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlatformVibrationHelper.hook_ctor>(typeof(global::PlatformVibrationHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -119,11 +119,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlatformVibrationHelper.hook_Destroy>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlatformVibrationHelper.hook_Destroy>(typeof(global::PlatformVibrationHelper).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlatformVibrationHelper.hook_Destroy>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlatformVibrationHelper.hook_Destroy>(typeof(global::PlatformVibrationHelper).GetMethod("Destroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -133,11 +133,11 @@ namespace IL
             {
                 // Adding a manipulator rebuilds the method with every attached IL edit applied
                 // together, so edits must tolerate each other's changes to the instruction list.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlatformVibrationHelper.hook_UpdateVibration>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("UpdateVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlatformVibrationHelper.hook_UpdateVibration>(typeof(global::PlatformVibrationHelper).GetMethod("UpdateVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlatformVibrationHelper.hook_UpdateVibration>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("UpdateVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlatformVibrationHelper.hook_UpdateVibration>(typeof(global::PlatformVibrationHelper).GetMethod("UpdateVibration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
 
@@ -149,11 +149,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlatformVibrationHelper.hook_GetMixer>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("GetMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.PlatformVibrationHelper.hook_GetMixer>(typeof(global::PlatformVibrationHelper).GetMethod("GetMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlatformVibrationHelper.hook_GetMixer>((global::System.Reflection.MethodBase)typeof(global::PlatformVibrationHelper).GetMethod("GetMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.PlatformVibrationHelper.hook_GetMixer>(typeof(global::PlatformVibrationHelper).GetMethod("GetMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
     }

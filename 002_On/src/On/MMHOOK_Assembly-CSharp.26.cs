@@ -14,13 +14,13 @@ namespace On {
             add {
                 // An empty Type array picks the parameterless overload only. If Awake gains
                 // parameters, GetMethod returns null and the hook can no longer bind.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_Awake>(typeof(global::ContentPackDetailsUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 // Removal rebuilds the same MethodBase lookup and passes the same delegate
                 // instance. A different delegate, such as a new lambda with identical code, won't
                 // match the one added and won't be removed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_Awake>(typeof(global::ContentPackDetailsUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -31,10 +31,10 @@ namespace On {
             add {
                 // typeof(int) in the Type array chooses the one-int overload. Any other overload
                 // with the same name is ignored.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_ShowPackDetails>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("ShowPackDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_ShowPackDetails>(typeof(global::ContentPackDetailsUI).GetMethod("ShowPackDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_ShowPackDetails>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("ShowPackDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_ShowPackDetails>(typeof(global::ContentPackDetailsUI).GetMethod("ShowPackDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -43,18 +43,18 @@ namespace On {
         /// </summary>
         public static event ContentPackDetailsUI.hook_OnEnable OnEnable {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_OnEnable>(typeof(global::ContentPackDetailsUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_OnEnable>(typeof(global::ContentPackDetailsUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event ContentPackDetailsUI.hook_OnDisable OnDisable {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_OnDisable>(typeof(global::ContentPackDetailsUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_OnDisable>(typeof(global::ContentPackDetailsUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -65,18 +65,18 @@ namespace On {
             add {
                 // The hook delegate's return type must match, so hook_UpdateDelayed returns the
                 // IEnumerator it gets from orig or one it supplies instead.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_UpdateDelayed>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("UpdateDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_UpdateDelayed>(typeof(global::ContentPackDetailsUI).GetMethod("UpdateDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_UpdateDelayed>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("UpdateDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_UpdateDelayed>(typeof(global::ContentPackDetailsUI).GetMethod("UpdateDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event ContentPackDetailsUI.hook_UndoMenuStyle UndoMenuStyle {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_UndoMenuStyle>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("UndoMenuStyle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_UndoMenuStyle>(typeof(global::ContentPackDetailsUI).GetMethod("UndoMenuStyle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_UndoMenuStyle>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("UndoMenuStyle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_UndoMenuStyle>(typeof(global::ContentPackDetailsUI).GetMethod("UndoMenuStyle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -87,10 +87,10 @@ namespace On {
             add {
                 // The MethodBase cast lets methods and constructors go through the same Add
                 // overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_ctor>(typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.hook_ctor>(typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -105,10 +105,10 @@ namespace On {
             /// </summary>
             public static event ContentPackDetailsUI.ContentPackDetails.hook_ctor ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.ContentPackDetails.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI.ContentPackDetails).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.ContentPackDetails.hook_ctor>(typeof(global::ContentPackDetailsUI.ContentPackDetails).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.ContentPackDetails.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI.ContentPackDetails).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ContentPackDetailsUI.ContentPackDetails.hook_ctor>(typeof(global::ContentPackDetailsUI.ContentPackDetails).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
             /// <summary>
@@ -176,12 +176,12 @@ namespace IL {
             add {
                 // Modify registers an instruction edit for the same MethodBase that the On.Awake
                 // event detours, so the lookup arguments must stay identical on both sides.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_Awake>(typeof(global::ContentPackDetailsUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 // Unmodify needs the same delegate instance that was passed to Modify, or the edit
                 // stays in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_Awake>(typeof(global::ContentPackDetailsUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -190,26 +190,26 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ShowPackDetails {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_ShowPackDetails>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("ShowPackDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_ShowPackDetails>(typeof(global::ContentPackDetailsUI).GetMethod("ShowPackDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_ShowPackDetails>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("ShowPackDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_ShowPackDetails>(typeof(global::ContentPackDetailsUI).GetMethod("ShowPackDetails", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnEnable {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_OnEnable>(typeof(global::ContentPackDetailsUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_OnEnable>(typeof(global::ContentPackDetailsUI).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnDisable {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_OnDisable>(typeof(global::ContentPackDetailsUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_OnDisable>(typeof(global::ContentPackDetailsUI).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -218,18 +218,18 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator UpdateDelayed {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_UpdateDelayed>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("UpdateDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_UpdateDelayed>(typeof(global::ContentPackDetailsUI).GetMethod("UpdateDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_UpdateDelayed>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("UpdateDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_UpdateDelayed>(typeof(global::ContentPackDetailsUI).GetMethod("UpdateDelayed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator UndoMenuStyle {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_UndoMenuStyle>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("UndoMenuStyle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_UndoMenuStyle>(typeof(global::ContentPackDetailsUI).GetMethod("UndoMenuStyle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_UndoMenuStyle>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetMethod("UndoMenuStyle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_UndoMenuStyle>(typeof(global::ContentPackDetailsUI).GetMethod("UndoMenuStyle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -238,10 +238,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.hook_ctor>(typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.hook_ctor>(typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -253,10 +253,10 @@ namespace IL {
                 add {
                     // The type argument names the nested On hook_ctor, not the outer one, to match
                     // the nested constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.ContentPackDetails.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI.ContentPackDetails).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ContentPackDetailsUI.ContentPackDetails.hook_ctor>(typeof(global::ContentPackDetailsUI.ContentPackDetails).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.ContentPackDetails.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ContentPackDetailsUI.ContentPackDetails).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ContentPackDetailsUI.ContentPackDetails.hook_ctor>(typeof(global::ContentPackDetailsUI.ContentPackDetails).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }
@@ -270,18 +270,18 @@ namespace On {
     public static class ControllerButtonLabel {
         public static event ControllerButtonLabel.hook_Awake Awake {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonLabel.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonLabel.hook_Awake>(typeof(global::ControllerButtonLabel).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonLabel.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonLabel.hook_Awake>(typeof(global::ControllerButtonLabel).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event ControllerButtonLabel.hook_OnEnable OnEnable {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonLabel.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonLabel.hook_OnEnable>(typeof(global::ControllerButtonLabel).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonLabel.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonLabel.hook_OnEnable>(typeof(global::ControllerButtonLabel).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -290,10 +290,10 @@ namespace On {
         /// </summary>
         public static event ControllerButtonLabel.hook_ShowCurrentBinding ShowCurrentBinding {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonLabel.hook_ShowCurrentBinding>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("ShowCurrentBinding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonLabel.hook_ShowCurrentBinding>(typeof(global::ControllerButtonLabel).GetMethod("ShowCurrentBinding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonLabel.hook_ShowCurrentBinding>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("ShowCurrentBinding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonLabel.hook_ShowCurrentBinding>(typeof(global::ControllerButtonLabel).GetMethod("ShowCurrentBinding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -301,10 +301,10 @@ namespace On {
         /// </summary>
         public static event ControllerButtonLabel.hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonLabel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonLabel.hook_ctor>(typeof(global::ControllerButtonLabel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonLabel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonLabel.hook_ctor>(typeof(global::ControllerButtonLabel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -339,34 +339,34 @@ namespace IL {
             add {
                 // The generic argument ties this edit to On.ControllerButtonLabel.hook_Awake,
                 // which has to describe the same method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ControllerButtonLabel.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ControllerButtonLabel.hook_Awake>(typeof(global::ControllerButtonLabel).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ControllerButtonLabel.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ControllerButtonLabel.hook_Awake>(typeof(global::ControllerButtonLabel).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnEnable {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ControllerButtonLabel.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ControllerButtonLabel.hook_OnEnable>(typeof(global::ControllerButtonLabel).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ControllerButtonLabel.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ControllerButtonLabel.hook_OnEnable>(typeof(global::ControllerButtonLabel).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ShowCurrentBinding {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ControllerButtonLabel.hook_ShowCurrentBinding>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("ShowCurrentBinding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ControllerButtonLabel.hook_ShowCurrentBinding>(typeof(global::ControllerButtonLabel).GetMethod("ShowCurrentBinding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ControllerButtonLabel.hook_ShowCurrentBinding>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetMethod("ShowCurrentBinding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ControllerButtonLabel.hook_ShowCurrentBinding>(typeof(global::ControllerButtonLabel).GetMethod("ShowCurrentBinding", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ControllerButtonLabel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ControllerButtonLabel.hook_ctor>(typeof(global::ControllerButtonLabel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ControllerButtonLabel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonLabel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ControllerButtonLabel.hook_ctor>(typeof(global::ControllerButtonLabel).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -381,10 +381,10 @@ namespace On {
             add {
                 // Resolves the parameterless instance constructor. If that constructor is absent
                 // or gains parameters, the lookup returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonPositions.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonPositions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerButtonPositions.hook_ctor>(typeof(global::ControllerButtonPositions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonPositions.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::ControllerButtonPositions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerButtonPositions.hook_ctor>(typeof(global::ControllerButtonPositions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>

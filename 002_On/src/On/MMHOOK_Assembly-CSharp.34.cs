@@ -25,13 +25,13 @@ namespace On
                 // The method is looked up again on every add and remove. The empty Type array
                 // selects the parameterless overload only, so if the game renames Start or gives
                 // it parameters, GetMethod returns null and the hook cannot attach.
-                HookEndpointManager.Add<hook_Start>(typeof(global::tk2dUIUpDownButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Start>(typeof(global::tk2dUIUpDownButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
                 // Removal must pass the same delegate instance that was added; a new lambda with
                 // the same body will not match and the hook stays attached.
-                HookEndpointManager.Remove<hook_Start>(typeof(global::tk2dUIUpDownButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Start>(typeof(global::tk2dUIUpDownButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -40,11 +40,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_OnEnable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_OnEnable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnEnable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_OnEnable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -53,11 +53,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_OnDisable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_OnDisable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnDisable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_OnDisable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -66,11 +66,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_ButtonUp>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ButtonUp>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ButtonUp>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ButtonUp>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -79,11 +79,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_ButtonDown>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ButtonDown>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ButtonDown>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ButtonDown>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -92,11 +92,11 @@ namespace On
         {
             add
             {
-                HookEndpointManager.Add<hook_SetState>(typeof(global::tk2dUIUpDownButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_SetState>(typeof(global::tk2dUIUpDownButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetState>(typeof(global::tk2dUIUpDownButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_SetState>(typeof(global::tk2dUIUpDownButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -107,11 +107,11 @@ namespace On
             {
                 // The Type array holds typeof(bool) so that this overload is matched exactly;
                 // changing the parameter list on the game side breaks the lookup.
-                HookEndpointManager.Add<hook_InternalSetUseOnReleaseInsteadOfOnUp>(typeof(global::tk2dUIUpDownButton).GetMethod("InternalSetUseOnReleaseInsteadOfOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_InternalSetUseOnReleaseInsteadOfOnUp>(typeof(global::tk2dUIUpDownButton).GetMethod("InternalSetUseOnReleaseInsteadOfOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InternalSetUseOnReleaseInsteadOfOnUp>(typeof(global::tk2dUIUpDownButton).GetMethod("InternalSetUseOnReleaseInsteadOfOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_InternalSetUseOnReleaseInsteadOfOnUp>(typeof(global::tk2dUIUpDownButton).GetMethod("InternalSetUseOnReleaseInsteadOfOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -122,11 +122,11 @@ namespace On
             {
                 // GetConstructor is used instead of GetMethod because constructors are not
                 // returned by name lookup.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::tk2dUIUpDownButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::tk2dUIUpDownButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::tk2dUIUpDownButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::tk2dUIUpDownButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -167,67 +167,67 @@ namespace IL
             {
                 // A manipulator added here changes the method for all instances, and is applied
                 // together with any On hooks on the same method.
-                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_Start>(typeof(global::tk2dUIUpDownButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_Start>(typeof(global::tk2dUIUpDownButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that was passed to Modify.
-                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_Start>(typeof(global::tk2dUIUpDownButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_Start>(typeof(global::tk2dUIUpDownButton).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnable
         {
             add
             {
-                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_OnEnable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_OnEnable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_OnEnable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_OnEnable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnDisable
         {
             add
             {
-                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_OnDisable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_OnDisable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_OnDisable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_OnDisable>(typeof(global::tk2dUIUpDownButton).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ButtonUp
         {
             add
             {
-                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_ButtonUp>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_ButtonUp>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_ButtonUp>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_ButtonUp>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ButtonDown
         {
             add
             {
-                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_ButtonDown>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_ButtonDown>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_ButtonDown>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_ButtonDown>(typeof(global::tk2dUIUpDownButton).GetMethod("ButtonDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator SetState
         {
             add
             {
-                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_SetState>(typeof(global::tk2dUIUpDownButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_SetState>(typeof(global::tk2dUIUpDownButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_SetState>(typeof(global::tk2dUIUpDownButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_SetState>(typeof(global::tk2dUIUpDownButton).GetMethod("SetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator InternalSetUseOnReleaseInsteadOfOnUp
@@ -236,11 +236,11 @@ namespace IL
             {
                 // The parameter list in this lookup must stay identical to the On hook's lookup so
                 // both target the same overload.
-                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_InternalSetUseOnReleaseInsteadOfOnUp>(typeof(global::tk2dUIUpDownButton).GetMethod("InternalSetUseOnReleaseInsteadOfOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_InternalSetUseOnReleaseInsteadOfOnUp>(typeof(global::tk2dUIUpDownButton).GetMethod("InternalSetUseOnReleaseInsteadOfOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_InternalSetUseOnReleaseInsteadOfOnUp>(typeof(global::tk2dUIUpDownButton).GetMethod("InternalSetUseOnReleaseInsteadOfOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_InternalSetUseOnReleaseInsteadOfOnUp>(typeof(global::tk2dUIUpDownButton).GetMethod("InternalSetUseOnReleaseInsteadOfOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
@@ -249,11 +249,11 @@ namespace IL
             {
                 // IL edits to the constructor affect every tk2dUIUpDownButton created after
                 // attachment, including ones Unity creates when loading a scene.
-                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_ctor>(typeof(global::tk2dUIUpDownButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.tk2dUIUpDownButton.hook_ctor>(typeof(global::tk2dUIUpDownButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_ctor>(typeof(global::tk2dUIUpDownButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.tk2dUIUpDownButton.hook_ctor>(typeof(global::tk2dUIUpDownButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }

@@ -11,35 +11,35 @@ namespace On {
             // The empty Type array selects the parameterless overload only. If Reset gains
             // parameters or is renamed, GetMethod returns null and the hook cannot bind, so the
             // name and signature here must track global::Recoil exactly.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_Reset>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_Reset>(typeof(global::Recoil).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // Removal looks up the same MethodBase with the same flags as add. A handler is only
             // detached if the identical delegate instance passed to add is passed here, so keep a
             // reference to it rather than building a new lambda.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_Reset>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_Reset>(typeof(global::Recoil).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// Awake is a Unity message with no parameters; Public, NonPublic and Instance are all
         /// included so it is found whatever its access modifier.
         /// </summary>
         public static event Recoil.hook_Awake Awake {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_Awake>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_Awake>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_Awake>(typeof(global::Recoil).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_Awake>(typeof(global::Recoil).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// Hooks OnEnable, which Unity calls each time the component is enabled, so a handler here
         /// can run more than once per instance.
         /// </summary>
         public static event Recoil.hook_OnEnable OnEnable {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_OnEnable>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_OnEnable>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_OnEnable>(typeof(global::Recoil).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_OnEnable>(typeof(global::Recoil).GetMethod("OnEnable", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// Parameterless overload only; the empty Type array is what distinguishes it from any
         /// overload that takes arguments.
         /// </summary>
         public static event Recoil.hook_RecoilByHealthManagerFSMParameters RecoilByHealthManagerFSMParameters {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_RecoilByHealthManagerFSMParameters>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("RecoilByHealthManagerFSMParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_RecoilByHealthManagerFSMParameters>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("RecoilByHealthManagerFSMParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_RecoilByHealthManagerFSMParameters>(typeof(global::Recoil).GetMethod("RecoilByHealthManagerFSMParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_RecoilByHealthManagerFSMParameters>(typeof(global::Recoil).GetMethod("RecoilByHealthManagerFSMParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// Matches only the overload taking a single HitInstance. The damageInstance passed to the
@@ -47,8 +47,8 @@ namespace On {
         /// the recoil.
         /// </summary>
         public static event Recoil.hook_RecoilByDamage RecoilByDamage {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_RecoilByDamage>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("RecoilByDamage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::HitInstance) }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_RecoilByDamage>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("RecoilByDamage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::HitInstance) }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_RecoilByDamage>(typeof(global::Recoil).GetMethod("RecoilByDamage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::HitInstance) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_RecoilByDamage>(typeof(global::Recoil).GetMethod("RecoilByDamage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::HitInstance) }, null), value);
         }
         /// <summary>
         /// Matches exactly (int, float) in that order; swapping or widening those types in the game
@@ -56,48 +56,48 @@ namespace On {
         /// may change them before calling orig.
         /// </summary>
         public static event Recoil.hook_RecoilByDirection RecoilByDirection {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_RecoilByDirection>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("RecoilByDirection", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float) }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_RecoilByDirection>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("RecoilByDirection", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float) }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_RecoilByDirection>(typeof(global::Recoil).GetMethod("RecoilByDirection", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_RecoilByDirection>(typeof(global::Recoil).GetMethod("RecoilByDirection", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float) }, null), value);
         }
         /// <summary>
         /// Hooks the component's CancelRecoil method, which is separate from the CancelRecoilEvent
         /// delegate type hooked further down.
         /// </summary>
         public static event Recoil.hook_CancelRecoil CancelRecoil {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_CancelRecoil>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("CancelRecoil", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_CancelRecoil>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("CancelRecoil", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_CancelRecoil>(typeof(global::Recoil).GetMethod("CancelRecoil", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_CancelRecoil>(typeof(global::Recoil).GetMethod("CancelRecoil", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// Hooks the component's Freeze method, which is separate from the FreezeEvent delegate
         /// type hooked further down.
         /// </summary>
         public static event Recoil.hook_Freeze Freeze {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_Freeze>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("Freeze", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_Freeze>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("Freeze", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_Freeze>(typeof(global::Recoil).GetMethod("Freeze", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_Freeze>(typeof(global::Recoil).GetMethod("Freeze", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// FixedUpdate runs on Unity's physics step, so a handler here runs every step for every
         /// active instance; keep its work light.
         /// </summary>
         public static event Recoil.hook_FixedUpdate FixedUpdate {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_FixedUpdate>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_FixedUpdate>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_FixedUpdate>(typeof(global::Recoil).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_FixedUpdate>(typeof(global::Recoil).GetMethod("FixedUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// Matches the single-float overload; deltaTime is forwarded to orig as given unless the
         /// handler replaces it.
         /// </summary>
         public static event Recoil.hook_UpdatePhysics UpdatePhysics {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_UpdatePhysics>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("UpdatePhysics", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_UpdatePhysics>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("UpdatePhysics", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_UpdatePhysics>(typeof(global::Recoil).GetMethod("UpdatePhysics", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_UpdatePhysics>(typeof(global::Recoil).GetMethod("UpdatePhysics", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
         }
         /// <summary>
         /// Matches the single-float overload; the handler may clamp or replace newSpeed before
         /// calling orig.
         /// </summary>
         public static event Recoil.hook_SetRecoilSpeed SetRecoilSpeed {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_SetRecoilSpeed>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("SetRecoilSpeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_SetRecoilSpeed>((System.Reflection.MethodBase) typeof(global::Recoil).GetMethod("SetRecoilSpeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_SetRecoilSpeed>(typeof(global::Recoil).GetMethod("SetRecoilSpeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_SetRecoilSpeed>(typeof(global::Recoil).GetMethod("SetRecoilSpeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float) }, null), value);
         }
         /// <summary>
         /// Uses GetConstructor rather than GetMethod because constructors have no name lookup; the
@@ -105,8 +105,8 @@ namespace On {
         /// orig for the object's field initializers to run.
         /// </summary>
         public static event Recoil.hook_ctor ctor {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_ctor>((System.Reflection.MethodBase) typeof(global::Recoil).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_ctor>((System.Reflection.MethodBase) typeof(global::Recoil).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.hook_ctor>(typeof(global::Recoil).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.hook_ctor>(typeof(global::Recoil).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// Hooks on the nested delegate type global::Recoil.FreezeEvent itself, not on handlers
@@ -118,26 +118,26 @@ namespace On {
                 // A delegate constructor always takes the target object and a native method
                 // pointer, hence (object, nint); method is that function pointer, not a managed
                 // reference.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.FreezeEvent.hook_ctor>((System.Reflection.MethodBase) typeof(global::Recoil.FreezeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), (System.Delegate) value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_ctor>((System.Reflection.MethodBase) typeof(global::Recoil.FreezeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), (System.Delegate) value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.FreezeEvent.hook_ctor>(typeof(global::Recoil.FreezeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_ctor>(typeof(global::Recoil.FreezeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
             }
             public static event Recoil.FreezeEvent.hook_Invoke Invoke {
                 // Invoke is parameterless here because the delegate's own signature takes no
                 // arguments; hooking it intercepts every raise of any FreezeEvent instance.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.FreezeEvent.hook_Invoke>((System.Reflection.MethodBase) typeof(global::Recoil.FreezeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_Invoke>((System.Reflection.MethodBase) typeof(global::Recoil.FreezeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.FreezeEvent.hook_Invoke>(typeof(global::Recoil.FreezeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_Invoke>(typeof(global::Recoil.FreezeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             public static event Recoil.FreezeEvent.hook_BeginInvoke BeginInvoke {
                 // BeginInvoke carries only the AsyncCallback and state object because the delegate
                 // itself has no arguments.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.FreezeEvent.hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::Recoil.FreezeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), (System.Delegate) value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::Recoil.FreezeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), (System.Delegate) value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.FreezeEvent.hook_BeginInvoke>(typeof(global::Recoil.FreezeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_BeginInvoke>(typeof(global::Recoil.FreezeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
             }
             public static event Recoil.FreezeEvent.hook_EndInvoke EndInvoke {
                 // EndInvoke takes only the IAsyncResult because the delegate returns void and has
                 // no out or ref parameters.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.FreezeEvent.hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (System.Delegate) value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (System.Delegate) value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.FreezeEvent.hook_EndInvoke>(typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.FreezeEvent.hook_EndInvoke>(typeof(global::Recoil.FreezeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
             }
             /// <summary>
             /// Hook signatures always put orig first and the instance as self, followed by the
@@ -174,22 +174,22 @@ namespace On {
             public static event Recoil.CancelRecoilEvent.hook_ctor ctor {
                 // (object, nint) is the fixed delegate constructor shape: the target object and a
                 // native method pointer.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.CancelRecoilEvent.hook_ctor>((System.Reflection.MethodBase) typeof(global::Recoil.CancelRecoilEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), (System.Delegate) value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_ctor>((System.Reflection.MethodBase) typeof(global::Recoil.CancelRecoilEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), (System.Delegate) value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.CancelRecoilEvent.hook_ctor>(typeof(global::Recoil.CancelRecoilEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_ctor>(typeof(global::Recoil.CancelRecoilEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
             }
             public static event Recoil.CancelRecoilEvent.hook_Invoke Invoke {
                 // Intercepts every raise of any CancelRecoilEvent instance, regardless of which
                 // Recoil component owns it.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.CancelRecoilEvent.hook_Invoke>((System.Reflection.MethodBase) typeof(global::Recoil.CancelRecoilEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_Invoke>((System.Reflection.MethodBase) typeof(global::Recoil.CancelRecoilEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate) value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.CancelRecoilEvent.hook_Invoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_Invoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             public static event Recoil.CancelRecoilEvent.hook_BeginInvoke BeginInvoke {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.CancelRecoilEvent.hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::Recoil.CancelRecoilEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), (System.Delegate) value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_BeginInvoke>((System.Reflection.MethodBase) typeof(global::Recoil.CancelRecoilEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), (System.Delegate) value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.CancelRecoilEvent.hook_BeginInvoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_BeginInvoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
             }
             public static event Recoil.CancelRecoilEvent.hook_EndInvoke EndInvoke {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.CancelRecoilEvent.hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (System.Delegate) value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_EndInvoke>((System.Reflection.MethodBase) typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (System.Delegate) value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Recoil.CancelRecoilEvent.hook_EndInvoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Recoil.CancelRecoilEvent.hook_EndInvoke>(typeof(global::Recoil.CancelRecoilEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate System.IAsyncResult hook_BeginInvoke(Recoil.CancelRecoilEvent.orig_BeginInvoke orig, global::Recoil.CancelRecoilEvent self, System.AsyncCallback callback, object @object);

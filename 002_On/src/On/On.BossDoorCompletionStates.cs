@@ -106,10 +106,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Start { //BossDoorCompletionStates
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCompletionStates.hook_Start>((global::System.Reflection.MethodBase)typeof(global::BossDoorCompletionStates).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCompletionStates.hook_Start>(typeof(global::BossDoorCompletionStates).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCompletionStates.hook_Start>((global::System.Reflection.MethodBase)typeof(global::BossDoorCompletionStates).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCompletionStates.hook_Start>(typeof(global::BossDoorCompletionStates).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
 
@@ -119,10 +119,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OnTriggerEnter2D { //BossDoorCompletionStates
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCompletionStates.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::BossDoorCompletionStates).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCompletionStates.hook_OnTriggerEnter2D>(typeof(global::BossDoorCompletionStates).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCompletionStates.hook_OnTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::BossDoorCompletionStates).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCompletionStates.hook_OnTriggerEnter2D>(typeof(global::BossDoorCompletionStates).GetMethod("OnTriggerEnter2D", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
 
@@ -132,10 +132,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor { //BossDoorCompletionStates
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCompletionStates.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorCompletionStates).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCompletionStates.hook_ctor>(typeof(global::BossDoorCompletionStates).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCompletionStates.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorCompletionStates).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCompletionStates.hook_ctor>(typeof(global::BossDoorCompletionStates).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
         }
         public static class CompletionState {
@@ -146,10 +146,10 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ctor { // CompletionState
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCompletionStates.CompletionState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorCompletionStates.CompletionState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCompletionStates.CompletionState.hook_ctor>(typeof(global::BossDoorCompletionStates.CompletionState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCompletionStates.CompletionState.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::BossDoorCompletionStates.CompletionState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.BossDoorCompletionStates.CompletionState.hook_ctor>(typeof(global::BossDoorCompletionStates.CompletionState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
                 }
             }
 

@@ -22,14 +22,14 @@ namespace On {
         /// </summary>
         public static event hook_Reset Reset {
             add => HookEndpointManager.Add<hook_Reset>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             // Removal looks the method up again with the same flags and signature and passes the
             // same delegate instance, so only a handler added with that exact delegate is
             // detached.
             remove => HookEndpointManager.Remove<hook_Reset>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
@@ -39,11 +39,11 @@ namespace On {
         /// </summary>
         public static event hook_OnEnter OnEnter {
             add => HookEndpointManager.Add<hook_OnEnter>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_OnEnter>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
@@ -53,11 +53,11 @@ namespace On {
         /// </summary>
         public static event hook_ctor ctor {
             add => HookEndpointManager.Add<hook_ctor>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_ctor>(
-                (MethodBase)typeof(global::GlowResponseEnd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::GlowResponseEnd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }

@@ -21,13 +21,13 @@ namespace On {
         /// </summary>
         public static event hook_Init Init {
             add => HookEndpointManager.Add<hook_Init>(
-                (MethodBase)typeof(global::Grass).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
                 value
             );
             // Detaching must use the same delegate instance that was attached; a new lambda with
             // identical code does not match and leaves the hook in place.
             remove => HookEndpointManager.Remove<hook_Init>(
-                (MethodBase)typeof(global::Grass).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
                 value
             );
         }
@@ -37,41 +37,41 @@ namespace On {
         /// </summary>
         public static event hook_Reset Reset {
             add => HookEndpointManager.Add<hook_Reset>(
-                (MethodBase)typeof(global::Grass).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_Reset>(
-                (MethodBase)typeof(global::Grass).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
         public static event hook_Awake Awake {
             add => HookEndpointManager.Add<hook_Awake>(
-                (MethodBase)typeof(global::Grass).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_Awake>(
-                (MethodBase)typeof(global::Grass).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
         public static event hook_OnDestroy OnDestroy {
             add => HookEndpointManager.Add<hook_OnDestroy>(
-                (MethodBase)typeof(global::Grass).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_OnDestroy>(
-                (MethodBase)typeof(global::Grass).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
         public static event hook_Start Start {
             add => HookEndpointManager.Add<hook_Start>(
-                (MethodBase)typeof(global::Grass).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_Start>(
-                (MethodBase)typeof(global::Grass).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
@@ -81,11 +81,11 @@ namespace On {
         /// </summary>
         public static event hook_OnTriggerEnter2D OnTriggerEnter2D {
             add => HookEndpointManager.Add<hook_OnTriggerEnter2D>(
-                (MethodBase)typeof(global::Grass).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider2D) }, null),
+                typeof(global::Grass).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider2D) }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_OnTriggerEnter2D>(
-                (MethodBase)typeof(global::Grass).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider2D) }, null),
+                typeof(global::Grass).GetMethod("OnTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::UnityEngine.Collider2D) }, null),
                 value
             );
         }
@@ -94,11 +94,11 @@ namespace On {
         /// </summary>
         public static event hook_Push Push {
             add => HookEndpointManager.Add<hook_Push>(
-                (MethodBase)typeof(global::Grass).GetMethod("Push", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null),
+                typeof(global::Grass).GetMethod("Push", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_Push>(
-                (MethodBase)typeof(global::Grass).GetMethod("Push", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null),
+                typeof(global::Grass).GetMethod("Push", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(bool) }, null),
                 value
             );
         }
@@ -107,11 +107,11 @@ namespace On {
         /// </summary>
         public static event hook_PushAll PushAll {
             add => HookEndpointManager.Add<hook_PushAll>(
-                (MethodBase)typeof(global::Grass).GetMethod("PushAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("PushAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_PushAll>(
-                (MethodBase)typeof(global::Grass).GetMethod("PushAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("PushAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ }, null),
                 value
             );
         }
@@ -121,21 +121,21 @@ namespace On {
         /// </summary>
         public static event hook_Hit Hit {
             add => HookEndpointManager.Add<hook_Hit>(
-                (MethodBase)typeof(global::Grass).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::HitInstance) }, null),
+                typeof(global::Grass).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::HitInstance) }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_Hit>(
-                (MethodBase)typeof(global::Grass).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::HitInstance) }, null),
+                typeof(global::Grass).GetMethod("Hit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::HitInstance) }, null),
                 value
             );
         }
         public static event hook_Update Update {
             add => HookEndpointManager.Add<hook_Update>(
-                (MethodBase)typeof(global::Grass).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_Update>(
-                (MethodBase)typeof(global::Grass).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }
@@ -145,11 +145,11 @@ namespace On {
         /// </summary>
         public static event hook_ctor ctor {
             add => HookEndpointManager.Add<hook_ctor>(
-                (MethodBase)typeof(global::Grass).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
             remove => HookEndpointManager.Remove<hook_ctor>(
-                (MethodBase)typeof(global::Grass).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
+                typeof(global::Grass).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null),
                 value
             );
         }

@@ -33,12 +33,12 @@ namespace On
             add {
                 // NonPublic lets the lookup find the method whatever its access. Static is left
                 // out, so only instance methods match.
-                HookEndpointManager.Add<hook_Awake>((MethodBase)typeof(global::InfectedBurstSmall).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Awake>(typeof(global::InfectedBurstSmall).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
                 // Removal looks the method up again and must be given the same delegate instance
                 // that was passed to add.
-                HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::InfectedBurstSmall).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Awake>(typeof(global::InfectedBurstSmall).GetMethod("Awake", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
 
@@ -48,10 +48,10 @@ namespace On
         public delegate void hook_Start(orig_Start orig, global::InfectedBurstSmall self);
         public static event hook_Start Start {
             add {
-                HookEndpointManager.Add<hook_Start>((MethodBase)typeof(global::InfectedBurstSmall).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Start>(typeof(global::InfectedBurstSmall).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::InfectedBurstSmall).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Start>(typeof(global::InfectedBurstSmall).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
 
@@ -63,10 +63,10 @@ namespace On
             add {
                 // The handler chooses which collider reaches orig. It may pass otherCollider on or
                 // substitute another.
-                HookEndpointManager.Add<hook_OnTriggerEnter2D>((MethodBase)typeof(global::InfectedBurstSmall).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_OnTriggerEnter2D>(typeof(global::InfectedBurstSmall).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnTriggerEnter2D>((MethodBase)typeof(global::InfectedBurstSmall).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_OnTriggerEnter2D>(typeof(global::InfectedBurstSmall).GetMethod("OnTriggerEnter2D", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
 
@@ -78,10 +78,10 @@ namespace On
             add {
                 // The empty type array selects the parameterless constructor. Calling orig runs
                 // the constructor body, including field initialisers.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InfectedBurstSmall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InfectedBurstSmall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InfectedBurstSmall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InfectedBurstSmall).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
     }

@@ -28,10 +28,10 @@ namespace On
         public delegate void hook_Start(orig_Start orig, global::InvulnerablePulse self);
         public static event hook_Start Start {
             add {
-                HookEndpointManager.Add<hook_Start>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Start>(typeof(global::InvulnerablePulse).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Start>(typeof(global::InvulnerablePulse).GetMethod("Start", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
 
@@ -47,10 +47,10 @@ namespace On
             add {
                 // Looked up by name with no parameters and instance binding. The lookup is
                 // repeated on each add and remove.
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::InvulnerablePulse).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::InvulnerablePulse).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
 
@@ -61,10 +61,10 @@ namespace On
         public static event hook_ctor ctor {
             add {
                 // Fields set in the constructor body hold their default values until orig has run.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InvulnerablePulse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InvulnerablePulse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InvulnerablePulse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InvulnerablePulse).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
 
@@ -78,10 +78,10 @@ namespace On
         public delegate void hook_startInvulnerablePulse(orig_startInvulnerablePulse orig, global::InvulnerablePulse self);
         public static event hook_startInvulnerablePulse startInvulnerablePulse {
             add {
-                HookEndpointManager.Add<hook_startInvulnerablePulse>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("startInvulnerablePulse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_startInvulnerablePulse>(typeof(global::InvulnerablePulse).GetMethod("startInvulnerablePulse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_startInvulnerablePulse>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("startInvulnerablePulse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_startInvulnerablePulse>(typeof(global::InvulnerablePulse).GetMethod("startInvulnerablePulse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
 
@@ -91,10 +91,10 @@ namespace On
         public delegate void hook_stopInvulnerablePulse(orig_stopInvulnerablePulse orig, global::InvulnerablePulse self);
         public static event hook_stopInvulnerablePulse stopInvulnerablePulse {
             add {
-                HookEndpointManager.Add<hook_stopInvulnerablePulse>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("stopInvulnerablePulse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_stopInvulnerablePulse>(typeof(global::InvulnerablePulse).GetMethod("stopInvulnerablePulse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_stopInvulnerablePulse>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("stopInvulnerablePulse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_stopInvulnerablePulse>(typeof(global::InvulnerablePulse).GetMethod("stopInvulnerablePulse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]{  }, null), value);
             }
         }
 
@@ -110,12 +110,12 @@ namespace On
             add {
                 // The lookup requires exactly one Color parameter, so a changed signature in the
                 // game type would no longer match.
-                HookEndpointManager.Add<hook_updateSpriteColor>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("updateSpriteColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_updateSpriteColor>(typeof(global::InvulnerablePulse).GetMethod("updateSpriteColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), value);
             }
             remove {
                 // Removal must receive the same delegate instance that was added. A second lambda
                 // written the same way is a different delegate.
-                HookEndpointManager.Remove<hook_updateSpriteColor>((MethodBase)typeof(global::InvulnerablePulse).GetMethod("updateSpriteColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_updateSpriteColor>(typeof(global::InvulnerablePulse).GetMethod("updateSpriteColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), value);
             }
         }
     }

@@ -16,9 +16,9 @@ public static class SaveProfileHealthBar
     {
         // Subscribing installs the hook and the handler receives the original as orig; skipping
         // orig skips the game's own body.
-        add => HookEndpointManager.Add<hook_Awake>(typeof(global::SaveProfileHealthBar).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_Awake>(typeof(global::SaveProfileHealthBar).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         // Removal must pass the same delegate instance that was added, or nothing is detached.
-        remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::SaveProfileHealthBar).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::SaveProfileHealthBar).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     /// <summary>
@@ -32,8 +32,8 @@ public static class SaveProfileHealthBar
     {
         // The parameter array must stay int then bool, since that order selects this showHealth
         // overload.
-        add => HookEndpointManager.Add<hook_showHealth>(typeof(global::SaveProfileHealthBar).GetMethod("showHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_showHealth>(typeof(global::SaveProfileHealthBar).GetMethod("showHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_showHealth>(typeof(global::SaveProfileHealthBar).GetMethod("showHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), value);
+        remove => HookEndpointManager.Remove<hook_showHealth>(typeof(global::SaveProfileHealthBar).GetMethod("showHealth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -44,8 +44,8 @@ public static class SaveProfileHealthBar
     /// </summary>
     public static event hook_ctor ctor
     {
-        add => HookEndpointManager.Add<hook_ctor>(typeof(global::SaveProfileHealthBar).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SaveProfileHealthBar).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(global::SaveProfileHealthBar).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SaveProfileHealthBar).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -16,9 +16,9 @@ public static class SaveProfileMPSlots
     {
         // A null lookup result, after the target was renamed or its parameters changed, breaks the
         // subscription.
-        add => HookEndpointManager.Add<hook_Awake>(typeof(global::SaveProfileMPSlots).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_Awake>(typeof(global::SaveProfileMPSlots).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         // Detaching requires the identical delegate instance that was attached.
-        remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::SaveProfileMPSlots).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::SaveProfileMPSlots).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -28,8 +28,8 @@ public static class SaveProfileMPSlots
     {
         // The int, bool parameter types pick this showMPSlots overload, so their order must follow
         // the game method.
-        add => HookEndpointManager.Add<hook_showMPSlots>(typeof(global::SaveProfileMPSlots).GetMethod("showMPSlots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_showMPSlots>(typeof(global::SaveProfileMPSlots).GetMethod("showMPSlots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_showMPSlots>(typeof(global::SaveProfileMPSlots).GetMethod("showMPSlots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), value);
+        remove => HookEndpointManager.Remove<hook_showMPSlots>(typeof(global::SaveProfileMPSlots).GetMethod("showMPSlots", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool) }, null), value);
     }
 
     /// <summary>
@@ -41,8 +41,8 @@ public static class SaveProfileMPSlots
     public static event hook_ctor ctor
     {
         // Constructor hooks also cover field initialisers run inside the constructor.
-        add => HookEndpointManager.Add<hook_ctor>(typeof(global::SaveProfileMPSlots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SaveProfileMPSlots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(global::SaveProfileMPSlots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SaveProfileMPSlots).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -15,8 +15,8 @@ public static class SaveSlotBackgrounds
     {
         // The single string parameter type keeps this lookup on the string overload and off the
         // MapZone one.
-        add => HookEndpointManager.Add<hook_GetBackground_string>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_GetBackground_string>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_GetBackground_string>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+        remove => HookEndpointManager.Remove<hook_GetBackground_string>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
     }
 
     /// <summary>
@@ -30,8 +30,8 @@ public static class SaveSlotBackgrounds
     {
         // Binding GlobalEnums.MapZone here selects the enum overload, and a changed parameter type
         // makes the lookup return null.
-        add => HookEndpointManager.Add<hook_GetBackground_MapZone>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.MapZone) }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_GetBackground_MapZone>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.MapZone) }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_GetBackground_MapZone>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.MapZone) }, null), value);
+        remove => HookEndpointManager.Remove<hook_GetBackground_MapZone>(typeof(global::SaveSlotBackgrounds).GetMethod("GetBackground", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.MapZone) }, null), value);
     }
 
     /// <summary>
@@ -43,8 +43,8 @@ public static class SaveSlotBackgrounds
     public static event hook_ctor ctor
     {
         // Constructor hooks take in field initialiser code too.
-        add => HookEndpointManager.Add<hook_ctor>(typeof(global::SaveSlotBackgrounds).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SaveSlotBackgrounds).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(global::SaveSlotBackgrounds).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::SaveSlotBackgrounds).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -39,7 +39,7 @@ namespace On
                 // and NonPublic flags, so it resolves whether or not the constructor is public. If
                 // the game's type had no parameterless constructor, GetConstructor would return
                 // null and the hook could not be attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_ctor>(typeof(global::SceneColorManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
@@ -47,7 +47,7 @@ namespace On
                 // Removal looks the member up again with the same flags and signature as the add
                 // accessor. The two lookups must stay identical, or the handler is detached from a
                 // different member, or from none, and the detour stays in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_ctor>(typeof(global::SceneColorManager).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -66,12 +66,12 @@ namespace On
                 // The parameter list typeof(float) is what selects SetFactor among any overloads.
                 // If the game's signature changed, GetMethod would return null and adding the
                 // handler would fail rather than attach to another member.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SetFactor>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SetFactor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SetFactor>(typeof(global::SceneColorManager).GetMethod("SetFactor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SetFactor>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SetFactor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SetFactor>(typeof(global::SceneColorManager).GetMethod("SetFactor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
         }
 
@@ -85,12 +85,12 @@ namespace On
             {
                 // SetSaturationA and SetSaturationB are looked up separately by name, each with
                 // one float parameter, so a handler on one never fires for the other.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SetSaturationA>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SetSaturationA", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SetSaturationA>(typeof(global::SceneColorManager).GetMethod("SetSaturationA", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SetSaturationA>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SetSaturationA", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SetSaturationA>(typeof(global::SceneColorManager).GetMethod("SetSaturationA", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
         }
 
@@ -102,12 +102,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SetSaturationB>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SetSaturationB", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SetSaturationB>(typeof(global::SceneColorManager).GetMethod("SetSaturationB", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SetSaturationB>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SetSaturationB", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SetSaturationB>(typeof(global::SceneColorManager).GetMethod("SetSaturationB", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(float) }, null), value);
             }
         }
 
@@ -123,12 +123,12 @@ namespace On
                 // parameterless instance methods. Unity calls methods such as Update and OnDisable
                 // by name; detouring the method body still intercepts those engine calls, because
                 // the method itself is rewritten rather than replaced.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_GameInit>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("GameInit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_GameInit>(typeof(global::SceneColorManager).GetMethod("GameInit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_GameInit>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("GameInit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_GameInit>(typeof(global::SceneColorManager).GetMethod("GameInit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -140,12 +140,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SceneInit>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SceneInit>(typeof(global::SceneColorManager).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SceneInit>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SceneInit>(typeof(global::SceneColorManager).GetMethod("SceneInit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -161,12 +161,12 @@ namespace On
                 // work added here multiplies by frame rate and instance count. Not calling orig
                 // stops the game's per-frame colour update for as long as the handler stays
                 // attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_Update>(typeof(global::SceneColorManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_Update>(typeof(global::SceneColorManager).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -178,12 +178,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_OnLevelUnload>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_OnLevelUnload>(typeof(global::SceneColorManager).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_OnLevelUnload>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_OnLevelUnload>(typeof(global::SceneColorManager).GetMethod("OnLevelUnload", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -195,12 +195,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_OnDisable>(typeof(global::SceneColorManager).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_OnDisable>(typeof(global::SceneColorManager).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -220,12 +220,12 @@ namespace On
                 // A ForceRefresh handler must return an enumerator. Returning the value from orig
                 // keeps the game's behaviour, while returning a different enumerator replaces what
                 // the caller iterates.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_ForceRefresh>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("ForceRefresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_ForceRefresh>(typeof(global::SceneColorManager).GetMethod("ForceRefresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_ForceRefresh>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("ForceRefresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_ForceRefresh>(typeof(global::SceneColorManager).GetMethod("ForceRefresh", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -237,12 +237,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_FinishBufferPeriod>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("FinishBufferPeriod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_FinishBufferPeriod>(typeof(global::SceneColorManager).GetMethod("FinishBufferPeriod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_FinishBufferPeriod>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("FinishBufferPeriod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_FinishBufferPeriod>(typeof(global::SceneColorManager).GetMethod("FinishBufferPeriod", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -257,12 +257,12 @@ namespace On
                 // MarkerActive and UpdateScript share one bool parameter but are told apart by
                 // name. Changing active or forceUpdate before calling orig changes what the game's
                 // method receives.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_MarkerActive>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("MarkerActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_MarkerActive>(typeof(global::SceneColorManager).GetMethod("MarkerActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(bool) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_MarkerActive>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("MarkerActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_MarkerActive>(typeof(global::SceneColorManager).GetMethod("MarkerActive", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(bool) }, null), value);
             }
         }
 
@@ -274,12 +274,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_UpdateScript>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("UpdateScript", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_UpdateScript>(typeof(global::SceneColorManager).GetMethod("UpdateScript", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(bool) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_UpdateScript>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("UpdateScript", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_UpdateScript>(typeof(global::SceneColorManager).GetMethod("UpdateScript", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(bool) }, null), value);
             }
         }
 
@@ -291,12 +291,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_EditorHasChanged>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("EditorHasChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_EditorHasChanged>(typeof(global::SceneColorManager).GetMethod("EditorHasChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_EditorHasChanged>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("EditorHasChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_EditorHasChanged>(typeof(global::SceneColorManager).GetMethod("EditorHasChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -315,12 +315,12 @@ namespace On
             {
                 // Static members are resolved with BindingFlags.Static instead of Instance. Using
                 // Instance here would find nothing, and the hook could not be attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_PairKeyframes>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("PairKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.AnimationCurve), typeof(global::UnityEngine.AnimationCurve) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_PairKeyframes>(typeof(global::SceneColorManager).GetMethod("PairKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.AnimationCurve), typeof(global::UnityEngine.AnimationCurve) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_PairKeyframes>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("PairKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.AnimationCurve), typeof(global::UnityEngine.AnimationCurve) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_PairKeyframes>(typeof(global::SceneColorManager).GetMethod("PairKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.AnimationCurve), typeof(global::UnityEngine.AnimationCurve) }, null), value);
             }
         }
 
@@ -337,12 +337,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SimplePairKeyframes>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SimplePairKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.AnimationCurve), typeof(global::UnityEngine.AnimationCurve) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_SimplePairKeyframes>(typeof(global::SceneColorManager).GetMethod("SimplePairKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.AnimationCurve), typeof(global::UnityEngine.AnimationCurve) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SimplePairKeyframes>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("SimplePairKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.AnimationCurve), typeof(global::UnityEngine.AnimationCurve) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_SimplePairKeyframes>(typeof(global::SceneColorManager).GetMethod("SimplePairKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.AnimationCurve), typeof(global::UnityEngine.AnimationCurve) }, null), value);
             }
         }
 
@@ -359,12 +359,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_CreatePair>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("CreatePair", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.Keyframe), typeof(global::UnityEngine.AnimationCurve) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_CreatePair>(typeof(global::SceneColorManager).GetMethod("CreatePair", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.Keyframe), typeof(global::UnityEngine.AnimationCurve) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_CreatePair>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("CreatePair", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.Keyframe), typeof(global::UnityEngine.AnimationCurve) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_CreatePair>(typeof(global::SceneColorManager).GetMethod("CreatePair", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.Keyframe), typeof(global::UnityEngine.AnimationCurve) }, null), value);
             }
         }
 
@@ -383,12 +383,12 @@ namespace On
                 // A handler may alter keyframePairs or factor before calling orig. Whether the
                 // game mutates the list it is given is not visible here, so a handler that reuses
                 // the list after orig cannot assume it is unchanged.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_CreateCurveFromKeyframes>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("CreateCurveFromKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IList<global::UnityEngine.Keyframe[]>), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_CreateCurveFromKeyframes>(typeof(global::SceneColorManager).GetMethod("CreateCurveFromKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IList<global::UnityEngine.Keyframe[]>), typeof(float) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_CreateCurveFromKeyframes>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("CreateCurveFromKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IList<global::UnityEngine.Keyframe[]>), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_CreateCurveFromKeyframes>(typeof(global::SceneColorManager).GetMethod("CreateCurveFromKeyframes", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::System.Collections.Generic.IList<global::UnityEngine.Keyframe[]>), typeof(float) }, null), value);
             }
         }
 
@@ -406,12 +406,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_AverageKeyframe>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("AverageKeyframe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.Keyframe), typeof(global::UnityEngine.Keyframe), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_AverageKeyframe>(typeof(global::SceneColorManager).GetMethod("AverageKeyframe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.Keyframe), typeof(global::UnityEngine.Keyframe), typeof(float) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_AverageKeyframe>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("AverageKeyframe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.Keyframe), typeof(global::UnityEngine.Keyframe), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_AverageKeyframe>(typeof(global::SceneColorManager).GetMethod("AverageKeyframe", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{ typeof(global::UnityEngine.Keyframe), typeof(global::UnityEngine.Keyframe), typeof(float) }, null), value);
             }
         }
 
@@ -425,12 +425,12 @@ namespace On
             {
                 // PairCurvesKeyframes is an instance member and should not be confused with the
                 // static pairing helpers above it. It takes no arguments and operates on self.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_PairCurvesKeyframes>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("PairCurvesKeyframes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_PairCurvesKeyframes>(typeof(global::SceneColorManager).GetMethod("PairCurvesKeyframes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_PairCurvesKeyframes>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("PairCurvesKeyframes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_PairCurvesKeyframes>(typeof(global::SceneColorManager).GetMethod("PairCurvesKeyframes", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -442,12 +442,12 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_UpdateScriptParameters>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("UpdateScriptParameters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_UpdateScriptParameters>(typeof(global::SceneColorManager).GetMethod("UpdateScriptParameters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_UpdateScriptParameters>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("UpdateScriptParameters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_UpdateScriptParameters>(typeof(global::SceneColorManager).GetMethod("UpdateScriptParameters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -467,12 +467,12 @@ namespace On
                 // Handlers attached to the same member run nested in the order HookEndpointManager
                 // assigns, each one's orig leading to the next handler and finally to the game's
                 // code. One handler that skips orig silences all handlers beneath it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_PairedListsInitiated>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("PairedListsInitiated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_PairedListsInitiated>(typeof(global::SceneColorManager).GetMethod("PairedListsInitiated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_PairedListsInitiated>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("PairedListsInitiated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_PairedListsInitiated>(typeof(global::SceneColorManager).GetMethod("PairedListsInitiated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
 
@@ -487,12 +487,12 @@ namespace On
                 // UpdateSceneType is looked up like the other parameterless instance members. A
                 // handler removed with a delegate instance other than the one that was added
                 // leaves the original hook active.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_UpdateSceneType>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("UpdateSceneType", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SceneColorManager.hook_UpdateSceneType>(typeof(global::SceneColorManager).GetMethod("UpdateSceneType", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_UpdateSceneType>((global::System.Reflection.MethodBase)typeof(global::SceneColorManager).GetMethod("UpdateSceneType", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SceneColorManager.hook_UpdateSceneType>(typeof(global::SceneColorManager).GetMethod("UpdateSceneType", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{  }, null), value);
             }
         }
     }

@@ -16,9 +16,9 @@ public static class ScrollBarHandle
     {
         // Looked up by name with no parameters, so an overload with parameters would not be
         // matched.
-        add => HookEndpointManager.Add<hook_Awake>(typeof(global::ScrollBarHandle).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_Awake>(typeof(global::ScrollBarHandle).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         // Detaching only works with the delegate instance that was attached.
-        remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::ScrollBarHandle).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        remove => HookEndpointManager.Remove<hook_Awake>(typeof(global::ScrollBarHandle).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -27,8 +27,8 @@ public static class ScrollBarHandle
     public static event hook_Start Start
     {
         // Start is hooked apart from Awake, so a handler on one never sees calls to the other.
-        add => HookEndpointManager.Add<hook_Start>(typeof(global::ScrollBarHandle).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_Start>(typeof(global::ScrollBarHandle).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_Start>(typeof(global::ScrollBarHandle).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Remove<hook_Start>(typeof(global::ScrollBarHandle).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -38,8 +38,8 @@ public static class ScrollBarHandle
     {
         // The single float parameter picks this UpdatePosition, and a changed parameter type makes
         // the lookup return null.
-        add => HookEndpointManager.Add<hook_UpdatePosition>(typeof(global::ScrollBarHandle).GetMethod("UpdatePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_UpdatePosition>(typeof(global::ScrollBarHandle).GetMethod("UpdatePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_UpdatePosition>(typeof(global::ScrollBarHandle).GetMethod("UpdatePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+        remove => HookEndpointManager.Remove<hook_UpdatePosition>(typeof(global::ScrollBarHandle).GetMethod("UpdatePosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
     }
 
     /// <summary>
@@ -52,8 +52,8 @@ public static class ScrollBarHandle
     public static event hook_ctor ctor
     {
         // Constructor hooks also cover field initialisers.
-        add => HookEndpointManager.Add<hook_ctor>(typeof(global::ScrollBarHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::ScrollBarHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(global::ScrollBarHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::ScrollBarHandle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

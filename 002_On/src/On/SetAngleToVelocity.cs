@@ -16,12 +16,12 @@ namespace On
             {
                 // Several handlers stack, so the last one added wraps all the others and decides
                 // whether the inner ones run.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::SetAngleToVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::SetAngleToVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Pass the same delegate instance used to add, otherwise nothing is removed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::SetAngleToVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::SetAngleToVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -34,11 +34,11 @@ namespace On
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SetAngleToVelocity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::SetAngleToVelocity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SetAngleToVelocity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::SetAngleToVelocity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -60,11 +60,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SetAngleToVelocity.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SetAngleToVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SetAngleToVelocity.hook_Update>(typeof(global::SetAngleToVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SetAngleToVelocity.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SetAngleToVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SetAngleToVelocity.hook_Update>(typeof(global::SetAngleToVelocity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -75,11 +75,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SetAngleToVelocity.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SetAngleToVelocity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SetAngleToVelocity.hook_ctor>(typeof(global::SetAngleToVelocity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SetAngleToVelocity.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SetAngleToVelocity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SetAngleToVelocity.hook_ctor>(typeof(global::SetAngleToVelocity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
     }

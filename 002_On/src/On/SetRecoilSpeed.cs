@@ -39,12 +39,12 @@ public static class SetRecoilSpeed
 		{
 			// Subscribing installs a detour wrapping Reset; each added handler receives the next
 			// one in the chain as orig.
-			HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_Reset>(typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Unsubscribing with a different delegate instance than the one added has no effect.
-			HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_Reset>(typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -54,11 +54,11 @@ public static class SetRecoilSpeed
 		{
 			// Matched by name and an empty parameter list, so only the parameterless OnEnter is
 			// wrapped.
-			HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_OnEnter>(typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_OnEnter>(typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -68,11 +68,11 @@ public static class SetRecoilSpeed
 		{
 			// The constructor hook fires once per SetRecoilSpeed instance created; fields are set
 			// only after orig runs.
-			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_ctor>(typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_ctor>(typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

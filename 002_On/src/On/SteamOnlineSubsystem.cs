@@ -11,12 +11,12 @@ namespace On {
                 // The lookup must match the target's exact signature: static, with one
                 // DesktopPlatform parameter. If the game renames the method or changes its
                 // parameters, GetMethod returns null and the Add call cannot attach the handler.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_IsPackaged>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("IsPackaged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::DesktopPlatform) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_IsPackaged>(typeof(global::SteamOnlineSubsystem).GetMethod("IsPackaged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::DesktopPlatform) }, null), value);
             }
             remove {
                 // Removal repeats the same reflection lookup as Add, so both must stay identical.
                 // A mismatch here would leave the detour installed after the handler is removed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_IsPackaged>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("IsPackaged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::DesktopPlatform) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_IsPackaged>(typeof(global::SteamOnlineSubsystem).GetMethod("IsPackaged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::DesktopPlatform) }, null), value);
             }
         }
         /// <summary>
@@ -28,10 +28,10 @@ namespace On {
                 // GetConstructor is used instead of GetMethod because constructors have no name to
                 // look up. The Instance flag is required, since a static constructor would not
                 // match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DesktopPlatform) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_ctor>(typeof(global::SteamOnlineSubsystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DesktopPlatform) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DesktopPlatform) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_ctor>(typeof(global::SteamOnlineSubsystem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::DesktopPlatform) }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_Dispose Dispose {
@@ -39,20 +39,20 @@ namespace On {
                 // The empty Type array selects the overload with no parameters. If the class ever
                 // gains a Dispose overload with arguments, this keeps the hook bound to the
                 // parameterless one.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_Dispose>(typeof(global::SteamOnlineSubsystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_Dispose>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_Dispose>(typeof(global::SteamOnlineSubsystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_Update Update {
             add {
                 // Update is called once per frame, so any work a handler does here adds to every
                 // frame's cost.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_Update>(typeof(global::SteamOnlineSubsystem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_Update>(typeof(global::SteamOnlineSubsystem).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_OnSteamLogMessage OnSteamLogMessage {
@@ -60,72 +60,72 @@ namespace On {
                 // The parameter list, int then StringBuilder, must match the target method in
                 // order. The StringBuilder is passed by reference, so a handler that edits it
                 // before calling orig changes the text orig sees.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnSteamLogMessage>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnSteamLogMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.Text.StringBuilder) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnSteamLogMessage>(typeof(global::SteamOnlineSubsystem).GetMethod("OnSteamLogMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.Text.StringBuilder) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnSteamLogMessage>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnSteamLogMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.Text.StringBuilder) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnSteamLogMessage>(typeof(global::SteamOnlineSubsystem).GetMethod("OnSteamLogMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::System.Text.StringBuilder) }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_OnGameOverlayActivated OnGameOverlayActivated {
             add {
                 // Steamworks callback structs are value types. A handler that alters its own copy
                 // of ev changes only what it passes on to orig, not the caller's struct.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnGameOverlayActivated>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnGameOverlayActivated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.GameOverlayActivated_t) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnGameOverlayActivated>(typeof(global::SteamOnlineSubsystem).GetMethod("OnGameOverlayActivated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.GameOverlayActivated_t) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnGameOverlayActivated>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnGameOverlayActivated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.GameOverlayActivated_t) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnGameOverlayActivated>(typeof(global::SteamOnlineSubsystem).GetMethod("OnGameOverlayActivated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.GameOverlayActivated_t) }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_OnStatsReceived OnStatsReceived {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnStatsReceived>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnStatsReceived", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.UserStatsReceived_t) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnStatsReceived>(typeof(global::SteamOnlineSubsystem).GetMethod("OnStatsReceived", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.UserStatsReceived_t) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnStatsReceived>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnStatsReceived", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.UserStatsReceived_t) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnStatsReceived>(typeof(global::SteamOnlineSubsystem).GetMethod("OnStatsReceived", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.UserStatsReceived_t) }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_OnSteamShutdown OnSteamShutdown {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnSteamShutdown>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnSteamShutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.SteamShutdown_t) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnSteamShutdown>(typeof(global::SteamOnlineSubsystem).GetMethod("OnSteamShutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.SteamShutdown_t) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnSteamShutdown>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnSteamShutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.SteamShutdown_t) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnSteamShutdown>(typeof(global::SteamOnlineSubsystem).GetMethod("OnSteamShutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.SteamShutdown_t) }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_OnAchievementStored OnAchievementStored {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnAchievementStored>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnAchievementStored", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.UserAchievementStored_t) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_OnAchievementStored>(typeof(global::SteamOnlineSubsystem).GetMethod("OnAchievementStored", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.UserAchievementStored_t) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnAchievementStored>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("OnAchievementStored", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.UserAchievementStored_t) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_OnAchievementStored>(typeof(global::SteamOnlineSubsystem).GetMethod("OnAchievementStored", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Steamworks.UserAchievementStored_t) }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_PushAchievementUnlock PushAchievementUnlock {
             add {
                 // PushAchievementUnlock and IsAchievementUnlocked both take a single string and
                 // are told apart only by name. Keep the names exact when editing either lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_PushAchievementUnlock>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("PushAchievementUnlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_PushAchievementUnlock>(typeof(global::SteamOnlineSubsystem).GetMethod("PushAchievementUnlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_PushAchievementUnlock>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("PushAchievementUnlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_PushAchievementUnlock>(typeof(global::SteamOnlineSubsystem).GetMethod("PushAchievementUnlock", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_IsAchievementUnlocked IsAchievementUnlocked {
             add {
                 // This is the same lookup pattern as the one above, keyed on the
                 // IsAchievementUnlocked name and one string parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_IsAchievementUnlocked>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("IsAchievementUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_IsAchievementUnlocked>(typeof(global::SteamOnlineSubsystem).GetMethod("IsAchievementUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_IsAchievementUnlocked>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("IsAchievementUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_IsAchievementUnlocked>(typeof(global::SteamOnlineSubsystem).GetMethod("IsAchievementUnlocked", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
         public static event SteamOnlineSubsystem.hook_ResetAchievements ResetAchievements {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_ResetAchievements>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("ResetAchievements", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamOnlineSubsystem.hook_ResetAchievements>(typeof(global::SteamOnlineSubsystem).GetMethod("ResetAchievements", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_ResetAchievements>((global::System.Reflection.MethodBase)typeof(global::SteamOnlineSubsystem).GetMethod("ResetAchievements", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamOnlineSubsystem.hook_ResetAchievements>(typeof(global::SteamOnlineSubsystem).GetMethod("ResetAchievements", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>

@@ -37,10 +37,10 @@ namespace On
         {
             // The Type array lists VibrationTarget, bool and string in that exact order; it must
             // match the constructor signature or the reflection lookup finds no constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnsupportedVibrationEmission).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationTarget), typeof(bool), typeof(string) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::UnsupportedVibrationEmission).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationTarget), typeof(bool), typeof(string) }, null), value);
             // Uses the same three-type lookup as add, so the same constructor is targeted when
             // detaching.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnsupportedVibrationEmission).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationTarget), typeof(bool), typeof(string) }, null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::UnsupportedVibrationEmission).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationTarget), typeof(bool), typeof(string) }, null), value);
         }
 
         /// <summary>Hook for <see cref="global::UnsupportedVibrationEmission.Stop"/>.</summary>
@@ -48,9 +48,9 @@ namespace On
         {
             // Looks up Stop by name with no parameters on instance members only, so a static or
             // overloaded Stop with arguments is not selected.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Stop>((global::System.Reflection.MethodBase)typeof(global::UnsupportedVibrationEmission).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Stop>(typeof(global::UnsupportedVibrationEmission).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             // Detaching requires the very delegate instance passed to add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>((global::System.Reflection.MethodBase)typeof(global::UnsupportedVibrationEmission).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>(typeof(global::UnsupportedVibrationEmission).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 }
@@ -65,16 +65,16 @@ namespace IL
         {
             // IL edits to this constructor are keyed by On.UnsupportedVibrationEmission.hook_ctor,
             // sharing the endpoint with the replacement hook above.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnsupportedVibrationEmission.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnsupportedVibrationEmission).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationTarget), typeof(bool), typeof(string) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnsupportedVibrationEmission.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnsupportedVibrationEmission).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationTarget), typeof(bool), typeof(string) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnsupportedVibrationEmission.hook_ctor>(typeof(global::UnsupportedVibrationEmission).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationTarget), typeof(bool), typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnsupportedVibrationEmission.hook_ctor>(typeof(global::UnsupportedVibrationEmission).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationTarget), typeof(bool), typeof(string) }, null), value);
         }
 
         /// <summary>IL Hook for <see cref="global::UnsupportedVibrationEmission.Stop"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Stop
         {
             // Manipulator rewrites Stop's body in place; keyed by the On hook_Stop type.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnsupportedVibrationEmission.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::UnsupportedVibrationEmission).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnsupportedVibrationEmission.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::UnsupportedVibrationEmission).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnsupportedVibrationEmission.hook_Stop>(typeof(global::UnsupportedVibrationEmission).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnsupportedVibrationEmission.hook_Stop>(typeof(global::UnsupportedVibrationEmission).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 }

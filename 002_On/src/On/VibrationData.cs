@@ -23,9 +23,9 @@ namespace On
             // BindingFlags.Static is required here because Create is static; using Instance like
             // the other lookups would find nothing. The three parameter types pin the exact
             // overload.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>((global::System.Reflection.MethodBase)typeof(global::VibrationData).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::LowFidelityVibrations), typeof(global::UnityEngine.TextAsset), typeof(global::GamepadVibration) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::VibrationData).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::LowFidelityVibrations), typeof(global::UnityEngine.TextAsset), typeof(global::GamepadVibration) }, null), value);
             // Same static lookup as add, so removal targets the same Create overload.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>((global::System.Reflection.MethodBase)typeof(global::VibrationData).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::LowFidelityVibrations), typeof(global::UnityEngine.TextAsset), typeof(global::GamepadVibration) }, null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::VibrationData).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::LowFidelityVibrations), typeof(global::UnityEngine.TextAsset), typeof(global::GamepadVibration) }, null), value);
         }
     }
 }
@@ -39,8 +39,8 @@ namespace IL
         public static event global::MonoMod.Cil.ILContext.Manipulator Create
         {
             // IL manipulator on the static Create, keyed by On.VibrationData.hook_Create.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationData.hook_Create>((global::System.Reflection.MethodBase)typeof(global::VibrationData).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::LowFidelityVibrations), typeof(global::UnityEngine.TextAsset), typeof(global::GamepadVibration) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationData.hook_Create>((global::System.Reflection.MethodBase)typeof(global::VibrationData).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::LowFidelityVibrations), typeof(global::UnityEngine.TextAsset), typeof(global::GamepadVibration) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationData.hook_Create>(typeof(global::VibrationData).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::LowFidelityVibrations), typeof(global::UnityEngine.TextAsset), typeof(global::GamepadVibration) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationData.hook_Create>(typeof(global::VibrationData).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::LowFidelityVibrations), typeof(global::UnityEngine.TextAsset), typeof(global::GamepadVibration) }, null), value);
         }
     }
 }

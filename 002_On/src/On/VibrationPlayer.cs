@@ -73,18 +73,18 @@ namespace On
         {
             // Looks up OnEnable by name among public and non-public instance methods, since Unity
             // message methods are often private.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>(typeof(global::VibrationPlayer).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             // Detach with the same delegate instance that was attached.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>(typeof(global::VibrationPlayer).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>Hook for <see cref="global::VibrationPlayer.OnDisable"/>.</summary>
         public static event hook_OnDisable OnDisable
         {
             // Parameterless non-static OnDisable lookup, public or private.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>(typeof(global::VibrationPlayer).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             // Removal mirrors the add lookup exactly.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>(typeof(global::VibrationPlayer).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>Hook for <see cref="global::VibrationPlayer.Play"/>.</summary>
@@ -92,9 +92,9 @@ namespace On
         {
             // Finds Play with zero parameters only; an overload taking arguments would not be
             // hooked.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Play>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Play>(typeof(global::VibrationPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             // Pass the same delegate instance used to add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Play>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Play>(typeof(global::VibrationPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>Hook for <see cref="global::VibrationPlayer.Stop"/>.</summary>
@@ -102,18 +102,18 @@ namespace On
         {
             // Zero-parameter instance Stop on VibrationPlayer, distinct from the
             // UnsupportedVibrationEmission Stop hooked elsewhere.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Stop>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Stop>(typeof(global::VibrationPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             // Detaching needs the identical delegate instance.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>(typeof(global::VibrationPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>Hook for <see cref="global::VibrationPlayer.ctor"/>.</summary>
         public static event hook_ctor ctor
         {
             // Empty Type array selects the parameterless constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::VibrationPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             // Mirrors the add lookup for removal.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::VibrationPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 }
@@ -127,40 +127,40 @@ namespace IL
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnable
         {
             // IL manipulator on OnEnable, keyed by On.VibrationPlayer.hook_OnEnable.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_OnEnable>(typeof(global::VibrationPlayer).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_OnEnable>(typeof(global::VibrationPlayer).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>IL Hook for <see cref="global::VibrationPlayer.OnDisable"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnDisable
         {
             // IL manipulator on OnDisable, sharing its endpoint with the On hook.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_OnDisable>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_OnDisable>(typeof(global::VibrationPlayer).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_OnDisable>(typeof(global::VibrationPlayer).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>IL Hook for <see cref="global::VibrationPlayer.Play"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Play
         {
             // IL manipulator on Play, keyed by hook_Play.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_Play>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_Play>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_Play>(typeof(global::VibrationPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_Play>(typeof(global::VibrationPlayer).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>IL Hook for <see cref="global::VibrationPlayer.Stop"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Stop
         {
             // IL manipulator on the player's Stop, keyed by hook_Stop.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_Stop>(typeof(global::VibrationPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_Stop>(typeof(global::VibrationPlayer).GetMethod("Stop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 
         /// <summary>IL Hook for <see cref="global::VibrationPlayer.ctor"/>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // IL manipulator on the parameterless constructor, keyed by hook_ctor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VibrationPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationPlayer.hook_ctor>(typeof(global::VibrationPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationPlayer.hook_ctor>(typeof(global::VibrationPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 }

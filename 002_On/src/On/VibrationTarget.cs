@@ -21,10 +21,10 @@ namespace On
         public static event hook_ctor ctor
         {
             // Selects the single-argument constructor taking VibrationMotors.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VibrationTarget).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationMotors) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::VibrationTarget).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationMotors) }, null), value);
             // Removal uses the same VibrationMotors-constructor lookup and needs the delegate
             // instance that was added.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VibrationTarget).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationMotors) }, null), (global::System.Delegate)value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::VibrationTarget).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationMotors) }, null), value);
         }
     }
 }
@@ -39,8 +39,8 @@ namespace IL
         {
             // IL hook for the VibrationMotors constructor, sharing the endpoint keyed by
             // On.VibrationTarget.hook_ctor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationTarget.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VibrationTarget).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationMotors) }, null), (global::System.Delegate)value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationTarget.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VibrationTarget).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationMotors) }, null), (global::System.Delegate)value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VibrationTarget.hook_ctor>(typeof(global::VibrationTarget).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationMotors) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VibrationTarget.hook_ctor>(typeof(global::VibrationTarget).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::VibrationMotors) }, null), value);
         }
     }
 }

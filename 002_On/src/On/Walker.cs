@@ -32,14 +32,14 @@ public static class Walker
             // The target is found by its name string and exact parameter list, so the string and
             // the Type[] must match the game method exactly. A renamed method or a changed
             // parameter list makes GetMethod return null rather than fail to compile.
-            HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::Walker).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_Update>(typeof(global::Walker).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
             // Remove looks the method up again with the same arguments as add. Detaching only
             // works when the same delegate instance that was added is passed. A fresh lambda with
             // the same body will not match it.
-            HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::Walker).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_Update>(typeof(global::Walker).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
 
@@ -51,11 +51,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_StartMoving>((MethodBase)typeof(global::Walker).GetMethod("StartMoving", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_StartMoving>(typeof(global::Walker).GetMethod("StartMoving", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_StartMoving>((MethodBase)typeof(global::Walker).GetMethod("StartMoving", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_StartMoving>(typeof(global::Walker).GetMethod("StartMoving", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -66,11 +66,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_CancelTurn>((MethodBase)typeof(global::Walker).GetMethod("CancelTurn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_CancelTurn>(typeof(global::Walker).GetMethod("CancelTurn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_CancelTurn>((MethodBase)typeof(global::Walker).GetMethod("CancelTurn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_CancelTurn>(typeof(global::Walker).GetMethod("CancelTurn", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -83,11 +83,11 @@ public static class Walker
         {
             // The explicit Type[] { typeof(int) } selects the Go overload that takes an int. If
             // other overloads exist, they stay unhooked.
-            HookEndpointManager.Add<hook_Go>((MethodBase)typeof(global::Walker).GetMethod("Go", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Add<hook_Go>(typeof(global::Walker).GetMethod("Go", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_Go>((MethodBase)typeof(global::Walker).GetMethod("Go", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Remove<hook_Go>(typeof(global::Walker).GetMethod("Go", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -101,11 +101,11 @@ public static class Walker
             // The name string must keep the spelling "RecieveGoMessage", because it is matched
             // against the method name in global::Walker. Correcting the spelling here alone would
             // make the lookup return null.
-            HookEndpointManager.Add<hook_RecieveGoMessage>((MethodBase)typeof(global::Walker).GetMethod("RecieveGoMessage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Add<hook_RecieveGoMessage>(typeof(global::Walker).GetMethod("RecieveGoMessage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_RecieveGoMessage>((MethodBase)typeof(global::Walker).GetMethod("RecieveGoMessage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Remove<hook_RecieveGoMessage>(typeof(global::Walker).GetMethod("RecieveGoMessage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -119,11 +119,11 @@ public static class Walker
             // Stop and BeginStopped are looked up with global::Walker.StopReasons as their only
             // parameter. Handlers receive the reason unchanged and can pass a different value to
             // orig.
-            HookEndpointManager.Add<hook_Stop>((MethodBase)typeof(global::Walker).GetMethod("Stop", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Walker.StopReasons) }, null), value);
+            HookEndpointManager.Add<hook_Stop>(typeof(global::Walker).GetMethod("Stop", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Walker.StopReasons) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_Stop>((MethodBase)typeof(global::Walker).GetMethod("Stop", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Walker.StopReasons) }, null), value);
+            HookEndpointManager.Remove<hook_Stop>(typeof(global::Walker).GetMethod("Stop", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Walker.StopReasons) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -136,11 +136,11 @@ public static class Walker
         {
             // The facing argument is passed through as an int. Its meaning comes from
             // global::Walker, and a handler can alter it before calling orig.
-            HookEndpointManager.Add<hook_ChangeFacing>((MethodBase)typeof(global::Walker).GetMethod("ChangeFacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Add<hook_ChangeFacing>(typeof(global::Walker).GetMethod("ChangeFacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_ChangeFacing>((MethodBase)typeof(global::Walker).GetMethod("ChangeFacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Remove<hook_ChangeFacing>(typeof(global::Walker).GetMethod("ChangeFacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -151,11 +151,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_BeginWaitingForConditions>((MethodBase)typeof(global::Walker).GetMethod("BeginWaitingForConditions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_BeginWaitingForConditions>(typeof(global::Walker).GetMethod("BeginWaitingForConditions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_BeginWaitingForConditions>((MethodBase)typeof(global::Walker).GetMethod("BeginWaitingForConditions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_BeginWaitingForConditions>(typeof(global::Walker).GetMethod("BeginWaitingForConditions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -169,11 +169,11 @@ public static class Walker
             // UpdateWaitingForConditions, UpdateStopping, UpdateWalking and UpdateTurning each
             // take no arguments. Their empty Type[] keeps them from matching any overload that has
             // parameters.
-            HookEndpointManager.Add<hook_UpdateWaitingForConditions>((MethodBase)typeof(global::Walker).GetMethod("UpdateWaitingForConditions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_UpdateWaitingForConditions>(typeof(global::Walker).GetMethod("UpdateWaitingForConditions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_UpdateWaitingForConditions>((MethodBase)typeof(global::Walker).GetMethod("UpdateWaitingForConditions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_UpdateWaitingForConditions>(typeof(global::Walker).GetMethod("UpdateWaitingForConditions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -184,11 +184,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_BeginStopped>((MethodBase)typeof(global::Walker).GetMethod("BeginStopped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Walker.StopReasons) }, null), value);
+            HookEndpointManager.Add<hook_BeginStopped>(typeof(global::Walker).GetMethod("BeginStopped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Walker.StopReasons) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_BeginStopped>((MethodBase)typeof(global::Walker).GetMethod("BeginStopped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Walker.StopReasons) }, null), value);
+            HookEndpointManager.Remove<hook_BeginStopped>(typeof(global::Walker).GetMethod("BeginStopped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Walker.StopReasons) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -199,11 +199,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_UpdateStopping>((MethodBase)typeof(global::Walker).GetMethod("UpdateStopping", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_UpdateStopping>(typeof(global::Walker).GetMethod("UpdateStopping", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_UpdateStopping>((MethodBase)typeof(global::Walker).GetMethod("UpdateStopping", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_UpdateStopping>(typeof(global::Walker).GetMethod("UpdateStopping", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -214,11 +214,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_EndStopping>((MethodBase)typeof(global::Walker).GetMethod("EndStopping", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_EndStopping>(typeof(global::Walker).GetMethod("EndStopping", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_EndStopping>((MethodBase)typeof(global::Walker).GetMethod("EndStopping", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_EndStopping>(typeof(global::Walker).GetMethod("EndStopping", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -231,11 +231,11 @@ public static class Walker
         {
             // BeginWalkingOrTurning, BeginWalking and BeginTurning are separate events. Hooking
             // one does not intercept calls that go straight to another.
-            HookEndpointManager.Add<hook_BeginWalkingOrTurning>((MethodBase)typeof(global::Walker).GetMethod("BeginWalkingOrTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Add<hook_BeginWalkingOrTurning>(typeof(global::Walker).GetMethod("BeginWalkingOrTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_BeginWalkingOrTurning>((MethodBase)typeof(global::Walker).GetMethod("BeginWalkingOrTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Remove<hook_BeginWalkingOrTurning>(typeof(global::Walker).GetMethod("BeginWalkingOrTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -246,11 +246,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_BeginWalking>((MethodBase)typeof(global::Walker).GetMethod("BeginWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Add<hook_BeginWalking>(typeof(global::Walker).GetMethod("BeginWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_BeginWalking>((MethodBase)typeof(global::Walker).GetMethod("BeginWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Remove<hook_BeginWalking>(typeof(global::Walker).GetMethod("BeginWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -261,11 +261,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_UpdateWalking>((MethodBase)typeof(global::Walker).GetMethod("UpdateWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_UpdateWalking>(typeof(global::Walker).GetMethod("UpdateWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_UpdateWalking>((MethodBase)typeof(global::Walker).GetMethod("UpdateWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_UpdateWalking>(typeof(global::Walker).GetMethod("UpdateWalking", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -276,11 +276,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_BeginTurning>((MethodBase)typeof(global::Walker).GetMethod("BeginTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Add<hook_BeginTurning>(typeof(global::Walker).GetMethod("BeginTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_BeginTurning>((MethodBase)typeof(global::Walker).GetMethod("BeginTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            HookEndpointManager.Remove<hook_BeginTurning>(typeof(global::Walker).GetMethod("BeginTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -291,11 +291,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_UpdateTurning>((MethodBase)typeof(global::Walker).GetMethod("UpdateTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_UpdateTurning>(typeof(global::Walker).GetMethod("UpdateTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_UpdateTurning>((MethodBase)typeof(global::Walker).GetMethod("UpdateTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_UpdateTurning>(typeof(global::Walker).GetMethod("UpdateTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -306,11 +306,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_EndTurning>((MethodBase)typeof(global::Walker).GetMethod("EndTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_EndTurning>(typeof(global::Walker).GetMethod("EndTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_EndTurning>((MethodBase)typeof(global::Walker).GetMethod("EndTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_EndTurning>(typeof(global::Walker).GetMethod("EndTurning", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -323,11 +323,11 @@ public static class Walker
         {
             // ClearTurnCooldown, CancelTurn and EndTurning are hooked independently. A handler
             // that suppresses orig in one of them does not affect the others.
-            HookEndpointManager.Add<hook_ClearTurnCooldown>((MethodBase)typeof(global::Walker).GetMethod("ClearTurnCooldown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_ClearTurnCooldown>(typeof(global::Walker).GetMethod("ClearTurnCooldown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_ClearTurnCooldown>((MethodBase)typeof(global::Walker).GetMethod("ClearTurnCooldown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_ClearTurnCooldown>(typeof(global::Walker).GetMethod("ClearTurnCooldown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -342,11 +342,11 @@ public static class Walker
             // constructor. The handler runs when a Walker is constructed, before Unity calls Awake
             // or Start on it. Fields set after calling orig overwrite what the constructor
             // assigned.
-            HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Walker).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_ctor>(typeof(global::Walker).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Walker).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_ctor>(typeof(global::Walker).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -357,11 +357,11 @@ public static class Walker
     {
         add
         {
-            HookEndpointManager.Add<hook_Start>((MethodBase)typeof(global::Walker).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_Start>(typeof(global::Walker).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_Start>((MethodBase)typeof(global::Walker).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_Start>(typeof(global::Walker).GetMethod("Start", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -375,11 +375,11 @@ public static class Walker
             // Awake and Start are Unity message methods, which Unity calls by name. Hooking them
             // changes what Unity's own call runs. Skipping orig here skips the object's own
             // initialization.
-            HookEndpointManager.Add<hook_Awake>((MethodBase)typeof(global::Walker).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Add<hook_Awake>(typeof(global::Walker).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::Walker).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+            HookEndpointManager.Remove<hook_Awake>(typeof(global::Walker).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
         }
     }
 }

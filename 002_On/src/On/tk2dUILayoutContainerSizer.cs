@@ -26,8 +26,8 @@ namespace On {
         public static event hook_DoChildLayout DoChildLayout {
             // Add and Remove use the same flags and empty type array, so the same handler instance
             // is needed to detach what was attached.
-            add => HookEndpointManager.Add<hook_DoChildLayout>(typeof(global::tk2dUILayoutContainerSizer).GetMethod("DoChildLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_DoChildLayout>(typeof(global::tk2dUILayoutContainerSizer).GetMethod("DoChildLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_DoChildLayout>(typeof(global::tk2dUILayoutContainerSizer).GetMethod("DoChildLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_DoChildLayout>(typeof(global::tk2dUILayoutContainerSizer).GetMethod("DoChildLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace On {
         public static event hook_ctor ctor {
             // The constructor is found by its empty parameter list among public and non-public
             // instance constructors.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::tk2dUILayoutContainerSizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::tk2dUILayoutContainerSizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::tk2dUILayoutContainerSizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::tk2dUILayoutContainerSizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         #pragma warning restore CS1591
@@ -60,16 +60,16 @@ namespace IL {
         public static event ILContext.Manipulator DoChildLayout {
             // Modify and Unmodify must be passed the same manipulator instance, or the edit stays
             // applied.
-            add => HookEndpointManager.Modify<On.tk2dUILayoutContainerSizer.hook_DoChildLayout>(typeof(global::tk2dUILayoutContainerSizer).GetMethod("DoChildLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.tk2dUILayoutContainerSizer.hook_DoChildLayout>(typeof(global::tk2dUILayoutContainerSizer).GetMethod("DoChildLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.tk2dUILayoutContainerSizer.hook_DoChildLayout>(typeof(global::tk2dUILayoutContainerSizer).GetMethod("DoChildLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.tk2dUILayoutContainerSizer.hook_DoChildLayout>(typeof(global::tk2dUILayoutContainerSizer).GetMethod("DoChildLayout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
 
         /// <summary>Method IL edit hooks when running <c>tk2dUILayoutContainerSizer.ctor</c>.</summary>
         public static event ILContext.Manipulator ctor {
             // The constructor lookup here must match the one in the On class, or the two hook
             // kinds would target different endpoints.
-            add => HookEndpointManager.Modify<On.tk2dUILayoutContainerSizer.hook_ctor>(typeof(global::tk2dUILayoutContainerSizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.tk2dUILayoutContainerSizer.hook_ctor>(typeof(global::tk2dUILayoutContainerSizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.tk2dUILayoutContainerSizer.hook_ctor>(typeof(global::tk2dUILayoutContainerSizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<On.tk2dUILayoutContainerSizer.hook_ctor>(typeof(global::tk2dUILayoutContainerSizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
 }

@@ -26,13 +26,13 @@ namespace IL.InControl
                 // The On hook_ctor delegate type is passed only as the key under which the
                 // manipulator is registered. The manipulator itself still edits IL, not a delegate
                 // chain.
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_ctor>((MethodBase)typeof(global::InControl.TouchSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_ctor>(typeof(global::InControl.TouchSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
                 // Removal must pass the same manipulator instance that was added. A fresh lambda
                 // with the same body would not match and would leave the edit in place.
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_ctor>((MethodBase)typeof(global::InControl.TouchSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_ctor>(typeof(global::InControl.TouchSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -43,11 +43,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_ctor_float>((MethodBase)typeof(global::InControl.TouchSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_ctor_float>(typeof(global::InControl.TouchSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_ctor_float>((MethodBase)typeof(global::InControl.TouchSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_ctor_float>(typeof(global::InControl.TouchSprite).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -58,11 +58,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Create>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(string), typeof(Transform), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Create>(typeof(global::InControl.TouchSprite).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(string), typeof(Transform), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Create>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(string), typeof(Transform), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Create>(typeof(global::InControl.TouchSprite).GetMethod("Create", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(string), typeof(Transform), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -73,11 +73,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Delete>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Delete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Delete>(typeof(global::InControl.TouchSprite).GetMethod("Delete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Delete>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Delete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Delete>(typeof(global::InControl.TouchSprite).GetMethod("Delete", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -88,11 +88,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Update>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Update>(typeof(global::InControl.TouchSprite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Update>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Update>(typeof(global::InControl.TouchSprite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -103,11 +103,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Update_bool>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Update_bool>(typeof(global::InControl.TouchSprite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Update_bool>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Update_bool>(typeof(global::InControl.TouchSprite).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -118,11 +118,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_CreateSpriteGameObject>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("CreateSpriteGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(string), typeof(Transform) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_CreateSpriteGameObject>(typeof(global::InControl.TouchSprite).GetMethod("CreateSpriteGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(string), typeof(Transform) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_CreateSpriteGameObject>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("CreateSpriteGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(string), typeof(Transform) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_CreateSpriteGameObject>(typeof(global::InControl.TouchSprite).GetMethod("CreateSpriteGameObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(string), typeof(Transform) }, null), value);
             }
         }
         /// <summary>
@@ -133,11 +133,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_CreateSpriteRenderer>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("CreateSpriteRenderer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(Sprite), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_CreateSpriteRenderer>(typeof(global::InControl.TouchSprite).GetMethod("CreateSpriteRenderer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(Sprite), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_CreateSpriteRenderer>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("CreateSpriteRenderer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(Sprite), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_CreateSpriteRenderer>(typeof(global::InControl.TouchSprite).GetMethod("CreateSpriteRenderer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(Sprite), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -148,11 +148,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_ScaleSpriteInPixels>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("ScaleSpriteInPixels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(SpriteRenderer), typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_ScaleSpriteInPixels>(typeof(global::InControl.TouchSprite).GetMethod("ScaleSpriteInPixels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(SpriteRenderer), typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_ScaleSpriteInPixels>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("ScaleSpriteInPixels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(SpriteRenderer), typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_ScaleSpriteInPixels>(typeof(global::InControl.TouchSprite).GetMethod("ScaleSpriteInPixels", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(SpriteRenderer), typeof(Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -162,11 +162,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_ScaleSpriteInPercent>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("ScaleSpriteInPercent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(SpriteRenderer), typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_ScaleSpriteInPercent>(typeof(global::InControl.TouchSprite).GetMethod("ScaleSpriteInPercent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(SpriteRenderer), typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_ScaleSpriteInPercent>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("ScaleSpriteInPercent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(SpriteRenderer), typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_ScaleSpriteInPercent>(typeof(global::InControl.TouchSprite).GetMethod("ScaleSpriteInPercent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3] { typeof(GameObject), typeof(SpriteRenderer), typeof(Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -177,11 +177,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Contains_Vector2>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Contains_Vector2>(typeof(global::InControl.TouchSprite).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Contains_Vector2>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Contains_Vector2>(typeof(global::InControl.TouchSprite).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -192,11 +192,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Contains_Touch>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::InControl.Touch) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_Contains_Touch>(typeof(global::InControl.TouchSprite).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::InControl.Touch) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Contains_Touch>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::InControl.Touch) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_Contains_Touch>(typeof(global::InControl.TouchSprite).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::InControl.Touch) }, null), value);
             }
         }
         /// <summary>
@@ -206,11 +206,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_DrawGizmos>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("DrawGizmos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(Vector3), typeof(Color) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchSprite.hook_DrawGizmos>(typeof(global::InControl.TouchSprite).GetMethod("DrawGizmos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(Vector3), typeof(Color) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_DrawGizmos>((MethodBase)typeof(global::InControl.TouchSprite).GetMethod("DrawGizmos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(Vector3), typeof(Color) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchSprite.hook_DrawGizmos>(typeof(global::InControl.TouchSprite).GetMethod("DrawGizmos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(Vector3), typeof(Color) }, null), value);
             }
         }
     }

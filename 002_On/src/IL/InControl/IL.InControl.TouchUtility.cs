@@ -21,11 +21,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchUtility.hook_AnchorToViewPoint>((MethodBase)typeof(global::InControl.TouchUtility).GetMethod("AnchorToViewPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::InControl.TouchControlAnchor) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchUtility.hook_AnchorToViewPoint>(typeof(global::InControl.TouchUtility).GetMethod("AnchorToViewPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::InControl.TouchControlAnchor) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchUtility.hook_AnchorToViewPoint>((MethodBase)typeof(global::InControl.TouchUtility).GetMethod("AnchorToViewPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::InControl.TouchControlAnchor) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchUtility.hook_AnchorToViewPoint>(typeof(global::InControl.TouchUtility).GetMethod("AnchorToViewPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::InControl.TouchControlAnchor) }, null), value);
             }
         }
         /// <summary>
@@ -36,11 +36,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.TouchUtility.hook_RoundVector>((MethodBase)typeof(global::InControl.TouchUtility).GetMethod("RoundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.TouchUtility.hook_RoundVector>(typeof(global::InControl.TouchUtility).GetMethod("RoundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.TouchUtility.hook_RoundVector>((MethodBase)typeof(global::InControl.TouchUtility).GetMethod("RoundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.TouchUtility.hook_RoundVector>(typeof(global::InControl.TouchUtility).GetMethod("RoundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Vector2) }, null), value);
             }
         }
     }

@@ -22,12 +22,12 @@ namespace IL.InControl
 	    	{
 	    		// IL rewrites and wrapping hooks can be attached to the same method at the same
 	    		// time.
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerOneAxisAction).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerOneAxisAction).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 	    	remove
 	    	{
 	    		// Removal needs the same manipulator delegate instance that was added.
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerOneAxisAction).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerOneAxisAction).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 		}
 
@@ -38,11 +38,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerOneAxisAction).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerOneAxisAction).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerOneAxisAction).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerOneAxisAction).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
 	    	}
 		}
 
@@ -53,11 +53,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerOneAxisAction).GetMethod("ProcessActionUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerOneAxisAction).GetMethod("ProcessActionUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerOneAxisAction).GetMethod("ProcessActionUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerOneAxisAction).GetMethod("ProcessActionUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 		}
     }

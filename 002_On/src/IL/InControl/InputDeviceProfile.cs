@@ -32,7 +32,7 @@ public static class InputDeviceProfile
 			// same generic argument and the same MethodBase, or removal targets a different entry
 			// than the one added. Static, Public and NonPublic together reach the member whatever
 			// its access level.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_Type>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_Type>(typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), value);
 		}
 		// Removal looks the method up again with the same name, flags and parameter types as add.
 		// It passes the handler value through unchanged. Keep a reference to the manipulator that
@@ -40,7 +40,7 @@ public static class InputDeviceProfile
 		// delegate instance.
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_Type>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_Type>(typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), value);
 		}
 	}
 
@@ -53,11 +53,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_string>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_string>(typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_string>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_string>(typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(string) }, null), value);
 		}
 	}
 
@@ -70,11 +70,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Define>(typeof(global::InControl.InputDeviceProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Define>(typeof(global::InControl.InputDeviceProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 		}
 	}
 
@@ -88,11 +88,11 @@ public static class InputDeviceProfile
 		add
 		{
 			// The cast to MethodBase only widens the MethodInfo type that GetMethod returns.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo>(typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo>(typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), value);
 		}
 	}
 
@@ -106,11 +106,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LastResortMatches>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LastResortMatches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LastResortMatches>(typeof(global::InControl.InputDeviceProfile).GetMethod("LastResortMatches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LastResortMatches>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LastResortMatches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LastResortMatches>(typeof(global::InControl.InputDeviceProfile).GetMethod("LastResortMatches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), value);
 		}
 	}
 
@@ -124,19 +124,19 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo_InputDeviceMatcherArray>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo_InputDeviceMatcherArray>(typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
 			{
 				typeof(global::InControl.InputDeviceInfo),
 				typeof(global::InControl.InputDeviceMatcher[])
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo_InputDeviceMatcherArray>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo_InputDeviceMatcherArray>(typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[2]
 			{
 				typeof(global::InControl.InputDeviceInfo),
 				typeof(global::InControl.InputDeviceMatcher[])
-			}, null), (global::System.Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -148,11 +148,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Hide>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Hide", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Hide>(typeof(global::InControl.InputDeviceProfile).GetMethod("Hide", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Hide>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Hide", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Hide>(typeof(global::InControl.InputDeviceProfile).GetMethod("Hide", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), value);
 		}
 	}
 
@@ -166,11 +166,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Button>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Button", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Button>(typeof(global::InControl.InputDeviceProfile).GetMethod("Button", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Button>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Button", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Button>(typeof(global::InControl.InputDeviceProfile).GetMethod("Button", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -182,11 +182,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Analog>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Analog", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Analog>(typeof(global::InControl.InputDeviceProfile).GetMethod("Analog", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Analog>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("Analog", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_Analog>(typeof(global::InControl.InputDeviceProfile).GetMethod("Analog", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -198,11 +198,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickLeftMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickLeftMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickLeftMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickLeftMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -210,11 +210,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickRightMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickRightMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickRightMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickRightMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -222,11 +222,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickUpMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickUpMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickUpMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickUpMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -234,11 +234,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickDownMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickDownMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickDownMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickDownMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -250,11 +250,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickUpMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickUpMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickUpMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickUpMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -266,11 +266,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickDownMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftStickDownMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickDownMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftStickDownMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftStickDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -282,11 +282,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickLeftMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickLeftMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickLeftMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickLeftMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -294,11 +294,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickRightMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickRightMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickRightMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickRightMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -306,11 +306,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickUpMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickUpMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickUpMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickUpMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -318,11 +318,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickDownMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickDownMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickDownMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickDownMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -334,11 +334,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickUpMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickUpMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickUpMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickUpMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -349,11 +349,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickDownMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightStickDownMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickDownMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightStickDownMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightStickDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -365,11 +365,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftTriggerMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftTriggerMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_LeftTriggerMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftTriggerMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftTriggerMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("LeftTriggerMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_LeftTriggerMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("LeftTriggerMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -377,11 +377,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightTriggerMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightTriggerMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_RightTriggerMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightTriggerMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightTriggerMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("RightTriggerMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_RightTriggerMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("RightTriggerMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -393,11 +393,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadLeftMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadLeftMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadLeftMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadLeftMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadLeftMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -405,11 +405,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadRightMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadRightMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadRightMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadRightMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadRightMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -417,11 +417,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadUpMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadUpMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadUpMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadUpMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadUpMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -429,11 +429,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadDownMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadDownMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadDownMapping>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadDownMapping>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadDownMapping", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -444,11 +444,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadUpMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadUpMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadUpMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadUpMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadUpMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -459,11 +459,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadDownMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_DPadDownMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadDownMapping2>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetMethod("DPadDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_DPadDownMapping2>(typeof(global::InControl.InputDeviceProfile).GetMethod("DPadDownMapping2", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 	}
 
@@ -479,11 +479,11 @@ public static class InputDeviceProfile
 			// The generic argument here is hook_ctor, which pairs this event with the On-side
 			// constructor hook. Remove on the next lines must repeat both it and the
 			// GetConstructor arguments.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_ctor>(typeof(global::InControl.InputDeviceProfile).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.InputDeviceProfile).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), (global::System.Delegate)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.InputDeviceProfile.hook_ctor>(typeof(global::InControl.InputDeviceProfile).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
 		}
 	}
 }

@@ -31,11 +31,11 @@ namespace IL.InControl {
         /// </summary>
         public static event ILContext.Manipulator Remap_float_InputRangeType_InputRangeType {
             add {
-                HookEndpointManager.Modify<On.InControl.InputRange.hook_Remap_float_InputRangeType_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRangeType), typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Modify<On.InControl.InputRange.hook_Remap_float_InputRangeType_InputRangeType>(typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRangeType), typeof(global::InControl.InputRangeType)}, null), value);
             }
             // Unmodify needs the same manipulator instance that was passed to add.
             remove {
-                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Remap_float_InputRangeType_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRangeType), typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Remap_float_InputRangeType_InputRangeType>(typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRangeType), typeof(global::InControl.InputRangeType)}, null), value);
             }
         }
         
@@ -45,10 +45,10 @@ namespace IL.InControl {
         /// </summary>
         public static event ILContext.Manipulator Remap_float_InputRange_InputRange {
             add {
-                HookEndpointManager.Modify<On.InControl.InputRange.hook_Remap_float_InputRange_InputRange>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRange), typeof(global::InControl.InputRange)}, null), value);
+                HookEndpointManager.Modify<On.InControl.InputRange.hook_Remap_float_InputRange_InputRange>(typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRange), typeof(global::InControl.InputRange)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Remap_float_InputRange_InputRange>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRange), typeof(global::InControl.InputRange)}, null), value);
+                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Remap_float_InputRange_InputRange>(typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRange), typeof(global::InControl.InputRange)}, null), value);
             }
         }
         
@@ -58,10 +58,10 @@ namespace IL.InControl {
         /// </summary>
         public static event ILContext.Manipulator Excludes_InputRangeType_float {
             add {
-                HookEndpointManager.Modify<On.InControl.InputRange.hook_Excludes_InputRangeType_float>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::InControl.InputRangeType), typeof(float)}, null), value);
+                HookEndpointManager.Modify<On.InControl.InputRange.hook_Excludes_InputRangeType_float>(typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::InControl.InputRangeType), typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Excludes_InputRangeType_float>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::InControl.InputRangeType), typeof(float)}, null), value);
+                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Excludes_InputRangeType_float>(typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::InControl.InputRangeType), typeof(float)}, null), value);
             }
         }
         
@@ -70,10 +70,10 @@ namespace IL.InControl {
         /// </summary>
         public static event ILContext.Manipulator Excludes_float {
             add {
-                HookEndpointManager.Modify<On.InControl.InputRange.hook_Excludes_float>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+                HookEndpointManager.Modify<On.InControl.InputRange.hook_Excludes_float>(typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Excludes_float>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Excludes_float>(typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
             }
         }
         
@@ -82,10 +82,10 @@ namespace IL.InControl {
         /// </summary>
         public static event ILContext.Manipulator Includes {
             add {
-                HookEndpointManager.Modify<On.InControl.InputRange.hook_Includes>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Includes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+                HookEndpointManager.Modify<On.InControl.InputRange.hook_Includes>(typeof(global::InControl.InputRange).GetMethod("Includes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Includes>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Includes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_Includes>(typeof(global::InControl.InputRange).GetMethod("Includes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
             }
         }
         
@@ -95,10 +95,10 @@ namespace IL.InControl {
         /// </summary>
         public static event ILContext.Manipulator ctor_InputRangeType {
             add {
-                HookEndpointManager.Modify<On.InControl.InputRange.hook_ctor_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Modify<On.InControl.InputRange.hook_ctor_InputRangeType>(typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::InControl.InputRangeType)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_ctor_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_ctor_InputRangeType>(typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::InControl.InputRangeType)}, null), value);
             }
         }
         
@@ -108,10 +108,10 @@ namespace IL.InControl {
         /// </summary>
         public static event ILContext.Manipulator ctor_float_float_InputRangeType {
             add {
-                HookEndpointManager.Modify<On.InControl.InputRange.hook_ctor_float_float_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Modify<On.InControl.InputRange.hook_ctor_float_float_InputRangeType>(typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(global::InControl.InputRangeType)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_ctor_float_float_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Unmodify<On.InControl.InputRange.hook_ctor_float_float_InputRangeType>(typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(global::InControl.InputRangeType)}, null), value);
             }
         }
     }

@@ -25,7 +25,7 @@ namespace IL.InControl {
                 // instance. Removal has to pass the same delegate instance, or it will not match
                 // the registered entry.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_ctor>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
                         value);
             }
             // The lookup here must stay identical to the one in add, with the same binding flags
@@ -33,7 +33,7 @@ namespace IL.InControl {
             // attached to the first one.
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_ctor>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
                         value);
             }
         }
@@ -46,12 +46,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator Clear {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_Clear>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_Clear>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                         value);
             }
         }
@@ -64,12 +64,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator GetValueOrDefault {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_GetValueOrDefault>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetValueOrDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetValueOrDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_GetValueOrDefault>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetValueOrDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetValueOrDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
                         value);
             }
         }
@@ -82,12 +82,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator GetValueOrZero {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_GetValueOrZero>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetValueOrZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetValueOrZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_GetValueOrZero>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetValueOrZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetValueOrZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                         value);
             }
         }
@@ -100,12 +100,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator SetValue {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_SetValue>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_SetValue>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
                         value);
             }
         }
@@ -119,12 +119,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator Equals_object {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_Equals_object>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_Equals_object>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null),
                         value);
             }
         }
@@ -137,12 +137,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator Equals_OptionalInputDeviceTransportType {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_Equals_OptionalInputDeviceTransportType>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.OptionalInputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.OptionalInputDeviceTransportType) }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_Equals_OptionalInputDeviceTransportType>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.OptionalInputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.OptionalInputDeviceTransportType) }, null),
                         value);
             }
         }
@@ -154,12 +154,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator Equals_InputDeviceTransportType {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_Equals_InputDeviceTransportType>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_Equals_InputDeviceTransportType>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.InputDeviceTransportType) }, null),
                         value);
             }
         }
@@ -172,12 +172,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator CombineHashCodes {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_CombineHashCodes>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("CombineHashCodes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(int) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("CombineHashCodes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(int) }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_CombineHashCodes>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("CombineHashCodes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(int) }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("CombineHashCodes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(int) }, null),
                         value);
             }
         }
@@ -190,12 +190,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_GetHashCode>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_GetHashCode>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                         value);
             }
         }
@@ -208,12 +208,12 @@ namespace IL.InControl {
         public static event global::MonoMod.Cil.ILContext.Manipulator ToString {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.OptionalInputDeviceTransportType.hook_ToString>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                         value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.OptionalInputDeviceTransportType.hook_ToString>(
-                        (global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
+                        typeof(global::InControl.OptionalInputDeviceTransportType).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null),
                         value);
             }
         }
@@ -243,8 +243,8 @@ namespace On.InControl {
         /// identical so Remove can find the detour that Add created.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_ctor ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_ctor>(typeof(global::InControl.OptionalInt16).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_ctor>(typeof(global::InControl.OptionalInt16).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
         }
 
 
@@ -257,8 +257,8 @@ namespace On.InControl {
         /// is not cleared.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_Clear Clear {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_Clear>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_Clear>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_Clear>(typeof(global::InControl.OptionalInt16).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_Clear>(typeof(global::InControl.OptionalInt16).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
 
 
@@ -271,8 +271,8 @@ namespace On.InControl {
         /// parameterless GetValueOrZero.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_GetValueOrDefault GetValueOrDefault {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_GetValueOrDefault>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("GetValueOrDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_GetValueOrDefault>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("GetValueOrDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_GetValueOrDefault>(typeof(global::InControl.OptionalInt16).GetMethod("GetValueOrDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_GetValueOrDefault>(typeof(global::InControl.OptionalInt16).GetMethod("GetValueOrDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
         }
 
 
@@ -284,8 +284,8 @@ namespace On.InControl {
         /// Parameterless target. An overload of GetValueOrZero with arguments would not be matched.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_GetValueOrZero GetValueOrZero {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_GetValueOrZero>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("GetValueOrZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_GetValueOrZero>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("GetValueOrZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_GetValueOrZero>(typeof(global::InControl.OptionalInt16).GetMethod("GetValueOrZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_GetValueOrZero>(typeof(global::InControl.OptionalInt16).GetMethod("GetValueOrZero", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
 
 
@@ -298,8 +298,8 @@ namespace On.InControl {
         /// stored state before or after calling orig.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_SetValue SetValue {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_SetValue>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_SetValue>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_SetValue>(typeof(global::InControl.OptionalInt16).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_SetValue>(typeof(global::InControl.OptionalInt16).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
         }
 
 
@@ -312,8 +312,8 @@ namespace On.InControl {
         /// calls.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_Equals_object Equals_object {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_Equals_object>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_Equals_object>(typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_Equals_object>(typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object) }, null), value);
         }
 
 
@@ -325,8 +325,8 @@ namespace On.InControl {
         /// Equals overload taking another OptionalInt16 by value. Only self is passed by ref.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_Equals_OptionalInt16 Equals_OptionalInt16 {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_Equals_OptionalInt16>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.OptionalInt16) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_Equals_OptionalInt16>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.OptionalInt16) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_Equals_OptionalInt16>(typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.OptionalInt16) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_Equals_OptionalInt16>(typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::InControl.OptionalInt16) }, null), value);
         }
 
 
@@ -339,8 +339,8 @@ namespace On.InControl {
         /// that the three Equals overloads get distinct events.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_Equals_short Equals_short {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_Equals_short>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_Equals_short>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_Equals_short>(typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_Equals_short>(typeof(global::InControl.OptionalInt16).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(short) }, null), value);
         }
 
 
@@ -353,8 +353,8 @@ namespace On.InControl {
         /// would make GetMethod return null. It is matched by two int parameters, h1 and h2.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_CombineHashCodes CombineHashCodes {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_CombineHashCodes>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("CombineHashCodes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_CombineHashCodes>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("CombineHashCodes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_CombineHashCodes>(typeof(global::InControl.OptionalInt16).GetMethod("CombineHashCodes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_CombineHashCodes>(typeof(global::InControl.OptionalInt16).GetMethod("CombineHashCodes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(int) }, null), value);
         }
 
 
@@ -368,8 +368,8 @@ namespace On.InControl {
         /// one on this class.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_GetHashCode GetHashCode {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_GetHashCode>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_GetHashCode>(typeof(global::InControl.OptionalInt16).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_GetHashCode>(typeof(global::InControl.OptionalInt16).GetMethod("GetHashCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
 
 
@@ -382,8 +382,8 @@ namespace On.InControl {
         /// game's formatting.
         /// </summary>
         public static event global::On.InControl.OptionalInt16.hook_ToString ToString {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::InControl.OptionalInt16).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.OptionalInt16.hook_ToString>(typeof(global::InControl.OptionalInt16).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.OptionalInt16.hook_ToString>(typeof(global::InControl.OptionalInt16).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
 
     }

@@ -14,9 +14,9 @@ namespace IL.InControl
                 // The delegate type argument is the matching On.* hook type, not Manipulator.
                 // HookEndpointManager uses that type to tie this IL edit to the same endpoint that
                 // On.* hooks for this constructor use.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDeviceManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDeviceManager.hook_ctor>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
@@ -24,9 +24,9 @@ namespace IL.InControl
                 // Removal looks the constructor up again with the same flags and the same empty
                 // parameter list. If the lookup differed from the one in add, Unmodify would
                 // target a different endpoint and the manipulator would stay applied.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDeviceManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDeviceManager.hook_ctor>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -38,20 +38,20 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDeviceManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDeviceManager.hook_Update>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDeviceManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDeviceManager.hook_Update>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -63,18 +63,18 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDeviceManager.hook_CheckPlatformSupport>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDeviceManager.hook_CheckPlatformSupport>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
                     typeof(global::System.Collections.Generic.ICollection<string>)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDeviceManager.hook_CheckPlatformSupport>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDeviceManager.hook_CheckPlatformSupport>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
                     typeof(global::System.Collections.Generic.ICollection<string>)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -86,16 +86,16 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDeviceManager.hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDeviceManager.hook_Enable>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDeviceManager.hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDeviceManager.hook_Enable>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }
@@ -125,22 +125,22 @@ namespace On.InControl
             {
                 // Add needs the exact MethodBase. The remove accessor repeats this lookup so that
                 // Remove finds the same detour.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             // Removal must be given the same delegate instance that was added. A new lambda with
             // the same body is a different instance and will not be found.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -162,16 +162,16 @@ namespace On.InControl
             {
                 // NonPublic is required for this lookup. Explicit interface implementations are
                 // private in metadata, so Public alone would return null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>(typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>(typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -190,16 +190,16 @@ namespace On.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.SwitchSimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.SwitchSimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -241,16 +241,16 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDevice.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDevice.hook_ctor>(typeof(global::InControl.SwitchSimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDevice.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDevice.hook_ctor>(typeof(global::InControl.SwitchSimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -258,20 +258,20 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDevice.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDevice.hook_Update>(typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDevice.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDevice.hook_Update>(typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -285,16 +285,16 @@ namespace IL.InControl
             {
                 // NonPublic is needed here too. An explicit interface implementation is private in
                 // metadata.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDevice.hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDevice.hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>(typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDevice.hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDevice.hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>(typeof(global::InControl.SwitchSimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }
@@ -335,16 +335,16 @@ namespace On.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -352,20 +352,20 @@ namespace On.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -377,18 +377,18 @@ namespace On.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckPlatformSupport>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckPlatformSupport>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
                     typeof(global::System.Collections.Generic.ICollection<string>)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckPlatformSupport>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckPlatformSupport>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
                     typeof(global::System.Collections.Generic.ICollection<string>)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -400,16 +400,16 @@ namespace On.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Enable>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Enable>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -442,16 +442,16 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDeviceManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDeviceManager.hook_ctor>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDeviceManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDeviceManager.hook_ctor>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -459,20 +459,20 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDeviceManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDeviceManager.hook_Update>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDeviceManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDeviceManager.hook_Update>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -484,18 +484,18 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDeviceManager.hook_CheckPlatformSupport>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDeviceManager.hook_CheckPlatformSupport>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
                     typeof(global::System.Collections.Generic.ICollection<string>)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDeviceManager.hook_CheckPlatformSupport>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDeviceManager.hook_CheckPlatformSupport>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
                     typeof(global::System.Collections.Generic.ICollection<string>)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
 
@@ -507,16 +507,16 @@ namespace IL.InControl
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDeviceManager.hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.SwitchSimpleInputDeviceManager.hook_Enable>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDeviceManager.hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.SwitchSimpleInputDeviceManager.hook_Enable>(typeof(global::InControl.SwitchSimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
                 {
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
     }

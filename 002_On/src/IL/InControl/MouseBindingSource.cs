@@ -25,13 +25,13 @@ namespace IL.InControl
       {
         // The On hook delegate type is passed as the type argument so the IL change is registered
         // against the same endpoint that On hooks use for this method.
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_ctor>(typeof(global::InControl.MouseBindingSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_ctor>(typeof(global::InControl.MouseBindingSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       [CompilerGenerated] remove
       {
         // Only a manipulator instance that was added earlier can be removed, so pass the same
         // delegate that was given to add.
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_ctor>(typeof(global::InControl.MouseBindingSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_ctor>(typeof(global::InControl.MouseBindingSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -42,17 +42,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_ctor_Mouse>(typeof(global::InControl.MouseBindingSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_ctor_Mouse>(typeof(global::InControl.MouseBindingSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_ctor_Mouse>(typeof(global::InControl.MouseBindingSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_ctor_Mouse>(typeof(global::InControl.MouseBindingSource).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -66,17 +66,17 @@ namespace IL.InControl
       {
         // Static plus the single Mouse parameter pick this method. Changing either flag or the
         // parameter list would point the lookup at a different method or at none.
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_ButtonIsPressed>(typeof(global::InControl.MouseBindingSource).GetMethod("ButtonIsPressed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_ButtonIsPressed>(typeof(global::InControl.MouseBindingSource).GetMethod("ButtonIsPressed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_ButtonIsPressed>(typeof(global::InControl.MouseBindingSource).GetMethod("ButtonIsPressed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_ButtonIsPressed>(typeof(global::InControl.MouseBindingSource).GetMethod("ButtonIsPressed", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -88,17 +88,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_NegativeScrollWheelIsActive>(typeof(global::InControl.MouseBindingSource).GetMethod("NegativeScrollWheelIsActive", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_NegativeScrollWheelIsActive>(typeof(global::InControl.MouseBindingSource).GetMethod("NegativeScrollWheelIsActive", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (float)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_NegativeScrollWheelIsActive>(typeof(global::InControl.MouseBindingSource).GetMethod("NegativeScrollWheelIsActive", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_NegativeScrollWheelIsActive>(typeof(global::InControl.MouseBindingSource).GetMethod("NegativeScrollWheelIsActive", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (float)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -110,17 +110,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_PositiveScrollWheelIsActive>(typeof(global::InControl.MouseBindingSource).GetMethod("PositiveScrollWheelIsActive", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_PositiveScrollWheelIsActive>(typeof(global::InControl.MouseBindingSource).GetMethod("PositiveScrollWheelIsActive", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (float)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_PositiveScrollWheelIsActive>(typeof(global::InControl.MouseBindingSource).GetMethod("PositiveScrollWheelIsActive", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_PositiveScrollWheelIsActive>(typeof(global::InControl.MouseBindingSource).GetMethod("PositiveScrollWheelIsActive", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (float)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -132,17 +132,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_GetValue_Mouse>(typeof(global::InControl.MouseBindingSource).GetMethod("GetValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_GetValue_Mouse>(typeof(global::InControl.MouseBindingSource).GetMethod("GetValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_GetValue_Mouse>(typeof(global::InControl.MouseBindingSource).GetMethod("GetValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_GetValue_Mouse>(typeof(global::InControl.MouseBindingSource).GetMethod("GetValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -154,17 +154,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_GetValue_InputDevice>(typeof(global::InControl.MouseBindingSource).GetMethod("GetValue", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_GetValue_InputDevice>(typeof(global::InControl.MouseBindingSource).GetMethod("GetValue", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.InputDevice)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_GetValue_InputDevice>(typeof(global::InControl.MouseBindingSource).GetMethod("GetValue", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_GetValue_InputDevice>(typeof(global::InControl.MouseBindingSource).GetMethod("GetValue", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.InputDevice)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -175,17 +175,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_GetState>(typeof(global::InControl.MouseBindingSource).GetMethod("GetState", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_GetState>(typeof(global::InControl.MouseBindingSource).GetMethod("GetState", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.InputDevice)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_GetState>(typeof(global::InControl.MouseBindingSource).GetMethod("GetState", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_GetState>(typeof(global::InControl.MouseBindingSource).GetMethod("GetState", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.InputDevice)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -197,17 +197,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_Equals_BindingSource>(typeof(global::InControl.MouseBindingSource).GetMethod("Equals", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_Equals_BindingSource>(typeof(global::InControl.MouseBindingSource).GetMethod("Equals", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.BindingSource)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_Equals_BindingSource>(typeof(global::InControl.MouseBindingSource).GetMethod("Equals", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_Equals_BindingSource>(typeof(global::InControl.MouseBindingSource).GetMethod("Equals", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.BindingSource)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -218,17 +218,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_Equals_object>(typeof(global::InControl.MouseBindingSource).GetMethod("Equals", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_Equals_object>(typeof(global::InControl.MouseBindingSource).GetMethod("Equals", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (object)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_Equals_object>(typeof(global::InControl.MouseBindingSource).GetMethod("Equals", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_Equals_object>(typeof(global::InControl.MouseBindingSource).GetMethod("Equals", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (object)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -240,11 +240,11 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_GetHashCode>(typeof(global::InControl.MouseBindingSource).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_GetHashCode>(typeof(global::InControl.MouseBindingSource).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_GetHashCode>(typeof(global::InControl.MouseBindingSource).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_GetHashCode>(typeof(global::InControl.MouseBindingSource).GetMethod("GetHashCode", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -255,17 +255,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_Save>(typeof(global::InControl.MouseBindingSource).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_Save>(typeof(global::InControl.MouseBindingSource).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (BinaryWriter)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_Save>(typeof(global::InControl.MouseBindingSource).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_Save>(typeof(global::InControl.MouseBindingSource).GetMethod("Save", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (BinaryWriter)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -277,19 +277,19 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_Load>(typeof(global::InControl.MouseBindingSource).GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[2]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSource.hook_Load>(typeof(global::InControl.MouseBindingSource).GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
         {
           typeof (BinaryReader),
           typeof (ushort)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_Load>(typeof(global::InControl.MouseBindingSource).GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[2]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSource.hook_Load>(typeof(global::InControl.MouseBindingSource).GetMethod("Load", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
         {
           typeof (BinaryReader),
           typeof (ushort)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
   }

@@ -18,11 +18,11 @@ namespace IL.InControl
       {
         // Registered under the On hook_Reset delegate type, so IL edits and On hooks for Reset
         // share one endpoint.
-        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_Reset>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_Reset>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_Reset>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_Reset>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -34,19 +34,19 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_Listen>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("Listen", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[2]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_Listen>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("Listen", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
         {
           typeof (global::InControl.BindingListenOptions),
           typeof (global::InControl.InputDevice)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_Listen>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("Listen", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[2]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_Listen>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("Listen", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
         {
           typeof (global::InControl.BindingListenOptions),
           typeof (global::InControl.InputDevice)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -57,17 +57,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_IsPressed>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_IsPressed>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_IsPressed>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_IsPressed>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -78,17 +78,17 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_ListenForControl>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("ListenForControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_ListenForControl>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("ListenForControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.BindingListenOptions)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_ListenForControl>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("ListenForControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[1]
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_ListenForControl>(typeof(global::InControl.MouseBindingSourceListener).GetMethod("ListenForControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.BindingListenOptions)
-        }, (ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -99,11 +99,11 @@ namespace IL.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_ctor>(typeof(global::InControl.MouseBindingSourceListener).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+        HookEndpointManager.Modify<On.InControl.MouseBindingSourceListener.hook_ctor>(typeof(global::InControl.MouseBindingSourceListener).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_ctor>(typeof(global::InControl.MouseBindingSourceListener).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+        HookEndpointManager.Unmodify<On.InControl.MouseBindingSourceListener.hook_ctor>(typeof(global::InControl.MouseBindingSourceListener).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
   }

@@ -28,22 +28,22 @@ namespace IL.InControl
                 // manager files this IL edit under the same key as the On hook for the
                 // constructor. If it names a different hook type, edits land on the wrong entry
                 // and Unmodify cannot find them.
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ctor>((MethodBase)typeof(global::InControl.PlayerAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ctor>(typeof(global::InControl.PlayerAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(string),
                     typeof(global::InControl.PlayerActionSet)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             // Remove must resolve the very same constructor and receive the same delegate instance
             // that add received; a fresh lambda with identical body is a different delegate and
             // leaves the edit in place.
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ctor>((MethodBase)typeof(global::InControl.PlayerAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ctor>(typeof(global::InControl.PlayerAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(string),
                     typeof(global::InControl.PlayerActionSet)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -59,17 +59,17 @@ namespace IL.InControl
                 // Matching is exact on parameter types: (BindingSource) here will not pick the
                 // Key[], KeyCombo, Mouse or InputControlType overloads even where those types
                 // convert.
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_BindingSource>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_BindingSource>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_BindingSource>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_BindingSource>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -83,17 +83,17 @@ namespace IL.InControl
             {
                 // Same key rule as the other overloads: the hook type name carries the KeyArray
                 // suffix so each overload's IL edits stay separate in the manager.
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_KeyArray>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_KeyArray>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(Key[])
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_KeyArray>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_KeyArray>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(Key[])
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -104,17 +104,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_KeyCombo>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_KeyCombo>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(KeyCombo)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_KeyCombo>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_KeyCombo>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(KeyCombo)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -125,17 +125,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_Mouse>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_Mouse>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(Mouse)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_Mouse>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_Mouse>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(Mouse)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -146,17 +146,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_InputControlType>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddDefaultBinding_InputControlType>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(InputControlType)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_InputControlType>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddDefaultBinding_InputControlType>(typeof(global::InControl.PlayerAction).GetMethod("AddDefaultBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(InputControlType)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -168,17 +168,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_AddBinding>(typeof(global::InControl.PlayerAction).GetMethod("AddBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("AddBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_AddBinding>(typeof(global::InControl.PlayerAction).GetMethod("AddBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -190,19 +190,19 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_InsertBindingAt>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("InsertBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_InsertBindingAt>(typeof(global::InControl.PlayerAction).GetMethod("InsertBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int),
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_InsertBindingAt>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("InsertBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_InsertBindingAt>(typeof(global::InControl.PlayerAction).GetMethod("InsertBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int),
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -214,21 +214,21 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ReplaceBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ReplaceBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ReplaceBinding>(typeof(global::InControl.PlayerAction).GetMethod("ReplaceBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource),
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             // The Type array here must stay identical to the one in add, since removal relies on
             // resolving the same method.
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ReplaceBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ReplaceBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ReplaceBinding>(typeof(global::InControl.PlayerAction).GetMethod("ReplaceBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource),
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -236,17 +236,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_HasBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("HasBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_HasBinding>(typeof(global::InControl.PlayerAction).GetMethod("HasBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_HasBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("HasBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_HasBinding>(typeof(global::InControl.PlayerAction).GetMethod("HasBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -258,17 +258,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_FindBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("FindBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_FindBinding>(typeof(global::InControl.PlayerAction).GetMethod("FindBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_FindBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("FindBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_FindBinding>(typeof(global::InControl.PlayerAction).GetMethod("FindBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -276,17 +276,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_HardRemoveBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("HardRemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_HardRemoveBinding>(typeof(global::InControl.PlayerAction).GetMethod("HardRemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_HardRemoveBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("HardRemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_HardRemoveBinding>(typeof(global::InControl.PlayerAction).GetMethod("HardRemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -294,17 +294,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveBinding>(typeof(global::InControl.PlayerAction).GetMethod("RemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveBinding>(typeof(global::InControl.PlayerAction).GetMethod("RemoveBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -315,17 +315,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveBindingAt>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveBindingAt>(typeof(global::InControl.PlayerAction).GetMethod("RemoveBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveBindingAt>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveBindingAt>(typeof(global::InControl.PlayerAction).GetMethod("RemoveBindingAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(int)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -336,17 +336,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_CountBindingsOfType>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("CountBindingsOfType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_CountBindingsOfType>(typeof(global::InControl.PlayerAction).GetMethod("CountBindingsOfType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(BindingSourceType)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_CountBindingsOfType>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("CountBindingsOfType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_CountBindingsOfType>(typeof(global::InControl.PlayerAction).GetMethod("CountBindingsOfType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(BindingSourceType)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -354,17 +354,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveFirstBindingOfType>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveFirstBindingOfType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveFirstBindingOfType>(typeof(global::InControl.PlayerAction).GetMethod("RemoveFirstBindingOfType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(BindingSourceType)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveFirstBindingOfType>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveFirstBindingOfType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveFirstBindingOfType>(typeof(global::InControl.PlayerAction).GetMethod("RemoveFirstBindingOfType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(BindingSourceType)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -378,11 +378,11 @@ namespace IL.InControl
             {
                 // The flags include NonPublic and Instance, so this finds the method whether it is
                 // public or private, but never a static method of the same name.
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_IndexOfFirstInvalidBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("IndexOfFirstInvalidBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_IndexOfFirstInvalidBinding>(typeof(global::InControl.PlayerAction).GetMethod("IndexOfFirstInvalidBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_IndexOfFirstInvalidBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("IndexOfFirstInvalidBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_IndexOfFirstInvalidBinding>(typeof(global::InControl.PlayerAction).GetMethod("IndexOfFirstInvalidBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -393,11 +393,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ClearBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ClearBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ClearBindings>(typeof(global::InControl.PlayerAction).GetMethod("ClearBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ClearBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ClearBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ClearBindings>(typeof(global::InControl.PlayerAction).GetMethod("ClearBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -405,11 +405,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ResetBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ResetBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ResetBindings>(typeof(global::InControl.PlayerAction).GetMethod("ResetBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ResetBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ResetBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ResetBindings>(typeof(global::InControl.PlayerAction).GetMethod("ResetBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -417,11 +417,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ListenForBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ListenForBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ListenForBinding>(typeof(global::InControl.PlayerAction).GetMethod("ListenForBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ListenForBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ListenForBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ListenForBinding>(typeof(global::InControl.PlayerAction).GetMethod("ListenForBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -432,17 +432,17 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ListenForBindingReplacing>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ListenForBindingReplacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_ListenForBindingReplacing>(typeof(global::InControl.PlayerAction).GetMethod("ListenForBindingReplacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ListenForBindingReplacing>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("ListenForBindingReplacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_ListenForBindingReplacing>(typeof(global::InControl.PlayerAction).GetMethod("ListenForBindingReplacing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(global::InControl.BindingSource)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -450,11 +450,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_StopListeningForBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("StopListeningForBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_StopListeningForBinding>(typeof(global::InControl.PlayerAction).GetMethod("StopListeningForBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_StopListeningForBinding>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("StopListeningForBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_StopListeningForBinding>(typeof(global::InControl.PlayerAction).GetMethod("StopListeningForBinding", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -462,11 +462,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveOrphanedBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveOrphanedBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_RemoveOrphanedBindings>(typeof(global::InControl.PlayerAction).GetMethod("RemoveOrphanedBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveOrphanedBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("RemoveOrphanedBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_RemoveOrphanedBindings>(typeof(global::InControl.PlayerAction).GetMethod("RemoveOrphanedBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -480,21 +480,21 @@ namespace IL.InControl
             {
                 // Three parameter types must all match; this separates it from UpdateBindings,
                 // which takes only (ulong, float).
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_Update>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_Update>(typeof(global::InControl.PlayerAction).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(ulong),
                     typeof(float),
                     typeof(global::InControl.InputDevice)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_Update>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_Update>(typeof(global::InControl.PlayerAction).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(ulong),
                     typeof(float),
                     typeof(global::InControl.InputDevice)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -506,19 +506,19 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_UpdateBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("UpdateBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_UpdateBindings>(typeof(global::InControl.PlayerAction).GetMethod("UpdateBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_UpdateBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("UpdateBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_UpdateBindings>(typeof(global::InControl.PlayerAction).GetMethod("UpdateBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(ulong),
                     typeof(float)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -526,11 +526,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_DetectBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("DetectBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_DetectBindings>(typeof(global::InControl.PlayerAction).GetMethod("DetectBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_DetectBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("DetectBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_DetectBindings>(typeof(global::InControl.PlayerAction).GetMethod("DetectBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -538,11 +538,11 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_UpdateVisibleBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("UpdateVisibleBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_UpdateVisibleBindings>(typeof(global::InControl.PlayerAction).GetMethod("UpdateVisibleBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_UpdateVisibleBindings>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("UpdateVisibleBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_UpdateVisibleBindings>(typeof(global::InControl.PlayerAction).GetMethod("UpdateVisibleBindings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -556,19 +556,19 @@ namespace IL.InControl
             {
                 // The ushort, not int, must be listed; an int entry would fail to match and leave
                 // Load unmodified.
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_Load>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("Load", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_Load>(typeof(global::InControl.PlayerAction).GetMethod("Load", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(BinaryReader),
                     typeof(ushort)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_Load>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("Load", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_Load>(typeof(global::InControl.PlayerAction).GetMethod("Load", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(BinaryReader),
                     typeof(ushort)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -581,19 +581,19 @@ namespace IL.InControl
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_Save>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("Save", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Modify<On.InControl.PlayerAction.hook_Save>(typeof(global::InControl.PlayerAction).GetMethod("Save", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(BinaryWriter)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             // As with every event here, removing a manipulator that was never added goes to
             // HookEndpointManager unchanged; this class does no bookkeeping of its own.
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_Save>((MethodBase)typeof(global::InControl.PlayerAction).GetMethod("Save", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+                HookEndpointManager.Unmodify<On.InControl.PlayerAction.hook_Save>(typeof(global::InControl.PlayerAction).GetMethod("Save", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(BinaryWriter)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
     }

@@ -23,13 +23,13 @@ namespace IL.InControl
 	    	// constructor's IL.
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 	    	// Removal must pass the same delegate instance that was added, since Unmodify matches
 	    	// the manipulator by delegate.
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 		}
 
@@ -41,11 +41,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Destroy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("Destroy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Destroy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("Destroy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 		}
 
@@ -57,11 +57,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("CreatePlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("CreatePlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("CreatePlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("CreatePlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 	    	}
 		}
 
@@ -73,11 +73,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("AddPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("AddPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("AddPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("AddPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 		}
 
@@ -88,11 +88,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("CreateOneAxisPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("CreateOneAxisPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("CreateOneAxisPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("CreateOneAxisPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 		}
 
@@ -104,11 +104,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("CreateTwoAxisPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("CreateTwoAxisPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("CreateTwoAxisPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("CreateTwoAxisPlayerAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction), typeof(global::InControl.PlayerAction) }, null), value);
 	    	}
 		}
 
@@ -120,11 +120,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("GetPlayerActionByName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("GetPlayerActionByName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("GetPlayerActionByName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("GetPlayerActionByName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 	    	}
 		}
 
@@ -138,11 +138,11 @@ namespace IL.InControl
 	    	{
 	    		// If GetMethod returns null, the cast still yields null and the error comes from
 	    		// HookEndpointManager, not from this line.
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
 	    	}
 		}
 
@@ -153,11 +153,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 		}
 
@@ -168,11 +168,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("FindActiveDevice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("FindActiveDevice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("FindActiveDevice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("FindActiveDevice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 		}
 
@@ -183,11 +183,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("ClearInputState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("ClearInputState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("ClearInputState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("ClearInputState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 		}
 
@@ -198,11 +198,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("HasBinding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.BindingSource) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("HasBinding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.BindingSource) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("HasBinding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.BindingSource) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("HasBinding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.BindingSource) }, null), value);
 	    	}
 		}
 
@@ -213,11 +213,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("RemoveBinding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.BindingSource) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("RemoveBinding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.BindingSource) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("RemoveBinding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.BindingSource) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("RemoveBinding", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::InControl.BindingSource) }, null), value);
 	    	}
 		}
 
@@ -228,11 +228,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("SaveData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("SaveData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("SaveData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("SaveData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 		}
 
@@ -243,11 +243,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("LoadData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("LoadData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("LoadData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("LoadData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
 	    	}
 		}
 
@@ -258,11 +258,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Save", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("Save", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Save", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("Save", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
 	    	}
 		}
 
@@ -274,11 +274,11 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 	    	}
 	    	remove
 	    	{
-	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::InControl.PlayerActionSet).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::InControl.PlayerActionSet).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 	    	}
 		}
     }

@@ -24,10 +24,10 @@ namespace IL.SecPlayerPrefs
             // The binding flags cover public, non-public and static so the lookup still finds the
             // method if its visibility changes. The one-element string array picks the
             // single-string overload only.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Encrypt>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Encrypt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Encrypt>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Encrypt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
             // Removal has to resolve the same MethodBase and pass the same delegate instance that
             // was added, otherwise Unmodify has nothing to match.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Encrypt>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Encrypt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Encrypt>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Encrypt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Decrypt
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Decrypt>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Decrypt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Decrypt>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Decrypt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Decrypt>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Decrypt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Decrypt>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Decrypt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator UTF8ByteArrayToString
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_UTF8ByteArrayToString>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("UTF8ByteArrayToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_UTF8ByteArrayToString>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("UTF8ByteArrayToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_UTF8ByteArrayToString>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("UTF8ByteArrayToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_UTF8ByteArrayToString>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("UTF8ByteArrayToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]) }, null), value);
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator StringToUTF8ByteArray
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_StringToUTF8ByteArray>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("StringToUTF8ByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_StringToUTF8ByteArray>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("StringToUTF8ByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_StringToUTF8ByteArray>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("StringToUTF8ByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_StringToUTF8ByteArray>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("StringToUTF8ByteArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -66,8 +66,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetInt
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetInt>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetInt>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetInt>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetInt>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -76,8 +76,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetString
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetString>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetString>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetString>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetString>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -85,8 +85,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetFloat
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetFloat>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetFloat>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetFloat>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetFloat>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -94,8 +94,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetBool
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetBool>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetBool>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetBool>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_SetBool>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("SetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -104,8 +104,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetString
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetString>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetString>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetString>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetString>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -113,8 +113,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetInt
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetInt>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetInt>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetInt>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetInt>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetInt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -122,8 +122,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetFloat
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetFloat>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetFloat>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetFloat>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetFloat>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -131,8 +131,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetBool
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetBool>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetBool>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetBool>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_GetBool>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("GetBool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -140,8 +140,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DeleteKey
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_DeleteKey>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("DeleteKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_DeleteKey>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("DeleteKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_DeleteKey>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("DeleteKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_DeleteKey>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("DeleteKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -149,8 +149,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DeleteAll
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_DeleteAll>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("DeleteAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_DeleteAll>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("DeleteAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_DeleteAll>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("DeleteAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_DeleteAll>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("DeleteAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -158,8 +158,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Save
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Save>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Save>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Save>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_Save>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("Save", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -167,8 +167,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator HasKey
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_HasKey>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("HasKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_HasKey>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("HasKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_HasKey>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("HasKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_HasKey>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetMethod("HasKey", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         /// <summary>
@@ -177,8 +177,8 @@ namespace IL.SecPlayerPrefs
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_ctor>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_ctor>((System.Reflection.MethodBase)typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_ctor>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SecPlayerPrefs.SecurePlayerPrefs.hook_ctor>(typeof(global::SecPlayerPrefs.SecurePlayerPrefs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
     }
 }

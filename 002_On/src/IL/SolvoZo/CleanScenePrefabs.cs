@@ -16,8 +16,8 @@ namespace IL.SolvoZo
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SolvoZo.CleanScenePrefabs.hook_ctor>((System.Reflection.MethodBase)typeof(global::SolvoZo.CleanScenePrefabs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SolvoZo.CleanScenePrefabs.hook_ctor>((System.Reflection.MethodBase)typeof(global::SolvoZo.CleanScenePrefabs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SolvoZo.CleanScenePrefabs.hook_ctor>(typeof(global::SolvoZo.CleanScenePrefabs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SolvoZo.CleanScenePrefabs.hook_ctor>(typeof(global::SolvoZo.CleanScenePrefabs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace IL.TMPro
                         {
                             typeof(global::UnityEngine.Mesh), typeof(int)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             // Detaching must name the same method that add resolved. Pass the same manipulator
             // instance that was added; a new lambda with the same body is a different delegate.
@@ -39,7 +39,7 @@ namespace IL.TMPro
                         {
                             typeof(global::UnityEngine.Mesh), typeof(int)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -57,7 +57,7 @@ namespace IL.TMPro
                         {
                             typeof(global::UnityEngine.Mesh), typeof(int), typeof(bool)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -68,7 +68,7 @@ namespace IL.TMPro
                         {
                             typeof(global::UnityEngine.Mesh), typeof(int), typeof(bool)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace IL.TMPro
                         {
                             typeof(int)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -98,7 +98,7 @@ namespace IL.TMPro
                         {
                             typeof(int)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -116,7 +116,7 @@ namespace IL.TMPro
                         {
                             typeof(int), typeof(bool)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -127,7 +127,7 @@ namespace IL.TMPro
                         {
                             typeof(int), typeof(bool)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -143,7 +143,7 @@ namespace IL.TMPro
                     {
                         typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -152,7 +152,7 @@ namespace IL.TMPro
                     {
                         typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -171,7 +171,7 @@ namespace IL.TMPro
                             {
                                 typeof(bool)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -183,7 +183,7 @@ namespace IL.TMPro
                             {
                                 typeof(bool)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -199,7 +199,7 @@ namespace IL.TMPro
                     {
                         typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                             global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -208,7 +208,7 @@ namespace IL.TMPro
                     {
                         typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                             global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -227,7 +227,7 @@ namespace IL.TMPro
                         {
                             typeof(int)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -239,7 +239,7 @@ namespace IL.TMPro
                         {
                             typeof(int)
                         }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -259,7 +259,7 @@ namespace IL.TMPro
                                 typeof(int),
                                 typeof(bool)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -272,7 +272,7 @@ namespace IL.TMPro
                                 typeof(int),
                                 typeof(bool)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -291,7 +291,7 @@ namespace IL.TMPro
                             {
                                 typeof(global::TMPro.VertexSortingOrder)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -303,7 +303,7 @@ namespace IL.TMPro
                             {
                                 typeof(global::TMPro.VertexSortingOrder)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -323,7 +323,7 @@ namespace IL.TMPro
                             {
                                 typeof(global::System.Collections.Generic.IList<int>)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -335,7 +335,7 @@ namespace IL.TMPro
                             {
                                 typeof(global::System.Collections.Generic.IList<int>)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -355,7 +355,7 @@ namespace IL.TMPro
                                 typeof(int),
                                 typeof(int)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -368,7 +368,7 @@ namespace IL.TMPro
                                 typeof(int),
                                 typeof(int)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
     }
@@ -396,7 +396,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadDefaultSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                             global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -405,7 +405,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadDefaultSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                             global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -421,7 +421,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -430,7 +430,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -446,7 +446,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"GetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -455,7 +455,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"GetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -470,7 +470,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -479,7 +479,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -494,7 +494,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"GetStyleSheet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -503,7 +503,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"GetStyleSheet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -519,7 +519,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadLinebreakingRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                             global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -528,7 +528,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadLinebreakingRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                             global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -548,7 +548,7 @@ namespace On.TMPro
                             {
                                 typeof(global::UnityEngine.TextAsset)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -560,7 +560,7 @@ namespace On.TMPro
                             {
                                 typeof(global::UnityEngine.TextAsset)
                             }, null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
         /// <summary>
@@ -577,7 +577,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
             remove
             {
@@ -586,7 +586,7 @@ namespace On.TMPro
                     {
                         typeof(global::TMPro.TMP_Settings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null, new global::System.Type[0], null)
-                    }[0], (global::System.Delegate)value);
+                    }[0], value);
             }
         }
 
@@ -609,7 +609,7 @@ namespace On.TMPro
                         {
                             typeof(global::TMPro.TMP_Settings.LineBreakingTable).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                                 global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)
-                        }[0], (global::System.Delegate)value);
+                        }[0], value);
                 }
                 remove
                 {
@@ -618,7 +618,7 @@ namespace On.TMPro
                         {
                             typeof(global::TMPro.TMP_Settings.LineBreakingTable).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
                                 global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)
-                        }[0], (global::System.Delegate)value);
+                        }[0], value);
                 }
             }
 

@@ -37,14 +37,14 @@ namespace IL.TMPro
                     // IL rewrite to the same endpoint that the On-style hooks use. Lookup uses
                     // BindingFlags.Instance with Public and NonPublic, so private instance members
                     // are found as well as public ones. Static members are never matched.
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnPointerEnter>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnPointerEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnPointerEnter>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnPointerEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
                 }
                 remove
                 {
                     // Removal must resolve the same method and pass the same delegate instance
                     // that was added. If either differs, the rewrite registered on add is not the
                     // one taken away.
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnPointerEnter>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnPointerEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnPointerEnter>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnPointerEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
                 }
             }
             /// <summary>
@@ -57,11 +57,11 @@ namespace IL.TMPro
                 {
                     // The value is cast to Delegate because the manager takes any delegate type,
                     // and the hook type is fixed by the generic argument.
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
                 }
             }
 
@@ -73,11 +73,11 @@ namespace IL.TMPro
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownItem.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownItem.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.DropdownItem.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.DropdownItem.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
                 }
             }
         }
@@ -95,11 +95,11 @@ namespace IL.TMPro
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
                 }
             }
             /// <summary>
@@ -110,11 +110,11 @@ namespace IL.TMPro
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_string>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.String) }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_string>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.String) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_string>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.String) }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_string>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.String) }, null), value);
                 }
             }
             /// <summary>
@@ -124,11 +124,11 @@ namespace IL.TMPro
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_Sprite>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Sprite) }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_Sprite>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Sprite) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_Sprite>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Sprite) }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_Sprite>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Sprite) }, null), value);
                 }
             }
             /// <summary>
@@ -139,11 +139,11 @@ namespace IL.TMPro
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_string_Sprite>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.String), typeof(global::UnityEngine.Sprite) }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_string_Sprite>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.String), typeof(global::UnityEngine.Sprite) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_string_Sprite>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.String), typeof(global::UnityEngine.Sprite) }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionData.hook_ctor_string_Sprite>(typeof(global::TMPro.TMP_Dropdown.OptionData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.String), typeof(global::UnityEngine.Sprite) }, null), value);
                 }
             }
         }
@@ -157,11 +157,11 @@ namespace IL.TMPro
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionDataList.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.OptionDataList).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.OptionDataList.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.OptionDataList).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionDataList.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.OptionDataList).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.OptionDataList.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.OptionDataList).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
                 }
             }
         }
@@ -175,11 +175,11 @@ namespace IL.TMPro
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownEvent.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.DropdownEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                    HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownEvent.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.DropdownEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.DropdownEvent.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.DropdownEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                    HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.DropdownEvent.hook_ctor>(typeof(global::TMPro.TMP_Dropdown.DropdownEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
                 }
             }
         }
@@ -192,11 +192,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_ctor>(typeof(global::TMPro.TMP_Dropdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_ctor>(typeof(global::TMPro.TMP_Dropdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_ctor>(typeof(global::TMPro.TMP_Dropdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_ctor>(typeof(global::TMPro.TMP_Dropdown).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -208,11 +208,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_Awake>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_Awake>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_Awake>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_Awake>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -220,11 +220,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_RefreshShownValue>(typeof(global::TMPro.TMP_Dropdown).GetMethod("RefreshShownValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_RefreshShownValue>(typeof(global::TMPro.TMP_Dropdown).GetMethod("RefreshShownValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_RefreshShownValue>(typeof(global::TMPro.TMP_Dropdown).GetMethod("RefreshShownValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_RefreshShownValue>(typeof(global::TMPro.TMP_Dropdown).GetMethod("RefreshShownValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -239,11 +239,11 @@ namespace IL.TMPro
             {
                 // The closed generic List type must match the declared parameter exactly. A base
                 // or interface type such as IEnumerable would not select this overload.
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.OptionData>) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.OptionData>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.OptionData>) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.OptionData>) }, null), value);
             }
         }
         /// <summary>
@@ -253,11 +253,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1_1>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<string>) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1_1>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<string>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1_1>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<string>) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1_1>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<string>) }, null), value);
             }
         }
         /// <summary>
@@ -267,11 +267,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1_2>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.Sprite>) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1_2>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.Sprite>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1_2>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.Sprite>) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AddOptions_List1_2>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Collections.Generic.List<global::UnityEngine.Sprite>) }, null), value);
             }
         }
 
@@ -279,11 +279,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_ClearOptions>(typeof(global::TMPro.TMP_Dropdown).GetMethod("ClearOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_ClearOptions>(typeof(global::TMPro.TMP_Dropdown).GetMethod("ClearOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_ClearOptions>(typeof(global::TMPro.TMP_Dropdown).GetMethod("ClearOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_ClearOptions>(typeof(global::TMPro.TMP_Dropdown).GetMethod("ClearOptions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -291,11 +291,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_SetupTemplate>(typeof(global::TMPro.TMP_Dropdown).GetMethod("SetupTemplate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_SetupTemplate>(typeof(global::TMPro.TMP_Dropdown).GetMethod("SetupTemplate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_SetupTemplate>(typeof(global::TMPro.TMP_Dropdown).GetMethod("SetupTemplate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_SetupTemplate>(typeof(global::TMPro.TMP_Dropdown).GetMethod("SetupTemplate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -307,11 +307,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_OnPointerClick>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnPointerClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_OnPointerClick>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnPointerClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_OnPointerClick>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnPointerClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_OnPointerClick>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnPointerClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
             }
         }
 
@@ -319,11 +319,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_OnSubmit>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnSubmit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_OnSubmit>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnSubmit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_OnSubmit>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnSubmit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_OnSubmit>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnSubmit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
         }
 
@@ -335,11 +335,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
         }
 
@@ -351,11 +351,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_Show>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Show", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_Show>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Show", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_Show>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Show", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_Show>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Show", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -366,11 +366,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_CreateBlocker>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateBlocker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Canvas) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_CreateBlocker>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateBlocker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Canvas) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_CreateBlocker>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateBlocker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Canvas) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_CreateBlocker>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateBlocker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.Canvas) }, null), value);
             }
         }
 
@@ -382,11 +382,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_DestroyBlocker>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyBlocker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_DestroyBlocker>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyBlocker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_DestroyBlocker>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyBlocker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_DestroyBlocker>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyBlocker", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
 
@@ -394,11 +394,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_CreateDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_CreateDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_CreateDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_CreateDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
 
@@ -406,11 +406,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_DestroyDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_DestroyDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_DestroyDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_DestroyDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
 
@@ -422,11 +422,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_CreateItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.DropdownItem) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_CreateItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.DropdownItem) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_CreateItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.DropdownItem) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_CreateItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("CreateItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.DropdownItem) }, null), value);
             }
         }
 
@@ -434,11 +434,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_DestroyItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.DropdownItem) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_DestroyItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.DropdownItem) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_DestroyItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.DropdownItem) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_DestroyItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DestroyItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.DropdownItem) }, null), value);
             }
         }
 
@@ -450,11 +450,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AddItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.OptionData), typeof(global::System.Boolean), typeof(global::TMPro.TMP_Dropdown.DropdownItem), typeof(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.DropdownItem>) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AddItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.OptionData), typeof(global::System.Boolean), typeof(global::TMPro.TMP_Dropdown.DropdownItem), typeof(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.DropdownItem>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AddItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.OptionData), typeof(global::System.Boolean), typeof(global::TMPro.TMP_Dropdown.DropdownItem), typeof(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.DropdownItem>) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AddItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AddItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::TMPro.TMP_Dropdown.OptionData), typeof(global::System.Boolean), typeof(global::TMPro.TMP_Dropdown.DropdownItem), typeof(global::System.Collections.Generic.List<global::TMPro.TMP_Dropdown.DropdownItem>) }, null), value);
             }
         }
 
@@ -466,11 +466,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AlphaFadeList_float_float>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AlphaFadeList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AlphaFadeList_float_float>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AlphaFadeList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AlphaFadeList_float_float>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AlphaFadeList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AlphaFadeList_float_float>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AlphaFadeList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single) }, null), value);
             }
         }
         /// <summary>
@@ -481,11 +481,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AlphaFadeList_float_float_float>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AlphaFadeList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_AlphaFadeList_float_float_float>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AlphaFadeList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AlphaFadeList_float_float_float>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AlphaFadeList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_AlphaFadeList_float_float_float>(typeof(global::TMPro.TMP_Dropdown).GetMethod("AlphaFadeList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single), typeof(global::System.Single), typeof(global::System.Single) }, null), value);
             }
         }
 
@@ -496,11 +496,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_SetAlpha>(typeof(global::TMPro.TMP_Dropdown).GetMethod("SetAlpha", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_SetAlpha>(typeof(global::TMPro.TMP_Dropdown).GetMethod("SetAlpha", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_SetAlpha>(typeof(global::TMPro.TMP_Dropdown).GetMethod("SetAlpha", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_SetAlpha>(typeof(global::TMPro.TMP_Dropdown).GetMethod("SetAlpha", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), value);
             }
         }
 
@@ -508,11 +508,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_Hide>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Hide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_Hide>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Hide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_Hide>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Hide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_Hide>(typeof(global::TMPro.TMP_Dropdown).GetMethod("Hide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             }
         }
 
@@ -524,11 +524,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_DelayedDestroyDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DelayedDestroyDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_DelayedDestroyDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DelayedDestroyDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_DelayedDestroyDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DelayedDestroyDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_DelayedDestroyDropdownList>(typeof(global::TMPro.TMP_Dropdown).GetMethod("DelayedDestroyDropdownList", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Single) }, null), value);
             }
         }
 
@@ -540,11 +540,11 @@ namespace IL.TMPro
         {
             add
             {
-                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_OnSelectItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnSelectItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.UI.Toggle) }, null), (Delegate) value);
+                HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.hook_OnSelectItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnSelectItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.UI.Toggle) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_OnSelectItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnSelectItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.UI.Toggle) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.TMPro.TMP_Dropdown.hook_OnSelectItem>(typeof(global::TMPro.TMP_Dropdown).GetMethod("OnSelectItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.UI.Toggle) }, null), value);
             }
         }
     }

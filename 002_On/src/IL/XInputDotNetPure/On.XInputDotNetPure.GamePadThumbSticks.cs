@@ -18,14 +18,14 @@ namespace IL.XInputDotNetPure {
                 // stick then right stick. If that signature changes, GetConstructor returns null
                 // and the manipulator cannot be attached. The generic argument names the On
                 // hook_ctor delegate type that HookEndpointManager pairs with this method.
-                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePadThumbSticks.hook_ctor>(typeof(global::XInputDotNetPure.GamePadThumbSticks).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue), typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePadThumbSticks.hook_ctor>(typeof(global::XInputDotNetPure.GamePadThumbSticks).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue), typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue) }, modifiers: null), value);
             }
             
             remove {
                 // Unmodify only detaches a manipulator if it receives the same delegate instance
                 // that was added. The constructor lookup must stay identical to the one in add, or
                 // the removal targets a different method or none at all.
-                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePadThumbSticks.hook_ctor>(typeof(global::XInputDotNetPure.GamePadThumbSticks).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue), typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePadThumbSticks.hook_ctor>(typeof(global::XInputDotNetPure.GamePadThumbSticks).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue), typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue) }, modifiers: null), value);
             }
         }
         // Class IL.XInputDotNetPure.GamePadThumbSticks+StickValue
@@ -37,13 +37,13 @@ namespace IL.XInputDotNetPure {
                     // StickValue is looked up through its two-float constructor, which takes the X
                     // and Y axis values. Public, NonPublic and Instance are all set, so the lookup
                     // succeeds whether or not that constructor is visible outside the library.
-                    HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePadThumbSticks.StickValue.hook_ctor>(typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), (Delegate) value);
+                    HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePadThumbSticks.StickValue.hook_ctor>(typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), value);
                 }
                 
                 remove {
                     // This lookup mirrors the add accessor exactly. Keep the two in step when
                     // editing either one, or handlers added through add can no longer be removed.
-                    HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePadThumbSticks.StickValue.hook_ctor>(typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), (Delegate) value);
+                    HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePadThumbSticks.StickValue.hook_ctor>(typeof(global::XInputDotNetPure.GamePadThumbSticks.StickValue).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), value);
                 }
             }
         }
@@ -65,13 +65,13 @@ namespace On.XInputDotNetPure {
                 // handlers can be attached, and each receives orig so it can decide whether to run
                 // the original body. A handler that never calls orig leaves the fields as the
                 // handler sets them.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::XInputDotNetPure.GamePadTriggers).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::XInputDotNetPure.GamePadTriggers).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), value);
             }
             
             remove {
                 // Remove must receive the very delegate passed to Add. A newly created lambda with
                 // the same body does not match and leaves the original handler in place.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::XInputDotNetPure.GamePadTriggers).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::XInputDotNetPure.GamePadTriggers).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), value);
             }
         }
         /// <summary>
@@ -100,11 +100,11 @@ namespace IL.XInputDotNetPure {
             add {
                 // The constructor lookup here must match the one in the On class, so that both
                 // kinds of hook act on the same constructor.
-                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePadTriggers.hook_ctor>(typeof(global::XInputDotNetPure.GamePadTriggers).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePadTriggers.hook_ctor>(typeof(global::XInputDotNetPure.GamePadTriggers).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePadTriggers.hook_ctor>(typeof(global::XInputDotNetPure.GamePadTriggers).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePadTriggers.hook_ctor>(typeof(global::XInputDotNetPure.GamePadTriggers).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(float), typeof(float) }, modifiers: null), value);
             }
         }
     }
@@ -124,13 +124,13 @@ namespace On.XInputDotNetPure {
                 // Reflection still names RawState exactly in the types array, even though the
                 // delegates use ValueType. The detour is bound to the real parameter type, and
                 // only the handler signature is widened.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::XInputDotNetPure.GamePadState).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(bool), typeof(global::XInputDotNetPure.GamePadState.RawState) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::XInputDotNetPure.GamePadState).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(bool), typeof(global::XInputDotNetPure.GamePadState.RawState) }, modifiers: null), value);
             }
             
             remove {
                 // The lookup must match the add accessor exactly, including the bool-then-RawState
                 // parameter order, or the handler stays attached.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::XInputDotNetPure.GamePadState).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(bool), typeof(global::XInputDotNetPure.GamePadState.RawState) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::XInputDotNetPure.GamePadState).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(bool), typeof(global::XInputDotNetPure.GamePadState.RawState) }, modifiers: null), value);
             }
         }
         /// <summary>
@@ -159,11 +159,11 @@ namespace IL.XInputDotNetPure {
             add {
                 // The parameter order is bool first, then RawState. Swapping the two types in the
                 // array finds no constructor.
-                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePadState.hook_ctor>(typeof(global::XInputDotNetPure.GamePadState).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(bool), typeof(global::XInputDotNetPure.GamePadState.RawState) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePadState.hook_ctor>(typeof(global::XInputDotNetPure.GamePadState).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(bool), typeof(global::XInputDotNetPure.GamePadState.RawState) }, modifiers: null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePadState.hook_ctor>(typeof(global::XInputDotNetPure.GamePadState).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(bool), typeof(global::XInputDotNetPure.GamePadState.RawState) }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePadState.hook_ctor>(typeof(global::XInputDotNetPure.GamePadState).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { typeof(bool), typeof(global::XInputDotNetPure.GamePadState.RawState) }, modifiers: null), value);
             }
         }
     }
@@ -182,13 +182,13 @@ namespace On.XInputDotNetPure {
                 // GetState is picked by its single PlayerIndex parameter. A hook_GetState handler
                 // must return a GamePadState, either the one orig returns or one it builds itself,
                 // because whatever it returns replaces the caller's result.
-                HookEndpointManager.Add<hook_GetState>(typeof(global::XInputDotNetPure.GamePad).GetMethod("GetState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex) }, null), (Delegate) value);
+                HookEndpointManager.Add<hook_GetState>(typeof(global::XInputDotNetPure.GamePad).GetMethod("GetState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex) }, null), value);
             }
             
             remove {
                 // Removal repeats the GetState lookup and needs the same delegate instance that
                 // was added.
-                HookEndpointManager.Remove<hook_GetState>(typeof(global::XInputDotNetPure.GamePad).GetMethod("GetState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex) }, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_GetState>(typeof(global::XInputDotNetPure.GamePad).GetMethod("GetState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex) }, null), value);
             }
         }
         // SetVibration
@@ -197,13 +197,13 @@ namespace On.XInputDotNetPure {
                 // SetVibration is picked by PlayerIndex plus two floats, left motor then right
                 // motor. A handler can change the intensities before passing them to orig, or drop
                 // the call by not invoking orig.
-                HookEndpointManager.Add<hook_SetVibration>(typeof(global::XInputDotNetPure.GamePad).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex), typeof(float), typeof(float) }, null), (Delegate) value);
+                HookEndpointManager.Add<hook_SetVibration>(typeof(global::XInputDotNetPure.GamePad).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex), typeof(float), typeof(float) }, null), value);
             }
             
             remove {
                 // The type list here must stay identical to the add accessor, including the float
                 // order, or the handler cannot be detached.
-                HookEndpointManager.Remove<hook_SetVibration>(typeof(global::XInputDotNetPure.GamePad).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex), typeof(float), typeof(float) }, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_SetVibration>(typeof(global::XInputDotNetPure.GamePad).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex), typeof(float), typeof(float) }, null), value);
             }
         }
         // ctor
@@ -211,13 +211,13 @@ namespace On.XInputDotNetPure {
             add {
                 // An empty Type array selects the parameterless instance constructor. Leaving the
                 // array out would not match it.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::XInputDotNetPure.GamePad).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::XInputDotNetPure.GamePad).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), value);
             }
             
             remove {
                 // Removal of the parameterless constructor handler uses the same empty-array
                 // lookup as add.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::XInputDotNetPure.GamePad).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::XInputDotNetPure.GamePad).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), value);
             }
         }
         /// <summary>
@@ -271,11 +271,11 @@ namespace IL.XInputDotNetPure {
             add {
                 // The static GetState(PlayerIndex) lookup here must match the On class exactly.
                 // hook_GetState is the delegate type paired with this method.
-                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePad.hook_GetState>(typeof(global::XInputDotNetPure.GamePad).GetMethod("GetState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex) }, null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePad.hook_GetState>(typeof(global::XInputDotNetPure.GamePad).GetMethod("GetState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex) }, null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePad.hook_GetState>(typeof(global::XInputDotNetPure.GamePad).GetMethod("GetState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePad.hook_GetState>(typeof(global::XInputDotNetPure.GamePad).GetMethod("GetState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex) }, null), value);
             }
         }
         // SetVibration
@@ -283,22 +283,22 @@ namespace IL.XInputDotNetPure {
             add {
                 // SetVibration is matched on PlayerIndex, float, float. If the game overloads this
                 // method with other parameters, those overloads are not rewritten.
-                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePad.hook_SetVibration>(typeof(global::XInputDotNetPure.GamePad).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex), typeof(float), typeof(float) }, null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePad.hook_SetVibration>(typeof(global::XInputDotNetPure.GamePad).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex), typeof(float), typeof(float) }, null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePad.hook_SetVibration>(typeof(global::XInputDotNetPure.GamePad).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex), typeof(float), typeof(float) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePad.hook_SetVibration>(typeof(global::XInputDotNetPure.GamePad).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::XInputDotNetPure.PlayerIndex), typeof(float), typeof(float) }, null), value);
             }
         }
         // ctor
         public static event ILContext.Manipulator ctor {
             add {
                 // The empty Type array again selects only the parameterless constructor.
-                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePad.hook_ctor>(typeof(global::XInputDotNetPure.GamePad).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.XInputDotNetPure.GamePad.hook_ctor>(typeof(global::XInputDotNetPure.GamePad).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePad.hook_ctor>(typeof(global::XInputDotNetPure.GamePad).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.XInputDotNetPure.GamePad.hook_ctor>(typeof(global::XInputDotNetPure.GamePad).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), value);
             }
         }
     }

@@ -39,12 +39,12 @@ namespace On.InControl {
         /// </summary>
         public static event hook_ctor_float_float_InputRangeType ctor_float_float_InputRangeType {
             add {
-                HookEndpointManager.Add<hook_ctor_float_float_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Add<hook_ctor_float_float_InputRangeType>(typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(global::InControl.InputRangeType)}, null), value);
             }
             // Removal looks the constructor up again and passes the same delegate instance. A new
             // lambda with the same body is a different delegate and will not match.
             remove {
-                HookEndpointManager.Remove<hook_ctor_float_float_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Remove<hook_ctor_float_float_InputRangeType>(typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float), typeof(float), typeof(global::InControl.InputRangeType)}, null), value);
             }
         }
         /// <summary>
@@ -58,10 +58,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_ctor_InputRangeType ctor_InputRangeType {
             add {
-                HookEndpointManager.Add<hook_ctor_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Add<hook_ctor_InputRangeType>(typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::InControl.InputRangeType)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Remove<hook_ctor_InputRangeType>(typeof(global::InControl.InputRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::InControl.InputRangeType)}, null), value);
             }
         }
 
@@ -76,10 +76,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_Includes Includes {
             add {
-                HookEndpointManager.Add<hook_Includes>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Includes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+                HookEndpointManager.Add<hook_Includes>(typeof(global::InControl.InputRange).GetMethod("Includes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Includes>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Includes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+                HookEndpointManager.Remove<hook_Includes>(typeof(global::InControl.InputRange).GetMethod("Includes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
             }
         }
 
@@ -94,10 +94,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_Excludes_float Excludes_float {
             add {
-                HookEndpointManager.Add<hook_Excludes_float>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+                HookEndpointManager.Add<hook_Excludes_float>(typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Excludes_float>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
+                HookEndpointManager.Remove<hook_Excludes_float>(typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(float)}, null), value);
             }
         }
 
@@ -112,10 +112,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_Excludes_InputRangeType_float Excludes_InputRangeType_float {
             add {
-                HookEndpointManager.Add<hook_Excludes_InputRangeType_float>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::InControl.InputRangeType), typeof(float)}, null), value);
+                HookEndpointManager.Add<hook_Excludes_InputRangeType_float>(typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::InControl.InputRangeType), typeof(float)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Excludes_InputRangeType_float>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::InControl.InputRangeType), typeof(float)}, null), value);
+                HookEndpointManager.Remove<hook_Excludes_InputRangeType_float>(typeof(global::InControl.InputRange).GetMethod("Excludes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(global::InControl.InputRangeType), typeof(float)}, null), value);
             }
         }
 
@@ -131,10 +131,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_Remap_float_InputRange_InputRange Remap_float_InputRange_InputRange {
             add {
-                HookEndpointManager.Add<hook_Remap_float_InputRange_InputRange>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRange), typeof(global::InControl.InputRange)}, null), value);
+                HookEndpointManager.Add<hook_Remap_float_InputRange_InputRange>(typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRange), typeof(global::InControl.InputRange)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Remap_float_InputRange_InputRange>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRange), typeof(global::InControl.InputRange)}, null), value);
+                HookEndpointManager.Remove<hook_Remap_float_InputRange_InputRange>(typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRange), typeof(global::InControl.InputRange)}, null), value);
             }
         }
 
@@ -149,10 +149,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_Remap_float_InputRangeType_InputRangeType Remap_float_InputRangeType_InputRangeType {
             add {
-                HookEndpointManager.Add<hook_Remap_float_InputRangeType_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRangeType), typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Add<hook_Remap_float_InputRangeType_InputRangeType>(typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRangeType), typeof(global::InControl.InputRangeType)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Remap_float_InputRangeType_InputRangeType>((MethodBase) typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRangeType), typeof(global::InControl.InputRangeType)}, null), value);
+                HookEndpointManager.Remove<hook_Remap_float_InputRangeType_InputRangeType>(typeof(global::InControl.InputRange).GetMethod("Remap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{typeof(float), typeof(global::InControl.InputRangeType), typeof(global::InControl.InputRangeType)}, null), value);
             }
         }
 

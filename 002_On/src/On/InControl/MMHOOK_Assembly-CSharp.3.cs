@@ -35,7 +35,7 @@ namespace On.InControl
                 // HookEndpointManager ties each handler to this resolved constructor. Every add
                 // installs another layer, so adding the same delegate twice wraps the constructor
                 // twice.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
@@ -43,7 +43,7 @@ namespace On.InControl
                 // Remove finds the handler by delegate equality. A fresh lambda written here never
                 // matches the one that was added, so keep a reference to the added handler to
                 // detach it later.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -53,7 +53,7 @@ namespace On.InControl
             {
                 // The explicit ulong and float parameter list pins this exact Update overload. If
                 // the game's signature changes, GetMethod returns null and nothing gets hooked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -62,7 +62,7 @@ namespace On.InControl
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -76,12 +76,12 @@ namespace On.InControl
             {
                 // Static binding flags are required because Enable has no instance. Leaving out
                 // Static makes GetMethod miss the method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Enable>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Enable>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -102,14 +102,14 @@ namespace IL.InControl
                 // An IL manipulator edits the method body itself instead of wrapping it. The
                 // hook_ctor type argument only names the delegate shape that MonoMod associates
                 // with this target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.OuyaEverywhereDeviceManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.OuyaEverywhereDeviceManager.hook_ctor>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
                 // Unmodify must receive the same manipulator instance that was given to Modify,
                 // otherwise the edit stays in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.OuyaEverywhereDeviceManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.OuyaEverywhereDeviceManager.hook_ctor>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -117,7 +117,7 @@ namespace IL.InControl
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.OuyaEverywhereDeviceManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.OuyaEverywhereDeviceManager.hook_Update>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -126,7 +126,7 @@ namespace IL.InControl
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.OuyaEverywhereDeviceManager.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.OuyaEverywhereDeviceManager.hook_Update>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -140,12 +140,12 @@ namespace IL.InControl
             {
                 // The lookup must stay identical to the On.Enable lookup, including the Static
                 // flag, so that IL edits and hooks land on one method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.OuyaEverywhereDeviceManager.hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.OuyaEverywhereDeviceManager.hook_Enable>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.OuyaEverywhereDeviceManager.hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.OuyaEverywhereDeviceManager.hook_Enable>(typeof(global::InControl.OuyaEverywhereDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
     }
@@ -195,12 +195,12 @@ namespace On.InControl
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.PS4SimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.PS4SimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -208,7 +208,7 @@ namespace On.InControl
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -217,7 +217,7 @@ namespace On.InControl
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -231,7 +231,7 @@ namespace On.InControl
             {
                 // The single float parameter in the type list identifies the static overload. Any
                 // other overload of this name is ignored.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNativeVibrationValue>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("GetNativeVibrationValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNativeVibrationValue>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("GetNativeVibrationValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -239,7 +239,7 @@ namespace On.InControl
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNativeVibrationValue>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("GetNativeVibrationValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNativeVibrationValue>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("GetNativeVibrationValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -255,14 +255,14 @@ namespace On.InControl
                 // only with NonPublic set, because explicit implementations are private members.
                 // Renaming the interface or moving it to another namespace changes this string,
                 // the lookup then yields null, and the hook cannot attach.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
                 // Removal has to resolve the same dotted explicit-implementation name as the add
                 // accessor. If the two strings drift apart, the handler is never detached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -284,12 +284,12 @@ namespace On.InControl
                 {
                     // An empty Type array selects only the parameterless instance constructor. If
                     // ButtonMap gains parameters and loses this overload, the lookup returns null.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice.ButtonMap).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.PS4SimpleInputDevice.ButtonMap).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice.ButtonMap).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.PS4SimpleInputDevice.ButtonMap).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }
@@ -308,12 +308,12 @@ namespace IL.InControl
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.hook_ctor>(typeof(global::InControl.PS4SimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.hook_ctor>(typeof(global::InControl.PS4SimpleInputDevice).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -321,7 +321,7 @@ namespace IL.InControl
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.hook_Update>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -330,7 +330,7 @@ namespace IL.InControl
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.hook_Update>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -342,7 +342,7 @@ namespace IL.InControl
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.hook_GetNativeVibrationValue>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("GetNativeVibrationValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.hook_GetNativeVibrationValue>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("GetNativeVibrationValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -350,7 +350,7 @@ namespace IL.InControl
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.hook_GetNativeVibrationValue>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("GetNativeVibrationValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.hook_GetNativeVibrationValue>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("GetNativeVibrationValue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -364,12 +364,12 @@ namespace IL.InControl
                 // This uses the same dotted explicit-implementation name as the On hook. The
                 // generic argument only selects the hook delegate type; the IL manipulator
                 // rewrites the body of the resolved method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.hook_VibrationManager_IVibrationMixerProvider_GetVibrationMixer>(typeof(global::InControl.PS4SimpleInputDevice).GetMethod("VibrationManager.IVibrationMixerProvider.GetVibrationMixer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -382,12 +382,12 @@ namespace IL.InControl
                     // This applies the IL edit to the ButtonMap parameterless constructor. It
                     // resolves the constructor the same way as the On hook so that both act on one
                     // target.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.ButtonMap.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice.ButtonMap).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.PS4SimpleInputDevice.ButtonMap.hook_ctor>(typeof(global::InControl.PS4SimpleInputDevice.ButtonMap).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.ButtonMap.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDevice.ButtonMap).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.PS4SimpleInputDevice.ButtonMap.hook_ctor>(typeof(global::InControl.PS4SimpleInputDevice.ButtonMap).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
         }
@@ -438,12 +438,12 @@ namespace On.InControl
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -453,7 +453,7 @@ namespace On.InControl
             {
                 // The updateTick and deltaTime values pass straight through to orig. A handler
                 // that changes them changes what the original Update sees for that call.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -462,7 +462,7 @@ namespace On.InControl
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(ulong),
                     typeof(float)
@@ -476,7 +476,7 @@ namespace On.InControl
             {
                 // The ICollection<string> parameter type must match exactly. A method declared
                 // with List<string> or IList<string> would not be found by this lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckPlatformSupport>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckPlatformSupport>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::System.Collections.Generic.ICollection<string>)
                 }, null), value);
@@ -484,7 +484,7 @@ namespace On.InControl
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckPlatformSupport>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckPlatformSupport>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("CheckPlatformSupport", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
                 {
                     typeof(global::System.Collections.Generic.ICollection<string>)
                 }, null), value);
@@ -497,12 +497,12 @@ namespace On.InControl
             {
                 // Enable is looked up as a static method with no parameters, which matches the
                 // static orig_Enable signature with no self.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Enable>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Enable>((global::System.Reflection.MethodBase)typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Enable>(typeof(global::InControl.PS4SimpleInputDeviceManager).GetMethod("Enable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
             }
         }
     }

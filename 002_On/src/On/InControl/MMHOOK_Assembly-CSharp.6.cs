@@ -11,10 +11,10 @@ namespace On.InControl {
             // The empty Type array selects only the parameterless instance constructor; a
             // constructor with any parameters is not matched. If no such constructor exists, the
             // lookup returns null and the cast passes null on to HookEndpointManager.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -27,10 +27,10 @@ namespace On.InControl {
             // BindingFlags.Instance together with NonPublic and Public lets private and protected
             // members be found, but never static ones. BindingFlags.Default is zero, so or-ing it
             // in changes nothing.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("Update", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -40,10 +40,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_QueryJoystickInfo QueryJoystickInfo {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QueryJoystickInfo>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("QueryJoystickInfo", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QueryJoystickInfo>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("QueryJoystickInfo", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueryJoystickInfo>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("QueryJoystickInfo", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueryJoystickInfo>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("QueryJoystickInfo", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -52,18 +52,18 @@ namespace On.InControl {
         /// </summary>
         public static event hook_AttachDevices AttachDevices {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AttachDevices>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("AttachDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AttachDevices>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("AttachDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AttachDevices>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("AttachDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AttachDevices>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("AttachDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
         }
         public static event hook_DetachDevices DetachDevices {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DetachDevices>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetachDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DetachDevices>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetachDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DetachDevices>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetachDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DetachDevices>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetachDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -72,10 +72,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_ReloadDevices ReloadDevices {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReloadDevices>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("ReloadDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReloadDevices>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("ReloadDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReloadDevices>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("ReloadDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReloadDevices>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("ReloadDevices", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -85,10 +85,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_AttachDevice AttachDevice {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AttachDevice>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("AttachDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.UnityInputDevice) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AttachDevice>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("AttachDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.UnityInputDevice) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AttachDevice>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("AttachDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.UnityInputDevice) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AttachDevice>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("AttachDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.UnityInputDevice) }, null), value);
             }
         }
         /// <summary>
@@ -98,10 +98,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_HasAttachedDeviceWithJoystickId HasAttachedDeviceWithJoystickId {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasAttachedDeviceWithJoystickId>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("HasAttachedDeviceWithJoystickId", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasAttachedDeviceWithJoystickId>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("HasAttachedDeviceWithJoystickId", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasAttachedDeviceWithJoystickId>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("HasAttachedDeviceWithJoystickId", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasAttachedDeviceWithJoystickId>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("HasAttachedDeviceWithJoystickId", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -111,10 +111,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_DetectJoystickDevice DetectJoystickDevice {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DetectJoystickDevice>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetectJoystickDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(string) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DetectJoystickDevice>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetectJoystickDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(string) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DetectJoystickDevice>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetectJoystickDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(string) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DetectJoystickDevice>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetectJoystickDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -123,10 +123,10 @@ namespace On.InControl {
         /// </summary>
         public static event hook_DetectDevice DetectDevice {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DetectDevice>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetectDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DetectDevice>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetectDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DetectDevice>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetectDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DetectDevice>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("DetectDevice", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -135,18 +135,18 @@ namespace On.InControl {
         /// </summary>
         public static event hook_AddSystemDeviceProfile AddSystemDeviceProfile {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddSystemDeviceProfile>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("AddSystemDeviceProfile", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.InputDeviceProfile) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddSystemDeviceProfile>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("AddSystemDeviceProfile", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.InputDeviceProfile) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddSystemDeviceProfile>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("AddSystemDeviceProfile", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.InputDeviceProfile) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddSystemDeviceProfile>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("AddSystemDeviceProfile", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.InputDeviceProfile) }, null), value);
             }
         }
         public static event hook_AddSystemDeviceProfiles AddSystemDeviceProfiles {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddSystemDeviceProfiles>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("AddSystemDeviceProfiles", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddSystemDeviceProfiles>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("AddSystemDeviceProfiles", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddSystemDeviceProfiles>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDeviceManager).GetMethod("AddSystemDeviceProfiles", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddSystemDeviceProfiles>(typeof(global::InControl.UnityInputDeviceManager).GetMethod("AddSystemDeviceProfiles", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -236,10 +236,10 @@ namespace IL.InControl {
             add {
             // Modify and Unmodify must be given the same manipulator instance. A new lambda passed
             // to remove is a different delegate and leaves the modification in place.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_ctor_int_string>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(string) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_ctor_int_string>(typeof(global::InControl.UnityInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(string) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_ctor_int_string>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(string) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_ctor_int_string>(typeof(global::InControl.UnityInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -248,18 +248,18 @@ namespace IL.InControl {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor_InputDeviceProfile_int_string {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_ctor_InputDeviceProfile_int_string>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.InputDeviceProfile), typeof(int), typeof(string) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_ctor_InputDeviceProfile_int_string>(typeof(global::InControl.UnityInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.InputDeviceProfile), typeof(int), typeof(string) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_ctor_InputDeviceProfile_int_string>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.InputDeviceProfile), typeof(int), typeof(string) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_ctor_InputDeviceProfile_int_string>(typeof(global::InControl.UnityInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::InControl.InputDeviceProfile), typeof(int), typeof(string) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Update {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_Update>(typeof(global::InControl.UnityInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_Update>(typeof(global::InControl.UnityInputDevice).GetMethod("Update", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -269,18 +269,18 @@ namespace IL.InControl {
         public static event MonoMod.Cil.ILContext.Manipulator SetupAnalogQueries {
             add {
             // The empty Type array matches only the parameterless static overload.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_SetupAnalogQueries>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("SetupAnalogQueries", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_SetupAnalogQueries>(typeof(global::InControl.UnityInputDevice).GetMethod("SetupAnalogQueries", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_SetupAnalogQueries>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("SetupAnalogQueries", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_SetupAnalogQueries>(typeof(global::InControl.UnityInputDevice).GetMethod("SetupAnalogQueries", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator SetupButtonQueries {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_SetupButtonQueries>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("SetupButtonQueries", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_SetupButtonQueries>(typeof(global::InControl.UnityInputDevice).GetMethod("SetupButtonQueries", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_SetupButtonQueries>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("SetupButtonQueries", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_SetupButtonQueries>(typeof(global::InControl.UnityInputDevice).GetMethod("SetupButtonQueries", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -289,10 +289,10 @@ namespace IL.InControl {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ReadRawButtonState {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_ReadRawButtonState>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawButtonState", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_ReadRawButtonState>(typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawButtonState", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_ReadRawButtonState>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawButtonState", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_ReadRawButtonState>(typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawButtonState", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -301,10 +301,10 @@ namespace IL.InControl {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ReadRawAnalogValue {
             add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_ReadRawAnalogValue>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawAnalogValue", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityInputDevice.hook_ReadRawAnalogValue>(typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawAnalogValue", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_ReadRawAnalogValue>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawAnalogValue", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityInputDevice.hook_ReadRawAnalogValue>(typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawAnalogValue", global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
     }

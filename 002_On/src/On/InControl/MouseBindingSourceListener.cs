@@ -20,11 +20,11 @@ namespace On.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Add<MouseBindingSourceListener.hook_Reset>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<MouseBindingSourceListener.hook_Reset>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Remove<MouseBindingSourceListener.hook_Reset>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<MouseBindingSourceListener.hook_Reset>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -38,19 +38,19 @@ namespace On.InControl
       {
         // Parameter order in the Type array must match the method, with BindingListenOptions first
         // and InputDevice second.
-        HookEndpointManager.Add<MouseBindingSourceListener.hook_Listen>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("Listen", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Add<MouseBindingSourceListener.hook_Listen>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("Listen", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
         {
           typeof (global::InControl.BindingListenOptions),
           typeof (global::InControl.InputDevice)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Remove<MouseBindingSourceListener.hook_Listen>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("Listen", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[2]
+        HookEndpointManager.Remove<MouseBindingSourceListener.hook_Listen>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("Listen", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
         {
           typeof (global::InControl.BindingListenOptions),
           typeof (global::InControl.InputDevice)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
 
@@ -62,17 +62,17 @@ namespace On.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Add<MouseBindingSourceListener.hook_IsPressed>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]
+        HookEndpointManager.Add<MouseBindingSourceListener.hook_IsPressed>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Remove<MouseBindingSourceListener.hook_IsPressed>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]
+        HookEndpointManager.Remove<MouseBindingSourceListener.hook_IsPressed>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("IsPressed", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.Mouse)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
 
@@ -83,17 +83,17 @@ namespace On.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Add<MouseBindingSourceListener.hook_ListenForControl>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("ListenForControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]
+        HookEndpointManager.Add<MouseBindingSourceListener.hook_ListenForControl>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("ListenForControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.BindingListenOptions)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Remove<MouseBindingSourceListener.hook_ListenForControl>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("ListenForControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]
+        HookEndpointManager.Remove<MouseBindingSourceListener.hook_ListenForControl>(typeof (global::InControl.MouseBindingSourceListener).GetMethod("ListenForControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1]
         {
           typeof (global::InControl.BindingListenOptions)
-        }, (ParameterModifier[]) null), (Delegate) value);
+        }, null), value);
       }
     }
 
@@ -105,11 +105,11 @@ namespace On.InControl
     {
       [CompilerGenerated] add
       {
-        HookEndpointManager.Add<MouseBindingSourceListener.hook_ctor>(typeof (global::InControl.MouseBindingSourceListener).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<MouseBindingSourceListener.hook_ctor>(typeof (global::InControl.MouseBindingSourceListener).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       [CompilerGenerated] remove
       {
-        HookEndpointManager.Remove<MouseBindingSourceListener.hook_ctor>(typeof (global::InControl.MouseBindingSourceListener).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<MouseBindingSourceListener.hook_ctor>(typeof (global::InControl.MouseBindingSourceListener).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 

@@ -9,7 +9,7 @@ namespace On.InControl {
                             	// A hook added here wraps that constructor: the handler receives
                             	// orig and self, and the original body runs only if the handler
                             	// calls orig(self).
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetConstructor(
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.NativeInputDevice).GetConstructor(
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -22,7 +22,7 @@ namespace On.InControl {
                             // new lambda with the same body is a different delegate and will not
                             // match.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetConstructor(
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.NativeInputDevice).GetConstructor(
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -43,7 +43,7 @@ namespace On.InControl {
                             	// The Type array has to list the parameter types in declaration
                             	// order. Reordering them, or dropping one, resolves a different
                             	// overload or no method at all.
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize_uint_InputDeviceInfo_InputDeviceProfile>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("Initialize",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize_uint_InputDeviceInfo_InputDeviceProfile>(typeof(global::InControl.NativeInputDevice).GetMethod("Initialize",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -58,7 +58,7 @@ namespace On.InControl {
                             // name, flags and three types. Otherwise removal targets a different
                             // method than the one that was hooked.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize_uint_InputDeviceInfo_InputDeviceProfile>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("Initialize",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize_uint_InputDeviceInfo_InputDeviceProfile>(typeof(global::InControl.NativeInputDevice).GetMethod("Initialize",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -79,7 +79,7 @@ namespace On.InControl {
         public static event hook_Initialize_uint_InputDeviceInfo Initialize_uint_InputDeviceInfo {
                             add {
                             	
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize_uint_InputDeviceInfo>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("Initialize",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize_uint_InputDeviceInfo>(typeof(global::InControl.NativeInputDevice).GetMethod("Initialize",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -92,7 +92,7 @@ namespace On.InControl {
                             // This lookup mirrors add exactly. Changing either list alone leaves
                             // the detour attached.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize_uint_InputDeviceInfo>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("Initialize",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize_uint_InputDeviceInfo>(typeof(global::InControl.NativeInputDevice).GetMethod("Initialize",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -112,7 +112,7 @@ namespace On.InControl {
         public static event hook_Update Update {
                             add {
                             	
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("Update",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::InControl.NativeInputDevice).GetMethod("Update",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -125,7 +125,7 @@ namespace On.InControl {
                             // The parameter list has to stay (ulong, float), matching add, for
                             // removal to find the same method.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("Update",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.NativeInputDevice).GetMethod("Update",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -145,7 +145,7 @@ namespace On.InControl {
         public static event hook_ReadRawButtonState ReadRawButtonState {
                             add {
                             	
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadRawButtonState>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("ReadRawButtonState",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadRawButtonState>(typeof(global::InControl.NativeInputDevice).GetMethod("ReadRawButtonState",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -157,7 +157,7 @@ namespace On.InControl {
                             // This lookup matches the add lookup by name, flags and the single int
                             // parameter.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadRawButtonState>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("ReadRawButtonState",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadRawButtonState>(typeof(global::InControl.NativeInputDevice).GetMethod("ReadRawButtonState",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -175,7 +175,7 @@ namespace On.InControl {
         public static event hook_ReadRawAnalogValue ReadRawAnalogValue {
                             add {
                             	
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadRawAnalogValue>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("ReadRawAnalogValue",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadRawAnalogValue>(typeof(global::InControl.NativeInputDevice).GetMethod("ReadRawAnalogValue",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -187,7 +187,7 @@ namespace On.InControl {
                             // This lookup mirrors add, with the same int parameter, so the same
                             // detour is removed.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadRawAnalogValue>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("ReadRawAnalogValue",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadRawAnalogValue>(typeof(global::InControl.NativeInputDevice).GetMethod("ReadRawAnalogValue",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -208,7 +208,7 @@ namespace On.InControl {
                             	
                             	// The handler receives only orig and the float value. It returns
                             	// the byte used in place of the original conversion.
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FloatToByte>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("FloatToByte",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FloatToByte>(typeof(global::InControl.NativeInputDevice).GetMethod("FloatToByte",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,
                             	    null,
                             	    new Type[]
@@ -220,7 +220,7 @@ namespace On.InControl {
                             // Removal also uses BindingFlags.Static, matching add. Using Instance
                             // here would resolve nothing and leave the hook in place.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FloatToByte>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("FloatToByte",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FloatToByte>(typeof(global::InControl.NativeInputDevice).GetMethod("FloatToByte",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,
                             	    null,
                             	    new Type[]
@@ -240,7 +240,7 @@ namespace On.InControl {
                             add {
                             	
                             	// The lookup requires exactly two float parameters.
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Vibrate>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("Vibrate",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Vibrate>(typeof(global::InControl.NativeInputDevice).GetMethod("Vibrate",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -252,7 +252,7 @@ namespace On.InControl {
                             }
                             // This lookup is the same as in add, so the detour can be detached.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Vibrate>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("Vibrate",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Vibrate>(typeof(global::InControl.NativeInputDevice).GetMethod("Vibrate",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -273,7 +273,7 @@ namespace On.InControl {
                             	
                             	// The three float types pick this exact signature, so an overload
                             	// with a different arity would not be matched.
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightColor>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("SetLightColor",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightColor>(typeof(global::InControl.NativeInputDevice).GetMethod("SetLightColor",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -287,7 +287,7 @@ namespace On.InControl {
                             // Removal has to repeat all three float types, or the lookup will not
                             // find the hooked method.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightColor>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("SetLightColor",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightColor>(typeof(global::InControl.NativeInputDevice).GetMethod("SetLightColor",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -308,7 +308,7 @@ namespace On.InControl {
                             add {
                             	
                             	// The lookup requires exactly two float parameters.
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightFlash>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("SetLightFlash",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightFlash>(typeof(global::InControl.NativeInputDevice).GetMethod("SetLightFlash",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -320,7 +320,7 @@ namespace On.InControl {
                             }
                             // This lookup mirrors add for removal.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightFlash>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("SetLightFlash",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightFlash>(typeof(global::InControl.NativeInputDevice).GetMethod("SetLightFlash",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -340,7 +340,7 @@ namespace On.InControl {
                             add {
                             	
                             	// The lookup is keyed on the InputControlType parameter type.
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAppleGlyphNameForControl>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("GetAppleGlyphNameForControl",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAppleGlyphNameForControl>(typeof(global::InControl.NativeInputDevice).GetMethod("GetAppleGlyphNameForControl",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -351,7 +351,7 @@ namespace On.InControl {
                             }
                             // Removal uses the same parameter type as add.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAppleGlyphNameForControl>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("GetAppleGlyphNameForControl",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAppleGlyphNameForControl>(typeof(global::InControl.NativeInputDevice).GetMethod("GetAppleGlyphNameForControl",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -372,7 +372,7 @@ namespace On.InControl {
                             	
                             	// The handler's bool return replaces the original vendor
                             	// comparison.
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameVendorID>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameVendorID",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameVendorID>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameVendorID",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -383,7 +383,7 @@ namespace On.InControl {
                             }
                             // Removal matches the InputDeviceInfo parameter used in add.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameVendorID>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameVendorID",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameVendorID>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameVendorID",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -400,7 +400,7 @@ namespace On.InControl {
         public static event hook_HasSameProductID HasSameProductID {
                             add {
                             	
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameProductID>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameProductID",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameProductID>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameProductID",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -411,7 +411,7 @@ namespace On.InControl {
                             }
                             // This lookup mirrors add.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameProductID>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameProductID",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameProductID>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameProductID",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -428,7 +428,7 @@ namespace On.InControl {
         public static event hook_HasSameVersionNumber HasSameVersionNumber {
                             add {
                             	
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameVersionNumber>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameVersionNumber",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameVersionNumber>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameVersionNumber",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -439,7 +439,7 @@ namespace On.InControl {
                             }
                             // This lookup mirrors add.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameVersionNumber>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameVersionNumber",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameVersionNumber>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameVersionNumber",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -456,7 +456,7 @@ namespace On.InControl {
         public static event hook_HasSameLocation HasSameLocation {
                             add {
                             	
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameLocation>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameLocation",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameLocation>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameLocation",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -467,7 +467,7 @@ namespace On.InControl {
                             }
                             // This lookup mirrors add.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameLocation>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameLocation",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameLocation>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameLocation",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -484,7 +484,7 @@ namespace On.InControl {
         public static event hook_HasSameSerialNumber HasSameSerialNumber {
                             add {
                             	
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameSerialNumber>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameSerialNumber",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HasSameSerialNumber>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameSerialNumber",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]
@@ -495,7 +495,7 @@ namespace On.InControl {
                             }
                             // This lookup mirrors add.
                             remove {
-                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameSerialNumber>((System.Reflection.MethodBase) typeof(global::InControl.NativeInputDevice).GetMethod("HasSameSerialNumber",
+                            	MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HasSameSerialNumber>(typeof(global::InControl.NativeInputDevice).GetMethod("HasSameSerialNumber",
                             	    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
                             	    null,
                             	    new Type[]

@@ -47,54 +47,54 @@ namespace On.InControl {
             // Remove must receive the same delegate instance that was added, since
             // HookEndpointManager matches handlers by delegate; a fresh lambda with the same body
             // will not detach an earlier one.
-            add { HookEndpointManager.Add<hook_ctor>(GetHookConstructor(), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_ctor>(GetHookConstructor(), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_ctor>(GetHookConstructor(), value); }
+            remove { HookEndpointManager.Remove<hook_ctor>(GetHookConstructor(), value); }
         }
 
         public static event hook_Destroy Destroy
         {
-            add { HookEndpointManager.Add<hook_Destroy>(GetHookMethod("Destroy", InstanceFlags), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_Destroy>(GetHookMethod("Destroy", InstanceFlags), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_Destroy>(GetHookMethod("Destroy", InstanceFlags), value); }
+            remove { HookEndpointManager.Remove<hook_Destroy>(GetHookMethod("Destroy", InstanceFlags), value); }
         }
 
         public static event hook_Update Update
         {
             // The ulong and float order must match the target's parameter order, or GetMethod
             // finds nothing.
-            add { HookEndpointManager.Add<hook_Update>(GetHookMethod("Update", InstanceFlags, typeof(ulong), typeof(float)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_Update>(GetHookMethod("Update", InstanceFlags, typeof(ulong), typeof(float)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_Update>(GetHookMethod("Update", InstanceFlags, typeof(ulong), typeof(float)), value); }
+            remove { HookEndpointManager.Remove<hook_Update>(GetHookMethod("Update", InstanceFlags, typeof(ulong), typeof(float)), value); }
         }
 
         public static event hook_DetectDevice DetectDevice
         {
             // A handler that never calls orig stops the original detection from running for that
             // call.
-            add { HookEndpointManager.Add<hook_DetectDevice>(GetHookMethod("DetectDevice", InstanceFlags, typeof(uint), typeof(global::InControl.InputDeviceInfo)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_DetectDevice>(GetHookMethod("DetectDevice", InstanceFlags, typeof(uint), typeof(global::InControl.InputDeviceInfo)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_DetectDevice>(GetHookMethod("DetectDevice", InstanceFlags, typeof(uint), typeof(global::InControl.InputDeviceInfo)), value); }
+            remove { HookEndpointManager.Remove<hook_DetectDevice>(GetHookMethod("DetectDevice", InstanceFlags, typeof(uint), typeof(global::InControl.InputDeviceInfo)), value); }
         }
 
         public static event hook_AttachDevice AttachDevice
         {
-            add { HookEndpointManager.Add<hook_AttachDevice>(GetHookMethod("AttachDevice", InstanceFlags, typeof(global::InControl.NativeInputDevice)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_AttachDevice>(GetHookMethod("AttachDevice", InstanceFlags, typeof(global::InControl.NativeInputDevice)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_AttachDevice>(GetHookMethod("AttachDevice", InstanceFlags, typeof(global::InControl.NativeInputDevice)), value); }
+            remove { HookEndpointManager.Remove<hook_AttachDevice>(GetHookMethod("AttachDevice", InstanceFlags, typeof(global::InControl.NativeInputDevice)), value); }
         }
 
         public static event hook_DetachDevice DetachDevice
         {
-            add { HookEndpointManager.Add<hook_DetachDevice>(GetHookMethod("DetachDevice", InstanceFlags, typeof(global::InControl.NativeInputDevice)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_DetachDevice>(GetHookMethod("DetachDevice", InstanceFlags, typeof(global::InControl.NativeInputDevice)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_DetachDevice>(GetHookMethod("DetachDevice", InstanceFlags, typeof(global::InControl.NativeInputDevice)), value); }
+            remove { HookEndpointManager.Remove<hook_DetachDevice>(GetHookMethod("DetachDevice", InstanceFlags, typeof(global::InControl.NativeInputDevice)), value); }
         }
 
         public static event hook_FindAttachedDevice FindAttachedDevice
         {
-            add { HookEndpointManager.Add<hook_FindAttachedDevice>(GetHookMethod("FindAttachedDevice", InstanceFlags, typeof(uint)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_FindAttachedDevice>(GetHookMethod("FindAttachedDevice", InstanceFlags, typeof(uint)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_FindAttachedDevice>(GetHookMethod("FindAttachedDevice", InstanceFlags, typeof(uint)), value); }
+            remove { HookEndpointManager.Remove<hook_FindAttachedDevice>(GetHookMethod("FindAttachedDevice", InstanceFlags, typeof(uint)), value); }
         }
 
         public static event hook_FindDetachedDevice FindDetachedDevice
         {
-            add { HookEndpointManager.Add<hook_FindDetachedDevice>(GetHookMethod("FindDetachedDevice", InstanceFlags, typeof(global::InControl.InputDeviceInfo)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_FindDetachedDevice>(GetHookMethod("FindDetachedDevice", InstanceFlags, typeof(global::InControl.InputDeviceInfo)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_FindDetachedDevice>(GetHookMethod("FindDetachedDevice", InstanceFlags, typeof(global::InControl.InputDeviceInfo)), value); }
+            remove { HookEndpointManager.Remove<hook_FindDetachedDevice>(GetHookMethod("FindDetachedDevice", InstanceFlags, typeof(global::InControl.InputDeviceInfo)), value); }
         }
 
         public static event hook_SystemFindDetachedDevice SystemFindDetachedDevice
@@ -102,20 +102,20 @@ namespace On.InControl {
             // SystemFindDetachedDevice is matched with StaticFlags, so its hook and orig delegates
             // take no self; with InstanceFlags the lookup would return null and the hook could not
             // be attached.
-            add { HookEndpointManager.Add<hook_SystemFindDetachedDevice>(GetHookMethod("SystemFindDetachedDevice", StaticFlags, typeof(global::InControl.InputDeviceInfo), typeof(ReadOnlyCollection<global::InControl.NativeInputDevice>)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_SystemFindDetachedDevice>(GetHookMethod("SystemFindDetachedDevice", StaticFlags, typeof(global::InControl.InputDeviceInfo), typeof(ReadOnlyCollection<global::InControl.NativeInputDevice>)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_SystemFindDetachedDevice>(GetHookMethod("SystemFindDetachedDevice", StaticFlags, typeof(global::InControl.InputDeviceInfo), typeof(ReadOnlyCollection<global::InControl.NativeInputDevice>)), value); }
+            remove { HookEndpointManager.Remove<hook_SystemFindDetachedDevice>(GetHookMethod("SystemFindDetachedDevice", StaticFlags, typeof(global::InControl.InputDeviceInfo), typeof(ReadOnlyCollection<global::InControl.NativeInputDevice>)), value); }
         }
 
         public static event hook_AddSystemDeviceProfile AddSystemDeviceProfile
         {
-            add { HookEndpointManager.Add<hook_AddSystemDeviceProfile>(GetHookMethod("AddSystemDeviceProfile", InstanceFlags, typeof(global::InControl.InputDeviceProfile)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_AddSystemDeviceProfile>(GetHookMethod("AddSystemDeviceProfile", InstanceFlags, typeof(global::InControl.InputDeviceProfile)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_AddSystemDeviceProfile>(GetHookMethod("AddSystemDeviceProfile", InstanceFlags, typeof(global::InControl.InputDeviceProfile)), value); }
+            remove { HookEndpointManager.Remove<hook_AddSystemDeviceProfile>(GetHookMethod("AddSystemDeviceProfile", InstanceFlags, typeof(global::InControl.InputDeviceProfile)), value); }
         }
 
         public static event hook_AddSystemDeviceProfiles AddSystemDeviceProfiles
         {
-            add { HookEndpointManager.Add<hook_AddSystemDeviceProfiles>(GetHookMethod("AddSystemDeviceProfiles", InstanceFlags), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_AddSystemDeviceProfiles>(GetHookMethod("AddSystemDeviceProfiles", InstanceFlags), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_AddSystemDeviceProfiles>(GetHookMethod("AddSystemDeviceProfiles", InstanceFlags), value); }
+            remove { HookEndpointManager.Remove<hook_AddSystemDeviceProfiles>(GetHookMethod("AddSystemDeviceProfiles", InstanceFlags), value); }
         }
 
         #region Static Methods
@@ -128,14 +128,14 @@ namespace On.InControl {
         {
             // The bool result of a handler replaces the original result, so a handler that wraps
             // orig should normally return orig's value.
-            add { HookEndpointManager.Add<hook_CheckPlatformSupport>(GetHookMethod("CheckPlatformSupport", StaticFlags, typeof(ICollection<string>)), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_CheckPlatformSupport>(GetHookMethod("CheckPlatformSupport", StaticFlags, typeof(ICollection<string>)), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_CheckPlatformSupport>(GetHookMethod("CheckPlatformSupport", StaticFlags, typeof(ICollection<string>)), value); }
+            remove { HookEndpointManager.Remove<hook_CheckPlatformSupport>(GetHookMethod("CheckPlatformSupport", StaticFlags, typeof(ICollection<string>)), value); }
         }
 
         public static event hook_Enable Enable
         {
-            add { HookEndpointManager.Add<hook_Enable>(GetHookMethod("Enable", StaticFlags), (Delegate)value); }
-            remove { HookEndpointManager.Remove<hook_Enable>(GetHookMethod("Enable", StaticFlags), (Delegate)value); }
+            add { HookEndpointManager.Add<hook_Enable>(GetHookMethod("Enable", StaticFlags), value); }
+            remove { HookEndpointManager.Remove<hook_Enable>(GetHookMethod("Enable", StaticFlags), value); }
         }
 
         #endregion Static Methods

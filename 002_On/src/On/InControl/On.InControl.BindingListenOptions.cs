@@ -18,13 +18,13 @@ namespace On.InControl {
                 // CallOnBindingFound is matched on PlayerAction plus BindingSource. Its hook
                 // returns bool, so a handler decides the value the caller receives, either by
                 // returning orig's result or by supplying its own.
-                HookEndpointManager.Add<hook_CallOnBindingFound>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingFound", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), (Delegate) value);
+                HookEndpointManager.Add<hook_CallOnBindingFound>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingFound", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), value);
             }
             
             remove {
                 // Remove needs the same delegate instance that was passed to add. The method
                 // lookup must also match the add accessor exactly.
-                HookEndpointManager.Remove<hook_CallOnBindingFound>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingFound", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_CallOnBindingFound>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingFound", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), value);
             }
         }
         // CallOnBindingAdded
@@ -33,12 +33,12 @@ namespace On.InControl {
                 // CallOnBindingAdded is matched on the same two parameters as CallOnBindingFound.
                 // Both share the signature PlayerAction then BindingSource, and only the name
                 // string tells them apart, so a typo in the name quietly finds nothing.
-                HookEndpointManager.Add<hook_CallOnBindingAdded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingAdded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), (Delegate) value);
+                HookEndpointManager.Add<hook_CallOnBindingAdded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingAdded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), value);
             }
             
             remove {
                 // This lookup mirrors the add accessor above, including the name string.
-                HookEndpointManager.Remove<hook_CallOnBindingAdded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingAdded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_CallOnBindingAdded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingAdded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), value);
             }
         }
         // CallOnBindingRejected
@@ -47,13 +47,13 @@ namespace On.InControl {
                 // CallOnBindingRejected is matched on three parameters. The third,
                 // BindingSourceRejectionType, carries the reason the binding was rejected and is
                 // passed through to the handler.
-                HookEndpointManager.Add<hook_CallOnBindingRejected>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingRejected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource), typeof(global::InControl.BindingSourceRejectionType) }, null), (Delegate) value);
+                HookEndpointManager.Add<hook_CallOnBindingRejected>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingRejected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource), typeof(global::InControl.BindingSourceRejectionType) }, null), value);
             }
             
             remove {
                 // All three parameter types must be listed in the same order as in add, or the
                 // rejection handler cannot be removed.
-                HookEndpointManager.Remove<hook_CallOnBindingRejected>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingRejected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource), typeof(global::InControl.BindingSourceRejectionType) }, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_CallOnBindingRejected>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingRejected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource), typeof(global::InControl.BindingSourceRejectionType) }, null), value);
             }
         }
         // CallOnBindingEnded
@@ -61,12 +61,12 @@ namespace On.InControl {
             add {
                 // CallOnBindingEnded takes only the PlayerAction. Its handler has no BindingSource
                 // to inspect.
-                HookEndpointManager.Add<hook_CallOnBindingEnded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingEnded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction) }, null), (Delegate) value);
+                HookEndpointManager.Add<hook_CallOnBindingEnded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingEnded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
             }
             
             remove {
                 // Removal matches the single-parameter lookup used in add.
-                HookEndpointManager.Remove<hook_CallOnBindingEnded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingEnded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction) }, null), (Delegate) value);
+                HookEndpointManager.Remove<hook_CallOnBindingEnded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingEnded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
             }
         }
         // ctor
@@ -75,12 +75,12 @@ namespace On.InControl {
                 // An empty Type array selects the parameterless BindingListenOptions constructor.
                 // A handler that skips orig leaves the object without whatever that constructor
                 // would set.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.BindingListenOptions).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.BindingListenOptions).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), value);
             }
             
             remove {
                 // This lookup must be the same empty-array lookup used in add.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.BindingListenOptions).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.BindingListenOptions).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), value);
             }
         }
         /// <summary>
@@ -158,11 +158,11 @@ namespace IL.InControl {
             add {
                 // A rewrite of CallOnBindingFound must still leave a bool on the stack at each
                 // return, because the paired hook delegate returns bool.
-                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_CallOnBindingFound>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingFound", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_CallOnBindingFound>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingFound", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_CallOnBindingFound>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingFound", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_CallOnBindingFound>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingFound", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), value);
             }
         }
         // CallOnBindingAdded
@@ -170,11 +170,11 @@ namespace IL.InControl {
             add {
                 // Only the name string separates this lookup from CallOnBindingFound, because both
                 // methods share the same parameter list.
-                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_CallOnBindingAdded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingAdded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_CallOnBindingAdded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingAdded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_CallOnBindingAdded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingAdded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_CallOnBindingAdded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingAdded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource) }, null), value);
             }
         }
         // CallOnBindingRejected
@@ -182,35 +182,35 @@ namespace IL.InControl {
             add {
                 // The three-type list, ending in BindingSourceRejectionType, must match the On
                 // counterpart.
-                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_CallOnBindingRejected>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingRejected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource), typeof(global::InControl.BindingSourceRejectionType) }, null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_CallOnBindingRejected>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingRejected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource), typeof(global::InControl.BindingSourceRejectionType) }, null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_CallOnBindingRejected>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingRejected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource), typeof(global::InControl.BindingSourceRejectionType) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_CallOnBindingRejected>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingRejected", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction), typeof(global::InControl.BindingSource), typeof(global::InControl.BindingSourceRejectionType) }, null), value);
             }
         }
         // CallOnBindingEnded
         public static event ILContext.Manipulator CallOnBindingEnded {
             add {
                 // CallOnBindingEnded is matched on PlayerAction alone.
-                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_CallOnBindingEnded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingEnded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction) }, null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_CallOnBindingEnded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingEnded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
             }
             
             remove {
-                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_CallOnBindingEnded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingEnded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction) }, null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_CallOnBindingEnded>(typeof(global::InControl.BindingListenOptions).GetMethod("CallOnBindingEnded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::InControl.PlayerAction) }, null), value);
             }
         }
         // ctor
         public static event ILContext.Manipulator ctor {
             add {
                 // The empty Type array selects only the parameterless constructor.
-                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_ctor>(typeof(global::InControl.BindingListenOptions).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.InControl.BindingListenOptions.hook_ctor>(typeof(global::InControl.BindingListenOptions).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), value);
             }
             
             remove {
                 // Unmodify needs the same manipulator instance that was passed to add, or the
                 // constructor rewrite stays in effect.
-                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_ctor>(typeof(global::InControl.BindingListenOptions).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), (Delegate) value);
+                HookEndpointManager.Unmodify<global::On.InControl.BindingListenOptions.hook_ctor>(typeof(global::InControl.BindingListenOptions).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, binder: null, types: new Type[] { }, modifiers: null), value);
             }
         }
     }

@@ -20,22 +20,22 @@ namespace On.InControl
         {
             add
             {
-                HookEndpointManager.Add<hook_AnchorToViewPoint>((MethodBase)typeof(global::InControl.TouchUtility).GetMethod("AnchorToViewPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::InControl.TouchControlAnchor) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_AnchorToViewPoint>(typeof(global::InControl.TouchUtility).GetMethod("AnchorToViewPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::InControl.TouchControlAnchor) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_AnchorToViewPoint>((MethodBase)typeof(global::InControl.TouchUtility).GetMethod("AnchorToViewPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::InControl.TouchControlAnchor) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_AnchorToViewPoint>(typeof(global::InControl.TouchUtility).GetMethod("AnchorToViewPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(global::InControl.TouchControlAnchor) }, null), value);
             }
         }
         public static event hook_RoundVector RoundVector
         {
             add
             {
-                HookEndpointManager.Add<hook_RoundVector>((MethodBase)typeof(global::InControl.TouchUtility).GetMethod("RoundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_RoundVector>(typeof(global::InControl.TouchUtility).GetMethod("RoundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RoundVector>((MethodBase)typeof(global::InControl.TouchUtility).GetMethod("RoundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Vector2) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_RoundVector>(typeof(global::InControl.TouchUtility).GetMethod("RoundVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[1] { typeof(Vector2) }, null), value);
             }
         }
         /// <summary>

@@ -19,11 +19,11 @@ namespace On.InControl
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor_int_string>((MethodBase)typeof(global::InControl.UnityInputDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(string) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor_int_string>(typeof(global::InControl.UnityInputDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor_int_string>((MethodBase)typeof(global::InControl.UnityInputDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(string) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor_int_string>(typeof(global::InControl.UnityInputDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -35,21 +35,21 @@ namespace On.InControl
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor_InputDeviceProfile_int_string>((MethodBase)typeof(global::InControl.UnityInputDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
+                HookEndpointManager.Add<hook_ctor_InputDeviceProfile_int_string>(typeof(global::InControl.UnityInputDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
                 {
                 typeof(global::InControl.InputDeviceProfile),
                 typeof(int),
                 typeof(string)
-                }, null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor_InputDeviceProfile_int_string>((MethodBase)typeof(global::InControl.UnityInputDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
+                HookEndpointManager.Remove<hook_ctor_InputDeviceProfile_int_string>(typeof(global::InControl.UnityInputDevice).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
                 {
                 typeof(global::InControl.InputDeviceProfile),
                 typeof(int),
                 typeof(string)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -60,11 +60,11 @@ namespace On.InControl
         {
             add
             {
-                HookEndpointManager.Add<hook_Update>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(ulong), typeof(float) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_Update>(typeof(global::InControl.UnityInputDevice).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(ulong), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Update>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(ulong), typeof(float) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.UnityInputDevice).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2] { typeof(ulong), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -75,11 +75,11 @@ namespace On.InControl
         {
             add
             {
-                HookEndpointManager.Add<hook_SetupAnalogQueries>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("SetupAnalogQueries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_SetupAnalogQueries>(typeof(global::InControl.UnityInputDevice).GetMethod("SetupAnalogQueries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetupAnalogQueries>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("SetupAnalogQueries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_SetupAnalogQueries>(typeof(global::InControl.UnityInputDevice).GetMethod("SetupAnalogQueries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -89,11 +89,11 @@ namespace On.InControl
         {
             add
             {
-                HookEndpointManager.Add<hook_SetupButtonQueries>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("SetupButtonQueries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_SetupButtonQueries>(typeof(global::InControl.UnityInputDevice).GetMethod("SetupButtonQueries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetupButtonQueries>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("SetupButtonQueries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_SetupButtonQueries>(typeof(global::InControl.UnityInputDevice).GetMethod("SetupButtonQueries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -104,11 +104,11 @@ namespace On.InControl
         {
             add
             {
-                HookEndpointManager.Add<hook_ReadRawButtonState>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawButtonState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ReadRawButtonState>(typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawButtonState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReadRawButtonState>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawButtonState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ReadRawButtonState>(typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawButtonState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -119,11 +119,11 @@ namespace On.InControl
         {
             add
             {
-                HookEndpointManager.Add<hook_ReadRawAnalogValue>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawAnalogValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Add<hook_ReadRawAnalogValue>(typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawAnalogValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReadRawAnalogValue>((MethodBase)typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawAnalogValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ReadRawAnalogValue>(typeof(global::InControl.UnityInputDevice).GetMethod("ReadRawAnalogValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(int) }, null), value);
             }
         }
         /// <summary>

@@ -27,14 +27,14 @@ namespace On.InControl
         // The lookup includes NonPublic so the hook still binds if the constructor is not public.
         // The empty Type array selects the parameterless overload only. If no such constructor
         // exists, GetConstructor returns null and that null is passed on to HookEndpointManager.
-        HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityKeyboardProvider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
 
       remove
       {
         // Remove must resolve the exact same MethodBase as Add, so the binding flags and parameter
         // list here have to stay identical to those in add.
-        HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityKeyboardProvider).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
     }
 
@@ -50,12 +50,12 @@ namespace On.InControl
     {
       add
       {
-        HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Add<hook_Reset>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
 
       remove
       {
-        HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Remove<hook_Reset>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
     }
 
@@ -71,12 +71,12 @@ namespace On.InControl
     {
       add
       {
-        HookEndpointManager.Add<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Add<hook_Update>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
 
       remove
       {
-        HookEndpointManager.Remove<hook_Update>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Remove<hook_Update>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
     }
 
@@ -92,12 +92,12 @@ namespace On.InControl
     {
       add
       {
-        HookEndpointManager.Add<hook_AnyKeyIsPressed>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("AnyKeyIsPressed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Add<hook_AnyKeyIsPressed>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("AnyKeyIsPressed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
 
       remove
       {
-        HookEndpointManager.Remove<hook_AnyKeyIsPressed>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("AnyKeyIsPressed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Remove<hook_AnyKeyIsPressed>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("AnyKeyIsPressed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
     }
 
@@ -109,12 +109,12 @@ namespace On.InControl
     {
       add
       {
-        HookEndpointManager.Add<hook_Setup>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("Setup", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Add<hook_Setup>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("Setup", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
 
       remove
       {
-        HookEndpointManager.Remove<hook_Setup>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("Setup", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
+        HookEndpointManager.Remove<hook_Setup>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("Setup", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { }, null), value);
       }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -129,12 +129,12 @@ namespace On.InControl
     {
       add
       {
-        HookEndpointManager.Add<hook_GetNameForKey>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("GetNameForKey", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key) }, null), value);
+        HookEndpointManager.Add<hook_GetNameForKey>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("GetNameForKey", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key) }, null), value);
       }
 
       remove
       {
-        HookEndpointManager.Remove<hook_GetNameForKey>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("GetNameForKey", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key) }, null), value);
+        HookEndpointManager.Remove<hook_GetNameForKey>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("GetNameForKey", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key) }, null), value);
       }
     }
 
@@ -150,12 +150,12 @@ namespace On.InControl
     {
       add
       {
-        HookEndpointManager.Add<hook_GetKeyIsPressed>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("GetKeyIsPressed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key) }, null), value);
+        HookEndpointManager.Add<hook_GetKeyIsPressed>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("GetKeyIsPressed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key) }, null), value);
       }
 
       remove
       {
-        HookEndpointManager.Remove<hook_GetKeyIsPressed>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider).GetMethod("GetKeyIsPressed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key) }, null), value);
+        HookEndpointManager.Remove<hook_GetKeyIsPressed>(typeof(global::InControl.UnityKeyboardProvider).GetMethod("GetKeyIsPressed", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key) }, null), value);
       }
     }
 
@@ -188,12 +188,12 @@ namespace On.InControl
           // The Type array must match the constructor's parameter types exactly; a mismatch makes
           // the lookup return null instead of choosing a near match. The by-ref self is not part
           // of this array, because the instance is not a declared parameter of the constructor.
-          HookEndpointManager.Add<hook_ctor_Key_string_KeyCode>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(KeyCode) }, null), value);
+          HookEndpointManager.Add<hook_ctor_Key_string_KeyCode>(typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(KeyCode) }, null), value);
         }
 
         remove
         {
-          HookEndpointManager.Remove<hook_ctor_Key_string_KeyCode>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(KeyCode) }, null), value);
+          HookEndpointManager.Remove<hook_ctor_Key_string_KeyCode>(typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(KeyCode) }, null), value);
         }
       }
 
@@ -210,12 +210,12 @@ namespace On.InControl
       {
         add
         {
-          HookEndpointManager.Add<hook_ctor_Key_string_KeyCode_KeyCode>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(KeyCode), typeof(KeyCode) }, null), value);
+          HookEndpointManager.Add<hook_ctor_Key_string_KeyCode_KeyCode>(typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(KeyCode), typeof(KeyCode) }, null), value);
         }
 
         remove
         {
-          HookEndpointManager.Remove<hook_ctor_Key_string_KeyCode_KeyCode>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(KeyCode), typeof(KeyCode) }, null), value);
+          HookEndpointManager.Remove<hook_ctor_Key_string_KeyCode_KeyCode>(typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(KeyCode), typeof(KeyCode) }, null), value);
         }
       }
 
@@ -232,12 +232,12 @@ namespace On.InControl
       {
         add
         {
-          HookEndpointManager.Add<hook_ctor_Key_string_string_KeyCode>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(string), typeof(KeyCode) }, null), value);
+          HookEndpointManager.Add<hook_ctor_Key_string_string_KeyCode>(typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(string), typeof(KeyCode) }, null), value);
         }
 
         remove
         {
-          HookEndpointManager.Remove<hook_ctor_Key_string_string_KeyCode>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(string), typeof(KeyCode) }, null), value);
+          HookEndpointManager.Remove<hook_ctor_Key_string_string_KeyCode>(typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(string), typeof(KeyCode) }, null), value);
         }
       }
 
@@ -253,12 +253,12 @@ namespace On.InControl
       {
         add
         {
-          HookEndpointManager.Add<hook_ctor_Key_string_string_KeyCode_KeyCode>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(string), typeof(KeyCode), typeof(KeyCode) }, null), value);
+          HookEndpointManager.Add<hook_ctor_Key_string_string_KeyCode_KeyCode>(typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(string), typeof(KeyCode), typeof(KeyCode) }, null), value);
         }
 
         remove
         {
-          HookEndpointManager.Remove<hook_ctor_Key_string_string_KeyCode_KeyCode>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(string), typeof(KeyCode), typeof(KeyCode) }, null), value);
+          HookEndpointManager.Remove<hook_ctor_Key_string_string_KeyCode_KeyCode>(typeof(global::InControl.UnityKeyboardProvider.KeyMapping).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::InControl.Key), typeof(string), typeof(string), typeof(KeyCode), typeof(KeyCode) }, null), value);
         }
       }
     }

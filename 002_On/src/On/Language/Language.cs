@@ -172,11 +172,11 @@ namespace On.Language
             {
                 // All Language lookups use Static because the target class is static. An Instance
                 // flag here would resolve nothing.
-                HookEndpointManager.Add<hook_LoadLanguage>((MethodBase)typeof(global::Language.Language).GetMethod("LoadLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Add<hook_LoadLanguage>(typeof(global::Language.Language).GetMethod("LoadLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_LoadLanguage>((MethodBase)typeof(global::Language.Language).GetMethod("LoadLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Remove<hook_LoadLanguage>(typeof(global::Language.Language).GetMethod("LoadLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -184,11 +184,11 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_RestoreLanguageSelection>((MethodBase)typeof(global::Language.Language).GetMethod("RestoreLanguageSelection", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Add<hook_RestoreLanguageSelection>(typeof(global::Language.Language).GetMethod("RestoreLanguageSelection", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_RestoreLanguageSelection>((MethodBase)typeof(global::Language.Language).GetMethod("RestoreLanguageSelection", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Remove<hook_RestoreLanguageSelection>(typeof(global::Language.Language).GetMethod("RestoreLanguageSelection", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -196,11 +196,11 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_LoadAvailableLanguages>((MethodBase)typeof(global::Language.Language).GetMethod("LoadAvailableLanguages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Add<hook_LoadAvailableLanguages>(typeof(global::Language.Language).GetMethod("LoadAvailableLanguages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_LoadAvailableLanguages>((MethodBase)typeof(global::Language.Language).GetMethod("LoadAvailableLanguages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Remove<hook_LoadAvailableLanguages>(typeof(global::Language.Language).GetMethod("LoadAvailableLanguages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -208,11 +208,11 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_GetLanguages>((MethodBase)typeof(global::Language.Language).GetMethod("GetLanguages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Add<hook_GetLanguages>(typeof(global::Language.Language).GetMethod("GetLanguages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetLanguages>((MethodBase)typeof(global::Language.Language).GetMethod("GetLanguages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Remove<hook_GetLanguages>(typeof(global::Language.Language).GetMethod("GetLanguages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -226,17 +226,17 @@ namespace On.Language
             {
                 // typeof(string) picks this overload. Without the Type array, GetMethod would
                 // throw AmbiguousMatchException because two SwitchLanguage methods exist.
-                HookEndpointManager.Add<hook_SwitchLanguage_string>((MethodBase)typeof(global::Language.Language).GetMethod("SwitchLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<hook_SwitchLanguage_string>(typeof(global::Language.Language).GetMethod("SwitchLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SwitchLanguage_string>((MethodBase)typeof(global::Language.Language).GetMethod("SwitchLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<hook_SwitchLanguage_string>(typeof(global::Language.Language).GetMethod("SwitchLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -246,17 +246,17 @@ namespace On.Language
             {
                 // typeof(LanguageCode) selects the enum overload. Hooking one SwitchLanguage
                 // overload does not affect calls made through the other.
-                HookEndpointManager.Add<hook_SwitchLanguage_LanguageCode>((MethodBase)typeof(global::Language.Language).GetMethod("SwitchLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<hook_SwitchLanguage_LanguageCode>(typeof(global::Language.Language).GetMethod("SwitchLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (LanguageCode)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SwitchLanguage_LanguageCode>((MethodBase)typeof(global::Language.Language).GetMethod("SwitchLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<hook_SwitchLanguage_LanguageCode>(typeof(global::Language.Language).GetMethod("SwitchLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (LanguageCode)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -268,17 +268,17 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_DoSwitch>((MethodBase)typeof(global::Language.Language).GetMethod("DoSwitch", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<hook_DoSwitch>(typeof(global::Language.Language).GetMethod("DoSwitch", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (LanguageCode)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_DoSwitch>((MethodBase)typeof(global::Language.Language).GetMethod("DoSwitch", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<hook_DoSwitch>(typeof(global::Language.Language).GetMethod("DoSwitch", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (LanguageCode)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -286,17 +286,17 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_GetAsset>((MethodBase)typeof(global::Language.Language).GetMethod("GetAsset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<hook_GetAsset>(typeof(global::Language.Language).GetMethod("GetAsset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetAsset>((MethodBase)typeof(global::Language.Language).GetMethod("GetAsset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<hook_GetAsset>(typeof(global::Language.Language).GetMethod("GetAsset", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -304,19 +304,19 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_HasLanguageFile>((MethodBase)typeof(global::Language.Language).GetMethod("HasLanguageFile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Add<hook_HasLanguageFile>(typeof(global::Language.Language).GetMethod("HasLanguageFile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (string),
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_HasLanguageFile>((MethodBase)typeof(global::Language.Language).GetMethod("HasLanguageFile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Remove<hook_HasLanguageFile>(typeof(global::Language.Language).GetMethod("HasLanguageFile", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (string),
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -324,17 +324,17 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_GetLanguageFileContents>((MethodBase)typeof(global::Language.Language).GetMethod("GetLanguageFileContents", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<hook_GetLanguageFileContents>(typeof(global::Language.Language).GetMethod("GetLanguageFileContents", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetLanguageFileContents>((MethodBase)typeof(global::Language.Language).GetMethod("GetLanguageFileContents", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<hook_GetLanguageFileContents>(typeof(global::Language.Language).GetMethod("GetLanguageFileContents", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -346,11 +346,11 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_CurrentLanguage>((MethodBase)typeof(global::Language.Language).GetMethod("CurrentLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Add<hook_CurrentLanguage>(typeof(global::Language.Language).GetMethod("CurrentLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CurrentLanguage>((MethodBase)typeof(global::Language.Language).GetMethod("CurrentLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Remove<hook_CurrentLanguage>(typeof(global::Language.Language).GetMethod("CurrentLanguage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -362,17 +362,17 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_Get_string>((MethodBase)typeof(global::Language.Language).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<hook_Get_string>(typeof(global::Language.Language).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Get_string>((MethodBase)typeof(global::Language.Language).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<hook_Get_string>(typeof(global::Language.Language).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -383,19 +383,19 @@ namespace On.Language
                 // The two string parameters are, in order, key and sheetTitle, matching
                 // orig_Get_string_string. Swapping the meanings in a handler would still compile
                 // because both are strings.
-                HookEndpointManager.Add<hook_Get_string_string>((MethodBase)typeof(global::Language.Language).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Add<hook_Get_string_string>(typeof(global::Language.Language).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (string),
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Get_string_string>((MethodBase)typeof(global::Language.Language).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Remove<hook_Get_string_string>(typeof(global::Language.Language).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (string),
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -407,17 +407,17 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_Has_string>((MethodBase)typeof(global::Language.Language).GetMethod("Has", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<hook_Has_string>(typeof(global::Language.Language).GetMethod("Has", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Has_string>((MethodBase)typeof(global::Language.Language).GetMethod("Has", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<hook_Has_string>(typeof(global::Language.Language).GetMethod("Has", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -427,19 +427,19 @@ namespace On.Language
             {
                 // Both parameters are string, so only the count of two distinguishes this from
                 // Has(string).
-                HookEndpointManager.Add<hook_Has_string_string>((MethodBase)typeof(global::Language.Language).GetMethod("Has", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Add<hook_Has_string_string>(typeof(global::Language.Language).GetMethod("Has", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (string),
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Has_string_string>((MethodBase)typeof(global::Language.Language).GetMethod("Has", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Remove<hook_Has_string_string>(typeof(global::Language.Language).GetMethod("Has", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (string),
           typeof (string)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -451,19 +451,19 @@ namespace On.Language
         {
             add
             {
-                HookEndpointManager.Add<hook_SendMonoMessage>((MethodBase)typeof(global::Language.Language).GetMethod("SendMonoMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Add<hook_SendMonoMessage>(typeof(global::Language.Language).GetMethod("SendMonoMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (string),
           typeof (object[])
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SendMonoMessage>((MethodBase)typeof(global::Language.Language).GetMethod("SendMonoMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Remove<hook_SendMonoMessage>(typeof(global::Language.Language).GetMethod("SendMonoMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (string),
           typeof (object[])
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -473,17 +473,17 @@ namespace On.Language
             {
                 // The parameter is Unity's SystemLanguage enum, not the game's LanguageCode. The
                 // lookup fails if typeof(LanguageCode) is used here.
-                HookEndpointManager.Add<hook_LanguageNameToCode>((MethodBase)typeof(global::Language.Language).GetMethod("LanguageNameToCode", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Add<hook_LanguageNameToCode>(typeof(global::Language.Language).GetMethod("LanguageNameToCode", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (SystemLanguage)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_LanguageNameToCode>((MethodBase)typeof(global::Language.Language).GetMethod("LanguageNameToCode", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[1]
+                HookEndpointManager.Remove<hook_LanguageNameToCode>(typeof(global::Language.Language).GetMethod("LanguageNameToCode", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
           typeof (SystemLanguage)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
     }

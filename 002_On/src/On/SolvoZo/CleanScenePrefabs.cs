@@ -24,8 +24,8 @@ namespace On.SolvoZo
         {
             // Lookup is limited to the parameterless instance constructor. If that constructor is
             // removed, GetConstructor returns null and Add fails.
-            add => HookEndpointManager.Add<CleanScenePrefabs.hook_ctor>((System.Reflection.MethodBase)typeof(global::SolvoZo.CleanScenePrefabs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<CleanScenePrefabs.hook_ctor>((System.Reflection.MethodBase)typeof(global::SolvoZo.CleanScenePrefabs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<CleanScenePrefabs.hook_ctor>(typeof(global::SolvoZo.CleanScenePrefabs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<CleanScenePrefabs.hook_ctor>(typeof(global::SolvoZo.CleanScenePrefabs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// The hook signature has to stay in step with orig_ctor, which takes the instance as its

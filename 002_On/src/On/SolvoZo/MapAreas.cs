@@ -22,8 +22,8 @@ namespace On.SolvoZo
         /// </summary>
         public static event MapAreas.hook_ctor ctor
         {
-            add => HookEndpointManager.Add<MapAreas.hook_ctor>((System.Reflection.MethodBase)typeof(global::SolvoZo.MapAreas).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<MapAreas.hook_ctor>((System.Reflection.MethodBase)typeof(global::SolvoZo.MapAreas).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<MapAreas.hook_ctor>(typeof(global::SolvoZo.MapAreas).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<MapAreas.hook_ctor>(typeof(global::SolvoZo.MapAreas).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// The hook receives the original as a callable plus the instance under construction.

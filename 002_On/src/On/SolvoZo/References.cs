@@ -22,8 +22,8 @@ namespace On.SolvoZo
         /// </summary>
         public static event References.hook_ctor ctor
         {
-            add => HookEndpointManager.Add<References.hook_ctor>((System.Reflection.MethodBase)typeof(global::SolvoZo.References).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<References.hook_ctor>((System.Reflection.MethodBase)typeof(global::SolvoZo.References).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<References.hook_ctor>(typeof(global::SolvoZo.References).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<References.hook_ctor>(typeof(global::SolvoZo.References).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>
         /// The self argument is the instance being constructed. It is not fully initialized until

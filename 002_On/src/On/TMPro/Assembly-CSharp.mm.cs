@@ -41,14 +41,14 @@ namespace On.TMPro {
             {
                 // The target is looked up again on every add and remove; nothing is cached. The
                 // cast lets the generic endpoint API accept the typed handler.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_LoadFontAsset>(FindMethod("LoadFontAsset"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_LoadFontAsset>(FindMethod("LoadFontAsset"), value);
             }
             remove
             {
                 // Remove resolves the same target with the same lookup as add, so the parameter
                 // types in both accessors must stay identical. The handler passed in must be the
                 // same delegate instance that was added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_LoadFontAsset>(FindMethod("LoadFontAsset"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_LoadFontAsset>(FindMethod("LoadFontAsset"), value);
             }
         }
 
@@ -58,11 +58,11 @@ namespace On.TMPro {
             {
                 // The Material argument selects the one-parameter overload; the hook and orig
                 // delegates below carry that same parameter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetSharedMaterial>(FindMethod("SetSharedMaterial", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetSharedMaterial>(FindMethod("SetSharedMaterial", typeof(global::UnityEngine.Material)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetSharedMaterial>(FindMethod("SetSharedMaterial", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetSharedMaterial>(FindMethod("SetSharedMaterial", typeof(global::UnityEngine.Material)), value);
             }
         }
 
@@ -72,11 +72,11 @@ namespace On.TMPro {
             {
                 // Hook and orig both return Material. A handler that skips orig must still return
                 // a value itself.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetMaterial>(FindMethod("GetMaterial", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetMaterial>(FindMethod("GetMaterial", typeof(global::UnityEngine.Material)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetMaterial>(FindMethod("GetMaterial", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetMaterial>(FindMethod("GetMaterial", typeof(global::UnityEngine.Material)), value);
             }
         }
 
@@ -84,11 +84,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetFontBaseMaterial>(FindMethod("SetFontBaseMaterial", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetFontBaseMaterial>(FindMethod("SetFontBaseMaterial", typeof(global::UnityEngine.Material)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetFontBaseMaterial>(FindMethod("SetFontBaseMaterial", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetFontBaseMaterial>(FindMethod("SetFontBaseMaterial", typeof(global::UnityEngine.Material)), value);
             }
         }
 
@@ -96,11 +96,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetSharedMaterials>(FindMethod("GetSharedMaterials"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetSharedMaterials>(FindMethod("GetSharedMaterials"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetSharedMaterials>(FindMethod("GetSharedMaterials"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetSharedMaterials>(FindMethod("GetSharedMaterials"), value);
             }
         }
 
@@ -110,11 +110,11 @@ namespace On.TMPro {
             {
                 // An array parameter is matched by its array type, Material[], not by its element
                 // type.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetSharedMaterials>(FindMethod("SetSharedMaterials", typeof(global::UnityEngine.Material[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetSharedMaterials>(FindMethod("SetSharedMaterials", typeof(global::UnityEngine.Material[])), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetSharedMaterials>(FindMethod("SetSharedMaterials", typeof(global::UnityEngine.Material[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetSharedMaterials>(FindMethod("SetSharedMaterials", typeof(global::UnityEngine.Material[])), value);
             }
         }
 
@@ -124,11 +124,11 @@ namespace On.TMPro {
             {
                 // The Material[] argument is both passed in and returned, as the hook_GetMaterials
                 // signature shows.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetMaterials>(FindMethod("GetMaterials", typeof(global::UnityEngine.Material[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetMaterials>(FindMethod("GetMaterials", typeof(global::UnityEngine.Material[])), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetMaterials>(FindMethod("GetMaterials", typeof(global::UnityEngine.Material[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetMaterials>(FindMethod("GetMaterials", typeof(global::UnityEngine.Material[])), value);
             }
         }
 
@@ -136,11 +136,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_CreateMaterialInstance>(FindMethod("CreateMaterialInstance", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_CreateMaterialInstance>(FindMethod("CreateMaterialInstance", typeof(global::UnityEngine.Material)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_CreateMaterialInstance>(FindMethod("CreateMaterialInstance", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_CreateMaterialInstance>(FindMethod("CreateMaterialInstance", typeof(global::UnityEngine.Material)), value);
             }
         }
 
@@ -148,11 +148,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetVertexColorGradient>(FindMethod("SetVertexColorGradient", typeof(global::TMPro.TMP_ColorGradient)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetVertexColorGradient>(FindMethod("SetVertexColorGradient", typeof(global::TMPro.TMP_ColorGradient)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetVertexColorGradient>(FindMethod("SetVertexColorGradient", typeof(global::TMPro.TMP_ColorGradient)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetVertexColorGradient>(FindMethod("SetVertexColorGradient", typeof(global::TMPro.TMP_ColorGradient)), value);
             }
         }
 
@@ -160,11 +160,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetFaceColor>(FindMethod("SetFaceColor", typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetFaceColor>(FindMethod("SetFaceColor", typeof(global::UnityEngine.Color32)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetFaceColor>(FindMethod("SetFaceColor", typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetFaceColor>(FindMethod("SetFaceColor", typeof(global::UnityEngine.Color32)), value);
             }
         }
 
@@ -172,11 +172,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetOutlineColor>(FindMethod("SetOutlineColor", typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetOutlineColor>(FindMethod("SetOutlineColor", typeof(global::UnityEngine.Color32)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetOutlineColor>(FindMethod("SetOutlineColor", typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetOutlineColor>(FindMethod("SetOutlineColor", typeof(global::UnityEngine.Color32)), value);
             }
         }
 
@@ -186,11 +186,11 @@ namespace On.TMPro {
             {
                 // typeof(float) selects the overload taking one float; the hook receives it as
                 // "thickness".
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetOutlineThickness>(FindMethod("SetOutlineThickness", typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetOutlineThickness>(FindMethod("SetOutlineThickness", typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetOutlineThickness>(FindMethod("SetOutlineThickness", typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetOutlineThickness>(FindMethod("SetOutlineThickness", typeof(float)), value);
             }
         }
 
@@ -200,11 +200,11 @@ namespace On.TMPro {
             {
                 // The lookup passes no parameter types, so only a parameterless SetShaderDepth can
                 // be the target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetShaderDepth>(FindMethod("SetShaderDepth"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetShaderDepth>(FindMethod("SetShaderDepth"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetShaderDepth>(FindMethod("SetShaderDepth"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetShaderDepth>(FindMethod("SetShaderDepth"), value);
             }
         }
 
@@ -212,11 +212,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetCulling>(FindMethod("SetCulling"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetCulling>(FindMethod("SetCulling"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetCulling>(FindMethod("SetCulling"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetCulling>(FindMethod("SetCulling"), value);
             }
         }
 
@@ -227,11 +227,11 @@ namespace On.TMPro {
                 // No types are given, so this event targets only the parameterless
                 // GetPaddingForMaterial. The Material overload is handled by
                 // GetPaddingForMaterial_Material.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPaddingForMaterial>(FindMethod("GetPaddingForMaterial"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPaddingForMaterial>(FindMethod("GetPaddingForMaterial"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPaddingForMaterial>(FindMethod("GetPaddingForMaterial"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPaddingForMaterial>(FindMethod("GetPaddingForMaterial"), value);
             }
         }
 
@@ -245,11 +245,11 @@ namespace On.TMPro {
             {
                 // This differs from the parameterless event only in the typeof(Material) argument;
                 // that argument alone picks the overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPaddingForMaterial_Material>(FindMethod("GetPaddingForMaterial", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPaddingForMaterial_Material>(FindMethod("GetPaddingForMaterial", typeof(global::UnityEngine.Material)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPaddingForMaterial_Material>(FindMethod("GetPaddingForMaterial", typeof(global::UnityEngine.Material)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPaddingForMaterial_Material>(FindMethod("GetPaddingForMaterial", typeof(global::UnityEngine.Material)), value);
             }
         }
 
@@ -257,11 +257,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetTextContainerLocalCorners>(FindMethod("GetTextContainerLocalCorners"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetTextContainerLocalCorners>(FindMethod("GetTextContainerLocalCorners"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetTextContainerLocalCorners>(FindMethod("GetTextContainerLocalCorners"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetTextContainerLocalCorners>(FindMethod("GetTextContainerLocalCorners"), value);
             }
         }
 
@@ -271,11 +271,11 @@ namespace On.TMPro {
             {
                 // With no types given, this matches only the zero-argument ForceMeshUpdate, never
                 // the bool overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ForceMeshUpdate>(FindMethod("ForceMeshUpdate"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ForceMeshUpdate>(FindMethod("ForceMeshUpdate"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ForceMeshUpdate>(FindMethod("ForceMeshUpdate"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ForceMeshUpdate>(FindMethod("ForceMeshUpdate"), value);
             }
         }
 
@@ -285,11 +285,11 @@ namespace On.TMPro {
             {
                 // The bool overload gets its own event. A handler attached to one overload does
                 // not see calls routed through the other.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ForceMeshUpdate_bool>(FindMethod("ForceMeshUpdate", typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ForceMeshUpdate_bool>(FindMethod("ForceMeshUpdate", typeof(bool)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ForceMeshUpdate_bool>(FindMethod("ForceMeshUpdate", typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ForceMeshUpdate_bool>(FindMethod("ForceMeshUpdate", typeof(bool)), value);
             }
         }
 
@@ -299,11 +299,11 @@ namespace On.TMPro {
             {
                 // A string argument selects SetTextInternal(string). The hook can replace the text
                 // before handing it to orig.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetTextInternal>(FindMethod("SetTextInternal", typeof(string)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetTextInternal>(FindMethod("SetTextInternal", typeof(string)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetTextInternal>(FindMethod("SetTextInternal", typeof(string)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetTextInternal>(FindMethod("SetTextInternal", typeof(string)), value);
             }
         }
 
@@ -313,11 +313,11 @@ namespace On.TMPro {
             {
                 // Parameter order matters to the lookup: Mesh first, then int. Swapping them finds
                 // nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_UpdateGeometry>(FindMethod("UpdateGeometry", typeof(global::UnityEngine.Mesh), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_UpdateGeometry>(FindMethod("UpdateGeometry", typeof(global::UnityEngine.Mesh), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_UpdateGeometry>(FindMethod("UpdateGeometry", typeof(global::UnityEngine.Mesh), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_UpdateGeometry>(FindMethod("UpdateGeometry", typeof(global::UnityEngine.Mesh), typeof(int)), value);
             }
         }
 
@@ -327,11 +327,11 @@ namespace On.TMPro {
             {
                 // The enum type, TMP_VertexDataUpdateFlags, is matched exactly. An int parameter
                 // type would not resolve this overload.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_UpdateVertexData_TMP_VertexDataUpdateFlags>(FindMethod("UpdateVertexData", typeof(global::TMPro.TMP_VertexDataUpdateFlags)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_UpdateVertexData_TMP_VertexDataUpdateFlags>(FindMethod("UpdateVertexData", typeof(global::TMPro.TMP_VertexDataUpdateFlags)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_UpdateVertexData_TMP_VertexDataUpdateFlags>(FindMethod("UpdateVertexData", typeof(global::TMPro.TMP_VertexDataUpdateFlags)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_UpdateVertexData_TMP_VertexDataUpdateFlags>(FindMethod("UpdateVertexData", typeof(global::TMPro.TMP_VertexDataUpdateFlags)), value);
             }
         }
 
@@ -340,11 +340,11 @@ namespace On.TMPro {
             add
             {
                 // With no types given, this matches the parameterless UpdateVertexData only.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_UpdateVertexData>(FindMethod("UpdateVertexData"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_UpdateVertexData>(FindMethod("UpdateVertexData"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_UpdateVertexData>(FindMethod("UpdateVertexData"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_UpdateVertexData>(FindMethod("UpdateVertexData"), value);
             }
         }
 
@@ -352,11 +352,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetVertices>(FindMethod("SetVertices", typeof(global::UnityEngine.Vector3[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetVertices>(FindMethod("SetVertices", typeof(global::UnityEngine.Vector3[])), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetVertices>(FindMethod("SetVertices", typeof(global::UnityEngine.Vector3[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetVertices>(FindMethod("SetVertices", typeof(global::UnityEngine.Vector3[])), value);
             }
         }
 
@@ -364,11 +364,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_UpdateMeshPadding>(FindMethod("UpdateMeshPadding"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_UpdateMeshPadding>(FindMethod("UpdateMeshPadding"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_UpdateMeshPadding>(FindMethod("UpdateMeshPadding"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_UpdateMeshPadding>(FindMethod("UpdateMeshPadding"), value);
             }
         }
 
@@ -378,11 +378,11 @@ namespace On.TMPro {
             {
                 // Four parameters, in the order Color, float, bool, bool. They line up one to one
                 // with hook_CrossFadeColor after orig and self.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_CrossFadeColor>(FindMethod("CrossFadeColor", typeof(global::UnityEngine.Color), typeof(float), typeof(bool), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_CrossFadeColor>(FindMethod("CrossFadeColor", typeof(global::UnityEngine.Color), typeof(float), typeof(bool), typeof(bool)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_CrossFadeColor>(FindMethod("CrossFadeColor", typeof(global::UnityEngine.Color), typeof(float), typeof(bool), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_CrossFadeColor>(FindMethod("CrossFadeColor", typeof(global::UnityEngine.Color), typeof(float), typeof(bool), typeof(bool)), value);
             }
         }
 
@@ -392,11 +392,11 @@ namespace On.TMPro {
             {
                 // Three parameters, in the order float, float, bool. CrossFadeAlpha and
                 // InternalCrossFadeAlpha share this shape but are separate targets.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_CrossFadeAlpha>(FindMethod("CrossFadeAlpha", typeof(float), typeof(float), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_CrossFadeAlpha>(FindMethod("CrossFadeAlpha", typeof(float), typeof(float), typeof(bool)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_CrossFadeAlpha>(FindMethod("CrossFadeAlpha", typeof(float), typeof(float), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_CrossFadeAlpha>(FindMethod("CrossFadeAlpha", typeof(float), typeof(float), typeof(bool)), value);
             }
         }
 
@@ -406,11 +406,11 @@ namespace On.TMPro {
             {
                 // The same parameter list as CrossFadeColor, but a distinct method name, so each
                 // needs its own event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_InternalCrossFadeColor>(FindMethod("InternalCrossFadeColor", typeof(global::UnityEngine.Color), typeof(float), typeof(bool), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_InternalCrossFadeColor>(FindMethod("InternalCrossFadeColor", typeof(global::UnityEngine.Color), typeof(float), typeof(bool), typeof(bool)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_InternalCrossFadeColor>(FindMethod("InternalCrossFadeColor", typeof(global::UnityEngine.Color), typeof(float), typeof(bool), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_InternalCrossFadeColor>(FindMethod("InternalCrossFadeColor", typeof(global::UnityEngine.Color), typeof(float), typeof(bool), typeof(bool)), value);
             }
         }
 
@@ -418,11 +418,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_InternalCrossFadeAlpha>(FindMethod("InternalCrossFadeAlpha", typeof(float), typeof(float), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_InternalCrossFadeAlpha>(FindMethod("InternalCrossFadeAlpha", typeof(float), typeof(float), typeof(bool)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_InternalCrossFadeAlpha>(FindMethod("InternalCrossFadeAlpha", typeof(float), typeof(float), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_InternalCrossFadeAlpha>(FindMethod("InternalCrossFadeAlpha", typeof(float), typeof(float), typeof(bool)), value);
             }
         }
 
@@ -430,11 +430,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ParseInputText>(FindMethod("ParseInputText"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ParseInputText>(FindMethod("ParseInputText"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ParseInputText>(FindMethod("ParseInputText"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ParseInputText>(FindMethod("ParseInputText"), value);
             }
         }
 
@@ -444,11 +444,11 @@ namespace On.TMPro {
             {
                 // The SetText overloads differ only in how many trailing floats they take (zero to
                 // three). Each count is resolved and hooked separately.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_string>(FindMethod("SetText", typeof(string)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_string>(FindMethod("SetText", typeof(string)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_string>(FindMethod("SetText", typeof(string)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_string>(FindMethod("SetText", typeof(string)), value);
             }
         }
 
@@ -457,11 +457,11 @@ namespace On.TMPro {
             add
             {
                 // One trailing float, passed to the hook as arg0.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_string_float>(FindMethod("SetText", typeof(string), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_string_float>(FindMethod("SetText", typeof(string), typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_string_float>(FindMethod("SetText", typeof(string), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_string_float>(FindMethod("SetText", typeof(string), typeof(float)), value);
             }
         }
 
@@ -470,11 +470,11 @@ namespace On.TMPro {
             add
             {
                 // Two trailing floats, passed to the hook as arg0 and arg1.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_string_float_float>(FindMethod("SetText", typeof(string), typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_string_float_float>(FindMethod("SetText", typeof(string), typeof(float), typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_string_float_float>(FindMethod("SetText", typeof(string), typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_string_float_float>(FindMethod("SetText", typeof(string), typeof(float), typeof(float)), value);
             }
         }
 
@@ -483,11 +483,11 @@ namespace On.TMPro {
             add
             {
                 // Three trailing floats, passed to the hook as arg0, arg1 and arg2.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_string_float_float_float>(FindMethod("SetText", typeof(string), typeof(float), typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_string_float_float_float>(FindMethod("SetText", typeof(string), typeof(float), typeof(float), typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_string_float_float_float>(FindMethod("SetText", typeof(string), typeof(float), typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_string_float_float_float>(FindMethod("SetText", typeof(string), typeof(float), typeof(float), typeof(float)), value);
             }
         }
 
@@ -497,11 +497,11 @@ namespace On.TMPro {
             {
                 // The StringBuilder overload is separate from the string ones, so hooking
                 // SetText_string does not cover it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_StringBuilder>(FindMethod("SetText", typeof(global::System.Text.StringBuilder)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetText_StringBuilder>(FindMethod("SetText", typeof(global::System.Text.StringBuilder)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_StringBuilder>(FindMethod("SetText", typeof(global::System.Text.StringBuilder)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetText_StringBuilder>(FindMethod("SetText", typeof(global::System.Text.StringBuilder)), value);
             }
         }
 
@@ -510,11 +510,11 @@ namespace On.TMPro {
             add
             {
                 // A char[] parameter is matched by its array type.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetCharArray>(FindMethod("SetCharArray", typeof(char[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetCharArray>(FindMethod("SetCharArray", typeof(char[])), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetCharArray>(FindMethod("SetCharArray", typeof(char[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetCharArray>(FindMethod("SetCharArray", typeof(char[])), value);
             }
         }
 
@@ -524,11 +524,11 @@ namespace On.TMPro {
             {
                 // The second parameter is "ref int[]", so the lookup needs
                 // typeof(int[]).MakeByRefType(). A plain int[] would find no method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetTextArrayToCharArray>(FindMethod("SetTextArrayToCharArray", typeof(char[]), typeof(int[]).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetTextArrayToCharArray>(FindMethod("SetTextArrayToCharArray", typeof(char[]), typeof(int[]).MakeByRefType()), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetTextArrayToCharArray>(FindMethod("SetTextArrayToCharArray", typeof(char[]), typeof(int[]).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetTextArrayToCharArray>(FindMethod("SetTextArrayToCharArray", typeof(char[]), typeof(int[]).MakeByRefType()), value);
             }
         }
 
@@ -538,11 +538,11 @@ namespace On.TMPro {
             {
                 // By-ref int[] again. The hook gets the array by ref and may replace it, and the
                 // caller then sees the replacement.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_StringToCharArray>(FindMethod("StringToCharArray", typeof(string), typeof(int[]).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_StringToCharArray>(FindMethod("StringToCharArray", typeof(string), typeof(int[]).MakeByRefType()), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_StringToCharArray>(FindMethod("StringToCharArray", typeof(string), typeof(int[]).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_StringToCharArray>(FindMethod("StringToCharArray", typeof(string), typeof(int[]).MakeByRefType()), value);
             }
         }
 
@@ -551,11 +551,11 @@ namespace On.TMPro {
             add
             {
                 // The same by-ref array pattern as StringToCharArray, with a StringBuilder source.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_StringBuilderToIntArray>(FindMethod("StringBuilderToIntArray", typeof(global::System.Text.StringBuilder), typeof(int[]).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_StringBuilderToIntArray>(FindMethod("StringBuilderToIntArray", typeof(global::System.Text.StringBuilder), typeof(int[]).MakeByRefType()), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_StringBuilderToIntArray>(FindMethod("StringBuilderToIntArray", typeof(global::System.Text.StringBuilder), typeof(int[]).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_StringBuilderToIntArray>(FindMethod("StringBuilderToIntArray", typeof(global::System.Text.StringBuilder), typeof(int[]).MakeByRefType()), value);
             }
         }
 
@@ -565,11 +565,11 @@ namespace On.TMPro {
             {
                 // The middle parameter is "ref int index". Its by-ref type sits in the second
                 // position, between the float and the int.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_AddFloatToCharArray>(FindMethod("AddFloatToCharArray", typeof(float), typeof(int).MakeByRefType(), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_AddFloatToCharArray>(FindMethod("AddFloatToCharArray", typeof(float), typeof(int).MakeByRefType(), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_AddFloatToCharArray>(FindMethod("AddFloatToCharArray", typeof(float), typeof(int).MakeByRefType(), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_AddFloatToCharArray>(FindMethod("AddFloatToCharArray", typeof(float), typeof(int).MakeByRefType(), typeof(int)), value);
             }
         }
 
@@ -579,11 +579,11 @@ namespace On.TMPro {
             {
                 // The same shape as AddFloatToCharArray with an int first; the by-ref type is
                 // again in the middle position.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_AddIntToCharArray>(FindMethod("AddIntToCharArray", typeof(int), typeof(int).MakeByRefType(), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_AddIntToCharArray>(FindMethod("AddIntToCharArray", typeof(int), typeof(int).MakeByRefType(), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_AddIntToCharArray>(FindMethod("AddIntToCharArray", typeof(int), typeof(int).MakeByRefType(), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_AddIntToCharArray>(FindMethod("AddIntToCharArray", typeof(int), typeof(int).MakeByRefType(), typeof(int)), value);
             }
         }
 
@@ -593,11 +593,11 @@ namespace On.TMPro {
             {
                 // This int[] is passed by value, unlike the StringToCharArray family, so
                 // MakeByRefType is not used here.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetArraySizes>(FindMethod("SetArraySizes", typeof(int[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetArraySizes>(FindMethod("SetArraySizes", typeof(int[])), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetArraySizes>(FindMethod("SetArraySizes", typeof(int[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetArraySizes>(FindMethod("SetArraySizes", typeof(int[])), value);
             }
         }
 
@@ -605,11 +605,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GenerateTextMesh>(FindMethod("GenerateTextMesh"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GenerateTextMesh>(FindMethod("GenerateTextMesh"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GenerateTextMesh>(FindMethod("GenerateTextMesh"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GenerateTextMesh>(FindMethod("GenerateTextMesh"), value);
             }
         }
 
@@ -619,11 +619,11 @@ namespace On.TMPro {
             {
                 // No types are given, so this targets only the parameterless GetPreferredValues
                 // among its four overloads.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredValues>(FindMethod("GetPreferredValues"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredValues>(FindMethod("GetPreferredValues"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredValues>(FindMethod("GetPreferredValues"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredValues>(FindMethod("GetPreferredValues"), value);
             }
         }
 
@@ -632,11 +632,11 @@ namespace On.TMPro {
             add
             {
                 // Two floats, in the order width then height.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredValues_float_float>(FindMethod("GetPreferredValues", typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredValues_float_float>(FindMethod("GetPreferredValues", typeof(float), typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredValues_float_float>(FindMethod("GetPreferredValues", typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredValues_float_float>(FindMethod("GetPreferredValues", typeof(float), typeof(float)), value);
             }
         }
 
@@ -646,11 +646,11 @@ namespace On.TMPro {
             {
                 // The string-only overload, separate from the one that also takes width and
                 // height.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredValues_string>(FindMethod("GetPreferredValues", typeof(string)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredValues_string>(FindMethod("GetPreferredValues", typeof(string)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredValues_string>(FindMethod("GetPreferredValues", typeof(string)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredValues_string>(FindMethod("GetPreferredValues", typeof(string)), value);
             }
         }
 
@@ -660,11 +660,11 @@ namespace On.TMPro {
             {
                 // string, float, float. Each of the four GetPreferredValues overloads needs its
                 // own exact type list.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredValues_string_float_float>(FindMethod("GetPreferredValues", typeof(string), typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredValues_string_float_float>(FindMethod("GetPreferredValues", typeof(string), typeof(float), typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredValues_string_float_float>(FindMethod("GetPreferredValues", typeof(string), typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredValues_string_float_float>(FindMethod("GetPreferredValues", typeof(string), typeof(float), typeof(float)), value);
             }
         }
 
@@ -672,11 +672,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredWidth>(FindMethod("GetPreferredWidth"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredWidth>(FindMethod("GetPreferredWidth"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredWidth>(FindMethod("GetPreferredWidth"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredWidth>(FindMethod("GetPreferredWidth"), value);
             }
         }
 
@@ -686,11 +686,11 @@ namespace On.TMPro {
             {
                 // A Vector2 parameter selects the margin overload. The parameterless
                 // GetPreferredWidth is a separate event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredWidth_Vector2>(FindMethod("GetPreferredWidth", typeof(global::UnityEngine.Vector2)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredWidth_Vector2>(FindMethod("GetPreferredWidth", typeof(global::UnityEngine.Vector2)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredWidth_Vector2>(FindMethod("GetPreferredWidth", typeof(global::UnityEngine.Vector2)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredWidth_Vector2>(FindMethod("GetPreferredWidth", typeof(global::UnityEngine.Vector2)), value);
             }
         }
 
@@ -698,11 +698,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredHeight>(FindMethod("GetPreferredHeight"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredHeight>(FindMethod("GetPreferredHeight"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredHeight>(FindMethod("GetPreferredHeight"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredHeight>(FindMethod("GetPreferredHeight"), value);
             }
         }
 
@@ -711,11 +711,11 @@ namespace On.TMPro {
             add
             {
                 // The same margin overload pattern as GetPreferredWidth_Vector2.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredHeight_Vector2>(FindMethod("GetPreferredHeight", typeof(global::UnityEngine.Vector2)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetPreferredHeight_Vector2>(FindMethod("GetPreferredHeight", typeof(global::UnityEngine.Vector2)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredHeight_Vector2>(FindMethod("GetPreferredHeight", typeof(global::UnityEngine.Vector2)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetPreferredHeight_Vector2>(FindMethod("GetPreferredHeight", typeof(global::UnityEngine.Vector2)), value);
             }
         }
 
@@ -723,11 +723,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetRenderedValues>(FindMethod("GetRenderedValues"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetRenderedValues>(FindMethod("GetRenderedValues"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetRenderedValues>(FindMethod("GetRenderedValues"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetRenderedValues>(FindMethod("GetRenderedValues"), value);
             }
         }
 
@@ -735,11 +735,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetRenderedWidth>(FindMethod("GetRenderedWidth"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetRenderedWidth>(FindMethod("GetRenderedWidth"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetRenderedWidth>(FindMethod("GetRenderedWidth"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetRenderedWidth>(FindMethod("GetRenderedWidth"), value);
             }
         }
 
@@ -747,11 +747,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetRenderedHeight>(FindMethod("GetRenderedHeight"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetRenderedHeight>(FindMethod("GetRenderedHeight"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetRenderedHeight>(FindMethod("GetRenderedHeight"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetRenderedHeight>(FindMethod("GetRenderedHeight"), value);
             }
         }
 
@@ -761,11 +761,11 @@ namespace On.TMPro {
             {
                 // Parameter order is float first, then Vector2, matching
                 // hook_CalculatePreferredValues.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_CalculatePreferredValues>(FindMethod("CalculatePreferredValues", typeof(float), typeof(global::UnityEngine.Vector2)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_CalculatePreferredValues>(FindMethod("CalculatePreferredValues", typeof(float), typeof(global::UnityEngine.Vector2)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_CalculatePreferredValues>(FindMethod("CalculatePreferredValues", typeof(float), typeof(global::UnityEngine.Vector2)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_CalculatePreferredValues>(FindMethod("CalculatePreferredValues", typeof(float), typeof(global::UnityEngine.Vector2)), value);
             }
         }
 
@@ -773,11 +773,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetCompoundBounds>(FindMethod("GetCompoundBounds"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetCompoundBounds>(FindMethod("GetCompoundBounds"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetCompoundBounds>(FindMethod("GetCompoundBounds"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetCompoundBounds>(FindMethod("GetCompoundBounds"), value);
             }
         }
 
@@ -785,11 +785,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetTextBounds>(FindMethod("GetTextBounds"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetTextBounds>(FindMethod("GetTextBounds"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetTextBounds>(FindMethod("GetTextBounds"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetTextBounds>(FindMethod("GetTextBounds"), value);
             }
         }
 
@@ -798,11 +798,11 @@ namespace On.TMPro {
             add
             {
                 // int, int, float, in the order startIndex, endIndex, offset.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_AdjustLineOffset>(FindMethod("AdjustLineOffset", typeof(int), typeof(int), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_AdjustLineOffset>(FindMethod("AdjustLineOffset", typeof(int), typeof(int), typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_AdjustLineOffset>(FindMethod("AdjustLineOffset", typeof(int), typeof(int), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_AdjustLineOffset>(FindMethod("AdjustLineOffset", typeof(int), typeof(int), typeof(float)), value);
             }
         }
 
@@ -810,11 +810,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ResizeLineExtents>(FindMethod("ResizeLineExtents", typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ResizeLineExtents>(FindMethod("ResizeLineExtents", typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ResizeLineExtents>(FindMethod("ResizeLineExtents", typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ResizeLineExtents>(FindMethod("ResizeLineExtents", typeof(int)), value);
             }
         }
 
@@ -822,11 +822,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetTextInfo>(FindMethod("GetTextInfo", typeof(string)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetTextInfo>(FindMethod("GetTextInfo", typeof(string)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetTextInfo>(FindMethod("GetTextInfo", typeof(string)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetTextInfo>(FindMethod("GetTextInfo", typeof(string)), value);
             }
         }
 
@@ -834,11 +834,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ComputeMarginSize>(FindMethod("ComputeMarginSize"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ComputeMarginSize>(FindMethod("ComputeMarginSize"), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ComputeMarginSize>(FindMethod("ComputeMarginSize"), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ComputeMarginSize>(FindMethod("ComputeMarginSize"), value);
             }
         }
 
@@ -846,11 +846,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetArraySizes>(FindMethod("GetArraySizes", typeof(int[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetArraySizes>(FindMethod("GetArraySizes", typeof(int[])), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetArraySizes>(FindMethod("GetArraySizes", typeof(int[])), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetArraySizes>(FindMethod("GetArraySizes", typeof(int[])), value);
             }
         }
 
@@ -860,11 +860,11 @@ namespace On.TMPro {
             {
                 // WordWrapState is passed by ref, so the first type must be its by-ref form. That
                 // is followed by two ints.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SaveWordWrappingState>(FindMethod("SaveWordWrappingState", typeof(global::TMPro.WordWrapState).MakeByRefType(), typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SaveWordWrappingState>(FindMethod("SaveWordWrappingState", typeof(global::TMPro.WordWrapState).MakeByRefType(), typeof(int), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SaveWordWrappingState>(FindMethod("SaveWordWrappingState", typeof(global::TMPro.WordWrapState).MakeByRefType(), typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SaveWordWrappingState>(FindMethod("SaveWordWrappingState", typeof(global::TMPro.WordWrapState).MakeByRefType(), typeof(int), typeof(int)), value);
             }
         }
 
@@ -873,11 +873,11 @@ namespace On.TMPro {
             add
             {
                 // A single by-ref WordWrapState. The hook returns the int that orig returns.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_RestoreWordWrappingState>(FindMethod("RestoreWordWrappingState", typeof(global::TMPro.WordWrapState).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_RestoreWordWrappingState>(FindMethod("RestoreWordWrappingState", typeof(global::TMPro.WordWrapState).MakeByRefType()), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_RestoreWordWrappingState>(FindMethod("RestoreWordWrappingState", typeof(global::TMPro.WordWrapState).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_RestoreWordWrappingState>(FindMethod("RestoreWordWrappingState", typeof(global::TMPro.WordWrapState).MakeByRefType()), value);
             }
         }
 
@@ -886,11 +886,11 @@ namespace On.TMPro {
             add
             {
                 // float, float, Color32, in the order padding, style_padding, vertexColor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SaveGlyphVertexInfo>(FindMethod("SaveGlyphVertexInfo", typeof(float), typeof(float), typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SaveGlyphVertexInfo>(FindMethod("SaveGlyphVertexInfo", typeof(float), typeof(float), typeof(global::UnityEngine.Color32)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SaveGlyphVertexInfo>(FindMethod("SaveGlyphVertexInfo", typeof(float), typeof(float), typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SaveGlyphVertexInfo>(FindMethod("SaveGlyphVertexInfo", typeof(float), typeof(float), typeof(global::UnityEngine.Color32)), value);
             }
         }
 
@@ -898,11 +898,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SaveSpriteVertexInfo>(FindMethod("SaveSpriteVertexInfo", typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SaveSpriteVertexInfo>(FindMethod("SaveSpriteVertexInfo", typeof(global::UnityEngine.Color32)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SaveSpriteVertexInfo>(FindMethod("SaveSpriteVertexInfo", typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SaveSpriteVertexInfo>(FindMethod("SaveSpriteVertexInfo", typeof(global::UnityEngine.Color32)), value);
             }
         }
 
@@ -911,11 +911,11 @@ namespace On.TMPro {
             add
             {
                 // The two-int overload. The bool overload below is a separate target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_FillCharacterVertexBuffers_int_int>(FindMethod("FillCharacterVertexBuffers", typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_FillCharacterVertexBuffers_int_int>(FindMethod("FillCharacterVertexBuffers", typeof(int), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_FillCharacterVertexBuffers_int_int>(FindMethod("FillCharacterVertexBuffers", typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_FillCharacterVertexBuffers_int_int>(FindMethod("FillCharacterVertexBuffers", typeof(int), typeof(int)), value);
             }
         }
 
@@ -925,11 +925,11 @@ namespace On.TMPro {
             {
                 // A trailing bool separates this overload from FillCharacterVertexBuffers(int,
                 // int).
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_FillCharacterVertexBuffers_int_int_bool>(FindMethod("FillCharacterVertexBuffers", typeof(int), typeof(int), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_FillCharacterVertexBuffers_int_int_bool>(FindMethod("FillCharacterVertexBuffers", typeof(int), typeof(int), typeof(bool)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_FillCharacterVertexBuffers_int_int_bool>(FindMethod("FillCharacterVertexBuffers", typeof(int), typeof(int), typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_FillCharacterVertexBuffers_int_int_bool>(FindMethod("FillCharacterVertexBuffers", typeof(int), typeof(int), typeof(bool)), value);
             }
         }
 
@@ -937,11 +937,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_FillSpriteVertexBuffers>(FindMethod("FillSpriteVertexBuffers", typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_FillSpriteVertexBuffers>(FindMethod("FillSpriteVertexBuffers", typeof(int), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_FillSpriteVertexBuffers>(FindMethod("FillSpriteVertexBuffers", typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_FillSpriteVertexBuffers>(FindMethod("FillSpriteVertexBuffers", typeof(int), typeof(int)), value);
             }
         }
 
@@ -951,11 +951,11 @@ namespace On.TMPro {
             {
                 // Eight parameters, with "ref int index" third. Every position must match exactly,
                 // or the lookup returns null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_DrawUnderlineMesh>(FindMethod("DrawUnderlineMesh", typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(int).MakeByRefType(), typeof(float), typeof(float), typeof(float), typeof(float), typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_DrawUnderlineMesh>(FindMethod("DrawUnderlineMesh", typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(int).MakeByRefType(), typeof(float), typeof(float), typeof(float), typeof(float), typeof(global::UnityEngine.Color32)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_DrawUnderlineMesh>(FindMethod("DrawUnderlineMesh", typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(int).MakeByRefType(), typeof(float), typeof(float), typeof(float), typeof(float), typeof(global::UnityEngine.Color32)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_DrawUnderlineMesh>(FindMethod("DrawUnderlineMesh", typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3), typeof(int).MakeByRefType(), typeof(float), typeof(float), typeof(float), typeof(float), typeof(global::UnityEngine.Color32)), value);
             }
         }
 
@@ -963,11 +963,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetSpecialCharacters>(FindMethod("GetSpecialCharacters", typeof(global::TMPro.TMP_FontAsset)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetSpecialCharacters>(FindMethod("GetSpecialCharacters", typeof(global::TMPro.TMP_FontAsset)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetSpecialCharacters>(FindMethod("GetSpecialCharacters", typeof(global::TMPro.TMP_FontAsset)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetSpecialCharacters>(FindMethod("GetSpecialCharacters", typeof(global::TMPro.TMP_FontAsset)), value);
             }
         }
 
@@ -975,11 +975,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetFontAssetForWeight>(FindMethod("GetFontAssetForWeight", typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetFontAssetForWeight>(FindMethod("GetFontAssetForWeight", typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetFontAssetForWeight>(FindMethod("GetFontAssetForWeight", typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetFontAssetForWeight>(FindMethod("GetFontAssetForWeight", typeof(int)), value);
             }
         }
 
@@ -987,11 +987,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetActiveSubMeshes>(FindMethod("SetActiveSubMeshes", typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_SetActiveSubMeshes>(FindMethod("SetActiveSubMeshes", typeof(bool)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetActiveSubMeshes>(FindMethod("SetActiveSubMeshes", typeof(bool)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_SetActiveSubMeshes>(FindMethod("SetActiveSubMeshes", typeof(bool)), value);
             }
         }
 
@@ -1001,11 +1001,11 @@ namespace On.TMPro {
             {
                 // There are two PackUV overloads. This one takes three floats and returns a
                 // Vector2.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_PackUV_float_float_float>(FindMethod("PackUV", typeof(float), typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_PackUV_float_float_float>(FindMethod("PackUV", typeof(float), typeof(float), typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_PackUV_float_float_float>(FindMethod("PackUV", typeof(float), typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_PackUV_float_float_float>(FindMethod("PackUV", typeof(float), typeof(float), typeof(float)), value);
             }
         }
 
@@ -1015,11 +1015,11 @@ namespace On.TMPro {
             {
                 // The two-float overload returns a float, not a Vector2, so its hook delegate has
                 // a different return type.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_PackUV_float_float>(FindMethod("PackUV", typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_PackUV_float_float>(FindMethod("PackUV", typeof(float), typeof(float)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_PackUV_float_float>(FindMethod("PackUV", typeof(float), typeof(float)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_PackUV_float_float>(FindMethod("PackUV", typeof(float), typeof(float)), value);
             }
         }
 
@@ -1027,11 +1027,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_HexToInt>(FindMethod("HexToInt", typeof(char)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_HexToInt>(FindMethod("HexToInt", typeof(char)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_HexToInt>(FindMethod("HexToInt", typeof(char)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_HexToInt>(FindMethod("HexToInt", typeof(char)), value);
             }
         }
 
@@ -1039,11 +1039,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetUTF16>(FindMethod("GetUTF16", typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetUTF16>(FindMethod("GetUTF16", typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetUTF16>(FindMethod("GetUTF16", typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetUTF16>(FindMethod("GetUTF16", typeof(int)), value);
             }
         }
 
@@ -1051,11 +1051,11 @@ namespace On.TMPro {
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetUTF32>(FindMethod("GetUTF32", typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_GetUTF32>(FindMethod("GetUTF32", typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetUTF32>(FindMethod("GetUTF32", typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_GetUTF32>(FindMethod("GetUTF32", typeof(int)), value);
             }
         }
 
@@ -1064,11 +1064,11 @@ namespace On.TMPro {
             add
             {
                 // char[] and int, where the int is tagCount.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_HexCharsToColor_CharArray_int>(FindMethod("HexCharsToColor", typeof(char[]), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_HexCharsToColor_CharArray_int>(FindMethod("HexCharsToColor", typeof(char[]), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_HexCharsToColor_CharArray_int>(FindMethod("HexCharsToColor", typeof(char[]), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_HexCharsToColor_CharArray_int>(FindMethod("HexCharsToColor", typeof(char[]), typeof(int)), value);
             }
         }
 
@@ -1077,11 +1077,11 @@ namespace On.TMPro {
             add
             {
                 // char[], int, int, where the ints are startIndex and length.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_HexCharsToColor_CharArray_int_int>(FindMethod("HexCharsToColor", typeof(char[]), typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_HexCharsToColor_CharArray_int_int>(FindMethod("HexCharsToColor", typeof(char[]), typeof(int), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_HexCharsToColor_CharArray_int_int>(FindMethod("HexCharsToColor", typeof(char[]), typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_HexCharsToColor_CharArray_int_int>(FindMethod("HexCharsToColor", typeof(char[]), typeof(int), typeof(int)), value);
             }
         }
 
@@ -1091,11 +1091,11 @@ namespace On.TMPro {
             {
                 // char[] followed by three ints, in the order startIndex, length,
                 // decimalPointIndex.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ConvertToFloat>(FindMethod("ConvertToFloat", typeof(char[]), typeof(int), typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ConvertToFloat>(FindMethod("ConvertToFloat", typeof(char[]), typeof(int), typeof(int), typeof(int)), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ConvertToFloat>(FindMethod("ConvertToFloat", typeof(char[]), typeof(int), typeof(int), typeof(int)), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ConvertToFloat>(FindMethod("ConvertToFloat", typeof(char[]), typeof(int), typeof(int), typeof(int)), value);
             }
         }
 
@@ -1105,11 +1105,11 @@ namespace On.TMPro {
             {
                 // The last parameter is "out int". An out parameter is by-ref in reflection, so
                 // MakeByRefType applies to it as well as to ref.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ValidateHtmlTag>(FindMethod("ValidateHtmlTag", typeof(int[]), typeof(int), typeof(int).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ValidateHtmlTag>(FindMethod("ValidateHtmlTag", typeof(int[]), typeof(int), typeof(int).MakeByRefType()), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ValidateHtmlTag>(FindMethod("ValidateHtmlTag", typeof(int[]), typeof(int), typeof(int).MakeByRefType()), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ValidateHtmlTag>(FindMethod("ValidateHtmlTag", typeof(int[]), typeof(int), typeof(int).MakeByRefType()), value);
             }
         }
 
@@ -1123,11 +1123,11 @@ namespace On.TMPro {
             {
                 // FindConstructor is used in place of FindMethod, because constructors are not
                 // returned by GetMethod.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ctor>(FindConstructor(), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_ctor>(FindConstructor(), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ctor>(FindConstructor(), (global::System.Delegate) value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.TMPro.TMP_Text.hook_ctor>(FindConstructor(), value);
             }
         }
 

@@ -11,7 +11,7 @@ namespace On.TMPro {
                 // The lookup passes Static together with both Public and NonPublic. This lets it
                 // find the method whatever its declared access. The same flag set must be used
                 // again in remove so both resolve to the same MethodBase.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddFontAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddFontAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_FontAsset)
                                 }, null), value);
             }
@@ -22,7 +22,7 @@ namespace On.TMPro {
             remove {
                 // Removal is matched by delegate. Unsubscribe with the same delegate instance that
                 // was added, because a fresh lambda with identical code is a different delegate.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddFontAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddFontAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_FontAsset)
                                 }, null), value);
             }
@@ -32,12 +32,12 @@ namespace On.TMPro {
                 // The lookup uses BindingFlags.Instance, while the AddFontAsset event uses Static.
                 // Swapping the flag between these paired events would make GetMethod skip the
                 // intended member.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddFontAssetInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddFontAssetInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_FontAsset)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddFontAssetInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddFontAssetInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_FontAsset)
                                 }, null), value);
             }
@@ -49,12 +49,12 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_AddSpriteAsset_TMP_SpriteAsset AddSpriteAsset_TMP_SpriteAsset {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddSpriteAsset_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddSpriteAsset_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddSpriteAsset_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddSpriteAsset_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
             }
@@ -65,12 +65,12 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_AddSpriteAssetInternal_TMP_SpriteAsset AddSpriteAssetInternal_TMP_SpriteAsset {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddSpriteAssetInternal_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddSpriteAssetInternal_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddSpriteAssetInternal_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddSpriteAssetInternal_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
             }
@@ -85,13 +85,13 @@ namespace On.TMPro {
             add {
                 // The Type array lists int first and TMP_SpriteAsset second. This order must match
                 // the declared parameter order exactly, or GetMethod finds nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddSpriteAsset_int_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddSpriteAsset_int_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddSpriteAsset_int_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddSpriteAsset_int_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
@@ -99,13 +99,13 @@ namespace On.TMPro {
         }
         public static event MaterialReferenceManager.hook_AddSpriteAssetInternal_int_TMP_SpriteAsset AddSpriteAssetInternal_int_TMP_SpriteAsset {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddSpriteAssetInternal_int_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddSpriteAssetInternal_int_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddSpriteAssetInternal_int_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddSpriteAssetInternal_int_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
@@ -116,13 +116,13 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_AddFontMaterial AddFontMaterial {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddFontMaterial>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddFontMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::UnityEngine.Material)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddFontMaterial>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddFontMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::UnityEngine.Material)
                                 }, null), value);
@@ -134,13 +134,13 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_AddFontMaterialInternal AddFontMaterialInternal {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddFontMaterialInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterialInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_AddFontMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterialInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::UnityEngine.Material)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddFontMaterialInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterialInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_AddFontMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("AddFontMaterialInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::UnityEngine.Material)
                                 }, null), value);
@@ -152,12 +152,12 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_Contains_TMP_FontAsset Contains_TMP_FontAsset {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_Contains_TMP_FontAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_Contains_TMP_FontAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_FontAsset)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_Contains_TMP_FontAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_Contains_TMP_FontAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_FontAsset)
                                 }, null), value);
             }
@@ -168,12 +168,12 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_Contains_TMP_SpriteAsset Contains_TMP_SpriteAsset {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_Contains_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_Contains_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_Contains_TMP_SpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_Contains_TMP_SpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(global::TMPro.TMP_SpriteAsset)
                                 }, null), value);
             }
@@ -185,13 +185,13 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_TryGetFontAsset TryGetFontAsset {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetFontAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetFontAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_FontAsset).MakeByRefType()
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetFontAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetFontAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_FontAsset).MakeByRefType()
                                 }, null), value);
@@ -203,13 +203,13 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_TryGetFontAssetInternal TryGetFontAssetInternal {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetFontAssetInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetFontAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetFontAssetInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetFontAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_FontAsset).MakeByRefType()
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetFontAssetInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetFontAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetFontAssetInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetFontAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_FontAsset).MakeByRefType()
                                 }, null), value);
@@ -221,13 +221,13 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_TryGetSpriteAsset TryGetSpriteAsset {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetSpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetSpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_SpriteAsset).MakeByRefType()
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetSpriteAsset>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetSpriteAsset>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_SpriteAsset).MakeByRefType()
                                 }, null), value);
@@ -239,13 +239,13 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_TryGetSpriteAssetInternal TryGetSpriteAssetInternal {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetSpriteAssetInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetSpriteAssetInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_SpriteAsset).MakeByRefType()
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetSpriteAssetInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetSpriteAssetInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetSpriteAssetInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::TMPro.TMP_SpriteAsset).MakeByRefType()
                                 }, null), value);
@@ -256,13 +256,13 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_TryGetMaterial TryGetMaterial {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetMaterial>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::UnityEngine.Material).MakeByRefType()
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetMaterial>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetMaterial>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterial", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::UnityEngine.Material).MakeByRefType()
                                 }, null), value);
@@ -274,13 +274,13 @@ namespace On.TMPro {
         /// </summary>
         public static event MaterialReferenceManager.hook_TryGetMaterialInternal TryGetMaterialInternal {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetMaterialInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterialInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_TryGetMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterialInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::UnityEngine.Material).MakeByRefType()
                                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetMaterialInternal>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterialInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_TryGetMaterialInternal>(typeof(global::TMPro.MaterialReferenceManager).GetMethod("TryGetMaterialInternal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                     typeof(int),
                                     typeof(global::UnityEngine.Material).MakeByRefType()
                                 }, null), value);
@@ -294,10 +294,10 @@ namespace On.TMPro {
             add {
                 // The empty Type array selects the constructor with no parameters. GetConstructor
                 // is used instead of GetMethod because constructors are not returned by GetMethod.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MaterialReferenceManager.hook_ctor>(typeof(global::TMPro.MaterialReferenceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::TMPro.MaterialReferenceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MaterialReferenceManager.hook_ctor>(typeof(global::TMPro.MaterialReferenceManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
         /// <summary>

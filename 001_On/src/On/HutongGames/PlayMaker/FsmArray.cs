@@ -37,12 +37,12 @@ namespace On.HutongGames.PlayMaker {
                 // The BindingFlags cover public and non-public instance members, so private
                 // methods can be hooked as well. Static methods are left out because Static is not
                 // set.
-                HookEndpointManager.Add<hook_Clear>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_Clear>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
                 // The method is looked up again rather than cached, so add and remove each resolve
                 // it from the name string and Type array. The two lookups must stay identical.
-                HookEndpointManager.Remove<hook_Clear>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_Clear>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Clear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -70,10 +70,10 @@ namespace On.HutongGames.PlayMaker {
         public static event hook_Clone Clone {
             add {
                 // The Type array is empty, so only a parameterless Clone can match.
-                HookEndpointManager.Add<hook_Clone>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_Clone>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Clone>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_Clone>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -97,10 +97,10 @@ namespace On.HutongGames.PlayMaker {
         public static event hook_ConformSourceArraySize ConformSourceArraySize {
             add {
                 // The empty Type array selects the parameterless overload.
-                HookEndpointManager.Add<hook_ConformSourceArraySize>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("ConformSourceArraySize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_ConformSourceArraySize>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("ConformSourceArraySize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ConformSourceArraySize>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("ConformSourceArraySize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_ConformSourceArraySize>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("ConformSourceArraySize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -128,10 +128,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // The single-element Type array pins the overload that takes an FsmArray as its
                 // only argument.
-                HookEndpointManager.Add<hook_CopyValues>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("CopyValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmArray) }, null), value);
+                HookEndpointManager.Add<hook_CopyValues>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("CopyValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmArray) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_CopyValues>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("CopyValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmArray) }, null), value);
+                HookEndpointManager.Remove<hook_CopyValues>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("CopyValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmArray) }, null), value);
             }
         }
 
@@ -163,10 +163,10 @@ namespace On.HutongGames.PlayMaker {
                 // typeof(int) selects the one-argument overload. Boxing and unboxing of the
                 // element happen inside the original method, so a hook returning object must
                 // return what callers of Get expect.
-                HookEndpointManager.Add<hook_Get>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_Get>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Get>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_Get>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Get", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -192,10 +192,10 @@ namespace On.HutongGames.PlayMaker {
         /// </summary>
         public static event hook_GetSourceArray GetSourceArray {
             add {
-                HookEndpointManager.Add<hook_GetSourceArray>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("GetSourceArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_GetSourceArray>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("GetSourceArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetSourceArray>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("GetSourceArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_GetSourceArray>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("GetSourceArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -220,10 +220,10 @@ namespace On.HutongGames.PlayMaker {
         public static event hook_Init Init {
             add {
                 // The empty Type array selects the parameterless Init.
-                HookEndpointManager.Add<hook_Init>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_Init>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Init>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_Init>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Init", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -247,10 +247,10 @@ namespace On.HutongGames.PlayMaker {
         /// </summary>
         public static event hook_InitArray InitArray {
             add {
-                HookEndpointManager.Add<hook_InitArray>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("InitArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_InitArray>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("InitArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InitArray>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("InitArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_InitArray>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("InitArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -273,10 +273,10 @@ namespace On.HutongGames.PlayMaker {
         /// </summary>
         public static event hook_InitObjectType InitObjectType {
             add {
-                HookEndpointManager.Add<hook_InitObjectType>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("InitObjectType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_InitObjectType>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("InitObjectType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_InitObjectType>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("InitObjectType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_InitObjectType>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("InitObjectType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -306,10 +306,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // Looked up by name with both Public and NonPublic flags, so this resolves
                 // whatever the method's access level is.
-                HookEndpointManager.Add<hook_Load>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_Load>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Load>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_Load>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -335,10 +335,10 @@ namespace On.HutongGames.PlayMaker {
         /// </summary>
         public static event hook_RealType RealType {
             add {
-                HookEndpointManager.Add<hook_RealType>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("RealType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_RealType>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("RealType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_RealType>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("RealType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_RealType>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("RealType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -362,10 +362,10 @@ namespace On.HutongGames.PlayMaker {
         /// </summary>
         public static event hook_Reset Reset {
             add {
-                HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -392,10 +392,10 @@ namespace On.HutongGames.PlayMaker {
         public static event hook_Resize Resize {
             add {
                 // typeof(int) picks the Resize overload taking one int.
-                HookEndpointManager.Add<hook_Resize>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_Resize>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Resize>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_Resize>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Resize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -426,10 +426,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // The Type array must list the parameters in declaration order, int then object. A
                 // reversed or shortened array no longer matches this overload.
-                HookEndpointManager.Add<hook_Save>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(object) }, null), value);
+                HookEndpointManager.Add<hook_Save>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(object) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Save>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(object) }, null), value);
+                HookEndpointManager.Remove<hook_Save>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(object) }, null), value);
             }
         }
 
@@ -454,10 +454,10 @@ namespace On.HutongGames.PlayMaker {
         public static event hook_SaveChanges SaveChanges {
             add {
                 // The empty Type array selects the parameterless overload.
-                HookEndpointManager.Add<hook_SaveChanges>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("SaveChanges", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_SaveChanges>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("SaveChanges", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SaveChanges>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("SaveChanges", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_SaveChanges>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("SaveChanges", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -487,10 +487,10 @@ namespace On.HutongGames.PlayMaker {
                 // The method is found by its name string, so renaming Set in the library is not
                 // caught at compile time. The mismatch shows up only when a handler is added at
                 // run time.
-                HookEndpointManager.Add<hook_Set>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(object) }, null), value);
+                HookEndpointManager.Add<hook_Set>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(object) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Set>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(object) }, null), value);
+                HookEndpointManager.Remove<hook_Set>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("Set", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(object) }, null), value);
             }
         }
 
@@ -518,10 +518,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // typeof(VariableType) in the array must name the library type exactly; a
                 // like-named type from another assembly would not match.
-                HookEndpointManager.Add<hook_SetType>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("SetType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
+                HookEndpointManager.Add<hook_SetType>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("SetType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SetType>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("SetType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
+                HookEndpointManager.Remove<hook_SetType>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("SetType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
             }
         }
 
@@ -553,10 +553,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // Both parameter types are listed in declaration order, VariableType then
                 // System.Type, to single out this overload.
-                HookEndpointManager.Add<hook_TestTypeConstraint>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("TestTypeConstraint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.VariableType), typeof(global::System.Type) }, null), value);
+                HookEndpointManager.Add<hook_TestTypeConstraint>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("TestTypeConstraint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.VariableType), typeof(global::System.Type) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_TestTypeConstraint>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("TestTypeConstraint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.VariableType), typeof(global::System.Type) }, null), value);
+                HookEndpointManager.Remove<hook_TestTypeConstraint>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("TestTypeConstraint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.VariableType), typeof(global::System.Type) }, null), value);
             }
         }
 
@@ -587,13 +587,13 @@ namespace On.HutongGames.PlayMaker {
                 // The empty Type array limits the lookup to the parameterless ToString that
                 // FsmArray declares or inherits. Only the Instance flag is set, so static members
                 // named ToString are never matched.
-                HookEndpointManager.Add<hook_ToString>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_ToString>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
                 // The lookup here must stay identical to the one in add. Removal is matched on the
                 // same method and the same delegate instance that was added, so a handler built
                 // afresh from a lambda will not remove an earlier one.
-                HookEndpointManager.Remove<hook_ToString>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_ToString>(typeof(global::HutongGames.PlayMaker.FsmArray).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -623,12 +623,12 @@ namespace On.HutongGames.PlayMaker {
                 // GetConstructor is used here because constructors are not returned by GetMethod.
                 // The empty Type array picks the overload with no parameters out of the three
                 // constructors hooked in this class.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
                 // Must resolve the same constructor as add does, or the detour added there stays
                 // in place.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
 
@@ -657,12 +657,12 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // new Type[] { typeof(string) } picks the constructor that takes one string.
                 // Changing this array retargets the hook to another overload, or to none at all.
-                HookEndpointManager.Add<hook_ctor_string>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_ctor_string>(typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             // Mirrors add; the method lookup and the delegate instance must both match for the
             // removal to take effect.
             remove {
-                HookEndpointManager.Remove<hook_ctor_string>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_string>(typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -690,11 +690,11 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // The parameter array holds FsmArray itself, which keeps this overload apart from
                 // the string and parameterless constructors.
-                HookEndpointManager.Add<hook_ctor_FsmArray>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmArray) }, null), value);
+                HookEndpointManager.Add<hook_ctor_FsmArray>(typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmArray) }, null), value);
             }
             remove {
                 // Mirrors add; keep the Type array in step with it.
-                HookEndpointManager.Remove<hook_ctor_FsmArray>((MethodBase)typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmArray) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_FsmArray>(typeof(global::HutongGames.PlayMaker.FsmArray).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmArray) }, null), value);
             }
         }
 

@@ -19,13 +19,13 @@ namespace On.HutongGames.PlayMaker {
         // The lookup names a method and the exact parameter types, with Public and NonPublic so it
         // still matches if the method's visibility differs. When the name or the parameter list no
         // longer matches the game's FsmLog, GetMethod yields null instead of a method.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddEntry>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("AddEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogEntry), typeof(bool) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddEntry>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("AddEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogEntry), typeof(bool) }, null), value);
       }
       remove {
         // Removal repeats the same lookup and must be given the same delegate instance that was
         // added. A fresh lambda with identical code is a different delegate, so the hook stays
         // attached if one is passed here instead.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddEntry>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("AddEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogEntry), typeof(bool) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddEntry>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("AddEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogEntry), typeof(bool) }, null), value);
       }
     }
     
@@ -37,10 +37,10 @@ namespace On.HutongGames.PlayMaker {
       add {
         // The empty type array restricts the lookup to the parameterless Clear overload. A null
         // array in its place would not mean "no parameters" and would not resolve the same way.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
       }
     }
     
@@ -55,10 +55,10 @@ namespace On.HutongGames.PlayMaker {
     /// </summary>
     public static event hook_ClearLogs ClearLogs {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearLogs>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("ClearLogs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearLogs>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("ClearLogs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{  }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearLogs>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("ClearLogs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearLogs>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("ClearLogs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{  }, null), value);
       }
     }
     
@@ -74,10 +74,10 @@ namespace On.HutongGames.PlayMaker {
       add {
         // Resolved on the single string parameter. The returned string is what the game uses, so a
         // hook may append to or rewrite orig's result.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FormatUnityLogString>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("FormatUnityLogString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FormatUnityLogString>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("FormatUnityLogString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FormatUnityLogString>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("FormatUnityLogString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FormatUnityLogString>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("FormatUnityLogString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
       }
     }
     
@@ -92,10 +92,10 @@ namespace On.HutongGames.PlayMaker {
     /// </summary>
     public static event hook_GetLog GetLog {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLog>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("GetLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLog>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("GetLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLog>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("GetLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLog>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("GetLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
       }
     }
     
@@ -111,10 +111,10 @@ namespace On.HutongGames.PlayMaker {
       add {
         // The three types must stay in this order: FsmLogType, string, bool. GetMethod matches
         // parameter positions, not just the set of types.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogAction>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogAction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType), typeof(string), typeof(bool) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogAction>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogAction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType), typeof(string), typeof(bool) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogAction>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogAction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType), typeof(string), typeof(bool) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogAction>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogAction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType), typeof(string), typeof(bool) }, null), value);
       }
     }
     
@@ -128,10 +128,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogBreak(orig_LogBreak orig, global::HutongGames.PlayMaker.FsmLog self);
     public static event hook_LogBreak LogBreak {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogBreak>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogBreak", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogBreak>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogBreak", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogBreak>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogBreak", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogBreak>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogBreak", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
       }
     }
     
@@ -145,10 +145,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogEnterState(orig_LogEnterState orig, global::HutongGames.PlayMaker.FsmLog self, global::HutongGames.PlayMaker.FsmState state);
     public static event hook_LogEnterState LogEnterState {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogEnterState>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogEnterState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogEnterState>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogEnterState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogEnterState>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogEnterState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogEnterState>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogEnterState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
       }
     }
     
@@ -162,10 +162,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogError(orig_LogError orig, global::HutongGames.PlayMaker.FsmLog self, string text);
     public static event hook_LogError LogError {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogError>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogError>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogError>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogError>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogError", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
       }
     }
     
@@ -179,10 +179,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogEvent(orig_LogEvent orig, global::HutongGames.PlayMaker.FsmLog self, global::HutongGames.PlayMaker.FsmEvent fsmEvent, global::HutongGames.PlayMaker.FsmState state);
     public static event hook_LogEvent LogEvent {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogEvent>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmEvent), typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogEvent>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmEvent), typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogEvent>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmEvent), typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogEvent>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmEvent), typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
       }
     }
     
@@ -195,10 +195,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogExitState(orig_LogExitState orig, global::HutongGames.PlayMaker.FsmLog self, global::HutongGames.PlayMaker.FsmState state);
     public static event hook_LogExitState LogExitState {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogExitState>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogExitState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogExitState>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogExitState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogExitState>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogExitState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogExitState>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogExitState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
       }
     }
     
@@ -212,10 +212,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogSendEvent(orig_LogSendEvent orig, global::HutongGames.PlayMaker.FsmLog self, global::HutongGames.PlayMaker.FsmState state, global::HutongGames.PlayMaker.FsmEvent fsmEvent, global::HutongGames.PlayMaker.FsmEventTarget eventTarget);
     public static event hook_LogSendEvent LogSendEvent {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogSendEvent>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogSendEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmEvent), typeof(global::HutongGames.PlayMaker.FsmEventTarget) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogSendEvent>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogSendEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmEvent), typeof(global::HutongGames.PlayMaker.FsmEventTarget) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogSendEvent>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogSendEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmEvent), typeof(global::HutongGames.PlayMaker.FsmEventTarget) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogSendEvent>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogSendEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmEvent), typeof(global::HutongGames.PlayMaker.FsmEventTarget) }, null), value);
       }
     }
     
@@ -229,10 +229,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogStart(orig_LogStart orig, global::HutongGames.PlayMaker.FsmLog self, global::HutongGames.PlayMaker.FsmState startState);
     public static event hook_LogStart LogStart {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogStart>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogStart>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogStart>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogStart>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState) }, null), value);
       }
     }
     
@@ -246,10 +246,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogStop(orig_LogStop orig, global::HutongGames.PlayMaker.FsmLog self);
     public static event hook_LogStop LogStop {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogStop>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogStop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogStop>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogStop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogStop>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogStop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogStop>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogStop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
       }
     }
     
@@ -262,10 +262,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogTransition(orig_LogTransition orig, global::HutongGames.PlayMaker.FsmLog self, global::HutongGames.PlayMaker.FsmState fromState, global::HutongGames.PlayMaker.FsmTransition transition);
     public static event hook_LogTransition LogTransition {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogTransition>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogTransition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmTransition) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogTransition>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogTransition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmTransition) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogTransition>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogTransition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmTransition) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogTransition>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogTransition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmState), typeof(global::HutongGames.PlayMaker.FsmTransition) }, null), value);
       }
     }
     
@@ -279,10 +279,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_LogWarning(orig_LogWarning orig, global::HutongGames.PlayMaker.FsmLog self, string text);
     public static event hook_LogWarning LogWarning {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogWarning>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogWarning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LogWarning>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogWarning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogWarning>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogWarning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LogWarning>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("LogWarning", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
       }
     }
     
@@ -298,10 +298,10 @@ namespace On.HutongGames.PlayMaker {
     /// </summary>
     public static event hook_Log_FsmLogType_string Log_FsmLogType_string {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_FsmLogType_string>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType), typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_FsmLogType_string>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType), typeof(string) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_FsmLogType_string>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType), typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_FsmLogType_string>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType), typeof(string) }, null), value);
       }
     }
     
@@ -316,10 +316,10 @@ namespace On.HutongGames.PlayMaker {
     /// </summary>
     public static event hook_Log_string Log_string {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_string>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Log_string>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_string>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Log_string>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("Log", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
       }
     }
     
@@ -333,10 +333,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate global::HutongGames.PlayMaker.FsmLogEntry hook_NewFsmLogEntry(orig_NewFsmLogEntry orig, global::HutongGames.PlayMaker.FsmLog self, global::HutongGames.PlayMaker.FsmLogType logType);
     public static event hook_NewFsmLogEntry NewFsmLogEntry {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NewFsmLogEntry>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("NewFsmLogEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NewFsmLogEntry>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("NewFsmLogEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NewFsmLogEntry>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("NewFsmLogEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NewFsmLogEntry>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("NewFsmLogEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogType) }, null), value);
       }
     }
     
@@ -350,10 +350,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_OnDestroy(orig_OnDestroy orig, global::HutongGames.PlayMaker.FsmLog self);
     public static event hook_OnDestroy OnDestroy {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDestroy>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDestroy>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDestroy>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("OnDestroy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
       }
     }
     
@@ -367,10 +367,10 @@ namespace On.HutongGames.PlayMaker {
     public delegate void hook_RemoveEntry(orig_RemoveEntry orig, global::HutongGames.PlayMaker.FsmLog self, global::HutongGames.PlayMaker.FsmLogEntry entry);
     public static event hook_RemoveEntry RemoveEntry {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveEntry>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("RemoveEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogEntry) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveEntry>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("RemoveEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogEntry) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveEntry>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("RemoveEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogEntry) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveEntry>(typeof(global::HutongGames.PlayMaker.FsmLog).GetMethod("RemoveEntry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.FsmLogEntry) }, null), value);
       }
     }
     
@@ -398,12 +398,12 @@ namespace On.HutongGames.PlayMaker {
     /// </summary>
     public static event hook_ctor ctor {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmLog).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
       }
       remove {
         // Removal must resolve the same constructor and receive the same delegate instance that
         // was passed to add.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.FsmLog).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmLog).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::HutongGames.PlayMaker.Fsm) }, null), value);
       }
     }
   }

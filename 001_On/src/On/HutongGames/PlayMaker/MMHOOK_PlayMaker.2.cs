@@ -78,13 +78,13 @@ namespace On.HutongGames.PlayMaker {
                 // Static flag and the one-element Fsm signature must stay in step with the remove
                 // accessor. If the lookup matched nothing, a null MethodBase would be passed on
                 // instead of the target.
-                HookEndpointManager.Add<hook_PushFsm>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PushFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm) } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_PushFsm>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PushFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm) } , null), value);
             }
             remove {
                 // Removal resolves the target afresh, so it must match the add lookup exactly.
                 // Only a delegate equal to the one added is removed, so subscribers must keep
                 // their own reference.
-                HookEndpointManager.Remove<hook_PushFsm>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PushFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm) } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_PushFsm>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PushFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm) } , null), value);
             }
         }
         /// <summary>
@@ -94,10 +94,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // An empty Type array selects only the parameterless PopFsm overload. Passing null
                 // instead would change GetMethod's overload matching.
-                HookEndpointManager.Add<hook_PopFsm>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PopFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_PopFsm>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PopFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_PopFsm>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PopFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_PopFsm>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PopFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), value);
             }
         }
         /// <summary>
@@ -107,10 +107,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // GetDebugString returns a string, so a hook that skips orig must supply its own
                 // return value.
-                HookEndpointManager.Add<hook_GetDebugString>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("GetDebugString" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_GetDebugString>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("GetDebugString" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetDebugString>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("GetDebugString" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_GetDebugString>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("GetDebugString" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), value);
             }
         }
     }
@@ -132,12 +132,12 @@ namespace IL.HutongGames.PlayMaker {
                 // edits for one method together. The MethodBase lookup here must stay identical to
                 // the one in On.FsmExecutionStack.PushFsm, or the two would end up on different
                 // targets.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_PushFsm>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PushFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm) } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_PushFsm>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PushFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm) } , null), value);
             }
             remove {
                 // Unmodify looks the manipulator up by delegate equality. A new lambda with the
                 // same body will not match, so keep and pass the instance that was added.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_PushFsm>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PushFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm) } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_PushFsm>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PushFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm) } , null), value);
             }
         }
         /// <summary>
@@ -147,10 +147,10 @@ namespace IL.HutongGames.PlayMaker {
             add {
                 // This uses the same parameterless lookup as the PopFsm On hook, so both stay on
                 // the same method.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_PopFsm>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PopFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_PopFsm>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PopFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_PopFsm>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PopFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_PopFsm>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("PopFsm" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), value);
             }
         }
         /// <summary>
@@ -160,10 +160,10 @@ namespace IL.HutongGames.PlayMaker {
             add {
                 // This edits the body of GetDebugString. The On hook type is used only as a key
                 // that ties it to the same target.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_GetDebugString>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("GetDebugString" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_GetDebugString>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("GetDebugString" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_GetDebugString>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("GetDebugString" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmExecutionStack.hook_GetDebugString>(typeof(global::HutongGames.PlayMaker.FsmExecutionStack).GetMethod("GetDebugString" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { } , null), value);
             }
         }
     }
@@ -243,10 +243,10 @@ namespace On.HutongGames.PlayMaker {
                 // Log has several static overloads, so the exact parameter types pick this one:
                 // Fsm, string, bool. The _Fsm_string_bool suffix on the event name records that
                 // signature, because C# events cannot be overloaded.
-                HookEndpointManager.Add<hook_Log_Fsm_string_bool>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(string), typeof(bool) } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_Log_Fsm_string_bool>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(string), typeof(bool) } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Log_Fsm_string_bool>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(string), typeof(bool) } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_Log_Fsm_string_bool>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(string), typeof(bool) } , null), value);
             }
         }
         /// <summary>
@@ -257,10 +257,10 @@ namespace On.HutongGames.PlayMaker {
                 // Same method name as above; only the two-element string, bool signature tells
                 // this overload apart. Reordering or dropping a type would silently bind to a
                 // different Log or to none.
-                HookEndpointManager.Add<hook_Log_string_bool>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(bool) } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_Log_string_bool>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(bool) } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Log_string_bool>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(bool) } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_Log_string_bool>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(bool) } , null), value);
             }
         }
         /// <summary>
@@ -271,10 +271,10 @@ namespace On.HutongGames.PlayMaker {
                 // This overload takes a UnityEngine.Object and a string, in that order. The
                 // qualified UnityEngine.Object is needed because System.Object is also in scope
                 // through the using directives.
-                HookEndpointManager.Add<hook_Log_Object_string>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Object), typeof(string) } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_Log_Object_string>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Object), typeof(string) } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Log_Object_string>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Object), typeof(string) } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_Log_Object_string>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Object), typeof(string) } , null), value);
             }
         }
         /// <summary>
@@ -284,10 +284,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // Constructors are found with GetConstructor and Instance flags, not with
                 // GetMethod. The empty Type array limits this to the parameterless constructor.
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
         }
     }
@@ -306,10 +306,10 @@ namespace IL.HutongGames.PlayMaker {
             add {
                 // This keys the manipulator by the On hook type for the three-argument Log, so the
                 // IL edit and any On hooks on that overload share one target.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_Fsm_string_bool>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(string), typeof(bool) } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_Fsm_string_bool>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(string), typeof(bool) } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_Fsm_string_bool>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(string), typeof(bool) } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_Fsm_string_bool>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::HutongGames.PlayMaker.Fsm), typeof(string), typeof(bool) } , null), value);
             }
         }
         /// <summary>
@@ -319,10 +319,10 @@ namespace IL.HutongGames.PlayMaker {
             add {
                 // This uses the two-element signature, matching
                 // On.FsmDebugUtility.Log_string_bool.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_string_bool>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(bool) } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_string_bool>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(bool) } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_string_bool>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(bool) } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_string_bool>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(bool) } , null), value);
             }
         }
         /// <summary>
@@ -332,10 +332,10 @@ namespace IL.HutongGames.PlayMaker {
             add {
                 // This has to repeat the Object, string type order from the On event, or it will
                 // bind to a different target.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_Object_string>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Object), typeof(string) } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_Object_string>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Object), typeof(string) } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_Object_string>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Object), typeof(string) } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_Log_Object_string>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetMethod("Log" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Object), typeof(string) } , null), value);
             }
         }
         /// <summary>
@@ -345,10 +345,10 @@ namespace IL.HutongGames.PlayMaker {
             add {
                 // The IL manipulator edits the body of the parameterless constructor. It must
                 // resolve the same ConstructorInfo as On.FsmDebugUtility.ctor.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmDebugUtility.hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmDebugUtility).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
         }
     }
@@ -407,10 +407,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // The hook receives the FsmEventData being built as self. Until orig is called,
                 // the original constructor body has not yet run on it.
-                HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
         }
         /// <summary>
@@ -420,10 +420,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // This targets the copy constructor that takes a source FsmEventData. It is kept
                 // apart from the parameterless one only by this one-element Type array.
-                HookEndpointManager.Add<hook_ctor_FsmEventData>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmEventData) } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_ctor_FsmEventData>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmEventData) } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor_FsmEventData>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmEventData) } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_ctor_FsmEventData>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmEventData) } , null), value);
             }
         }
         /// <summary>
@@ -433,10 +433,10 @@ namespace On.HutongGames.PlayMaker {
             add {
                 // DebugLog is an instance method, so the lookup uses Instance rather than Static.
                 // The hook delegate takes the target object as self.
-                HookEndpointManager.Add<hook_DebugLog>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetMethod("DebugLog" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Add<hook_DebugLog>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetMethod("DebugLog" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_DebugLog>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetMethod("DebugLog" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Remove<hook_DebugLog>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetMethod("DebugLog" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
         }
     }
@@ -454,10 +454,10 @@ namespace IL.HutongGames.PlayMaker {
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // This uses the parameterless constructor lookup, matching On.FsmEventData.ctor.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmEventData.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmEventData.hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmEventData.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmEventData.hook_ctor>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
         }
         /// <summary>
@@ -468,10 +468,10 @@ namespace IL.HutongGames.PlayMaker {
                 // The Type array must match the copy-constructor lookup in
                 // On.FsmEventData.ctor_FsmEventData exactly, so both resolve the same
                 // ConstructorInfo.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmEventData.hook_ctor_FsmEventData>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmEventData) } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmEventData.hook_ctor_FsmEventData>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmEventData) } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmEventData.hook_ctor_FsmEventData>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmEventData) } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmEventData.hook_ctor_FsmEventData>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::HutongGames.PlayMaker.FsmEventData) } , null), value);
             }
         }
         /// <summary>
@@ -481,10 +481,10 @@ namespace IL.HutongGames.PlayMaker {
             add {
                 // This uses Instance binding like the On DebugLog event; with Static, GetMethod
                 // would not find it.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmEventData.hook_DebugLog>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetMethod("DebugLog" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.FsmEventData.hook_DebugLog>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetMethod("DebugLog" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmEventData.hook_DebugLog>((MethodBase) typeof(global::HutongGames.PlayMaker.FsmEventData).GetMethod("DebugLog" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), (Delegate) value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.FsmEventData.hook_DebugLog>(typeof(global::HutongGames.PlayMaker.FsmEventData).GetMethod("DebugLog" , BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { } , null), value);
             }
         }
     }

@@ -38,7 +38,7 @@ namespace On.HutongGames.PlayMaker
                 // parameter list, so the target is found whether the original is public or
                 // internal. If the signature no longer matches, GetMethod returns null and that
                 // null reaches HookEndpointManager.Add rather than failing here.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFieldsAndProperties>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetFieldsAndProperties", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(System.Reflection.BindingFlags) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFieldsAndProperties>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetFieldsAndProperties", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(System.Reflection.BindingFlags) }, null), value);
             }
 
             remove
@@ -46,7 +46,7 @@ namespace On.HutongGames.PlayMaker
                 // Removal must resolve the same MethodBase with the same flags and parameter types
                 // as the add accessor, otherwise the handler stays attached. Keep the two lookups
                 // identical whenever one of them is edited.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFieldsAndProperties>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetFieldsAndProperties", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(System.Reflection.BindingFlags) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFieldsAndProperties>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetFieldsAndProperties", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(System.Reflection.BindingFlags) }, null), value);
             }
 
         }
@@ -61,12 +61,12 @@ namespace On.HutongGames.PlayMaker
             {
                 // An empty Type[] selects the parameterless overload only; a GetLoadedAssemblies
                 // overload with parameters would not be matched by this lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLoadedAssemblies>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetLoadedAssemblies", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLoadedAssemblies>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetLoadedAssemblies", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLoadedAssemblies>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetLoadedAssemblies", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLoadedAssemblies>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetLoadedAssemblies", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { }, null), value);
             }
 
         }
@@ -82,12 +82,12 @@ namespace On.HutongGames.PlayMaker
                 // Handlers receive the type name string exactly as passed to the original, so null
                 // or empty names reach the handler unchanged and must be handled there if the
                 // handler does not defer to orig.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGlobalType>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetGlobalType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGlobalType>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetGlobalType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(string) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGlobalType>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetGlobalType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGlobalType>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetGlobalType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(string) }, null), value);
             }
 
         }
@@ -100,12 +100,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPropertyType>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPropertyType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPropertyType>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPropertyType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPropertyType>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPropertyType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPropertyType>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPropertyType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
             }
 
         }
@@ -118,12 +118,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMemberInfo>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberInfo", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMemberInfo>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberInfo", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMemberInfo>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberInfo", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMemberInfo>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberInfo", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
             }
 
         }
@@ -141,12 +141,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanReadMemberValue>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanReadMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanReadMemberValue>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanReadMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanReadMemberValue>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanReadMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanReadMemberValue>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanReadMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
             }
 
         }
@@ -159,12 +159,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanSetMemberValue>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanSetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanSetMemberValue>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanSetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanSetMemberValue>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanSetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanSetMemberValue>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanSetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
             }
 
         }
@@ -177,12 +177,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanGetMemberValue>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanGetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanGetMemberValue>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanGetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanGetMemberValue>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanGetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanGetMemberValue>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("CanGetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
             }
 
         }
@@ -195,12 +195,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMemberUnderlyingType>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberUnderlyingType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMemberUnderlyingType>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberUnderlyingType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMemberUnderlyingType>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberUnderlyingType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMemberUnderlyingType>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberUnderlyingType", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo) }, null), value);
             }
 
         }
@@ -219,12 +219,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMemberValue_MemberInfoArray_object>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo[]), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMemberValue_MemberInfoArray_object>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo[]), typeof(object) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMemberValue_MemberInfoArray_object>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo[]), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMemberValue_MemberInfoArray_object>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo[]), typeof(object) }, null), value);
             }
 
         }
@@ -237,12 +237,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMemberValue_MemberInfo_object>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMemberValue_MemberInfo_object>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo), typeof(object) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMemberValue_MemberInfo_object>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMemberValue_MemberInfo_object>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo), typeof(object) }, null), value);
             }
 
         }
@@ -260,12 +260,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMemberValue_MemberInfo_object_object>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo), typeof(object), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMemberValue_MemberInfo_object_object>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo), typeof(object), typeof(object) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMemberValue_MemberInfo_object_object>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo), typeof(object), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMemberValue_MemberInfo_object_object>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo), typeof(object), typeof(object) }, null), value);
             }
 
         }
@@ -278,12 +278,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMemberValue_MemberInfoArray_object_object>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo[]), typeof(object), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMemberValue_MemberInfoArray_object_object>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo[]), typeof(object), typeof(object) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMemberValue_MemberInfoArray_object_object>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo[]), typeof(object), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMemberValue_MemberInfoArray_object_object>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(System.Reflection.MemberInfo[]), typeof(object), typeof(object) }, null), value);
             }
 
         }
@@ -301,12 +301,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBoxedMemberValue>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetBoxedMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(object), typeof(System.Reflection.MemberInfo), typeof(object), typeof(System.Reflection.MemberInfo), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBoxedMemberValue>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetBoxedMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(object), typeof(System.Reflection.MemberInfo), typeof(object), typeof(System.Reflection.MemberInfo), typeof(object) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBoxedMemberValue>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetBoxedMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(object), typeof(System.Reflection.MemberInfo), typeof(object), typeof(System.Reflection.MemberInfo), typeof(object) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBoxedMemberValue>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("SetBoxedMemberValue", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(object), typeof(System.Reflection.MemberInfo), typeof(object), typeof(System.Reflection.MemberInfo), typeof(object) }, null), value);
             }
 
         }
@@ -319,12 +319,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPublicProperties>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPublicProperties", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPublicProperties>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPublicProperties", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPublicProperties>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPublicProperties", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPublicProperties>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPublicProperties", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type) }, null), value);
             }
 
         }
@@ -337,12 +337,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPublicFields>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPublicFields", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPublicFields>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPublicFields", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPublicFields>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPublicFields", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPublicFields>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("GetPublicFields", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type) }, null), value);
             }
 
         }
@@ -360,12 +360,12 @@ namespace On.HutongGames.PlayMaker
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ImplementsMethod>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("ImplementsMethod", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ImplementsMethod>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("ImplementsMethod", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ImplementsMethod>((MethodBase)typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("ImplementsMethod", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ImplementsMethod>(typeof(global::HutongGames.PlayMaker.ReflectionUtils).GetMethod("ImplementsMethod", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Type), typeof(string) }, null), value);
             }
 
         }

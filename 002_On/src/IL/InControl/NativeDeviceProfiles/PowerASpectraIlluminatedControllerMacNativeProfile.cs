@@ -12,9 +12,9 @@ namespace IL.InControl.NativeDeviceProfiles
         {
             // This event rewrites the instructions of Define instead of wrapping the call. It is
             // keyed by hook_Define so that it shares the endpoint with On.Define.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // Unmodify removes only the manipulator instance that was passed to add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
         }
         /// <summary>
         /// ILHook the constructor of <see cref="global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile"/>.
@@ -23,10 +23,10 @@ namespace IL.InControl.NativeDeviceProfiles
         {
             // The constructor is cast to MethodBase so that Modify accepts it like a method. The
             // empty Type array selects the parameterless constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // The arguments must mirror the add accessor, or removal will miss the registered
             // edit.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
         }
     }
 }

@@ -12,9 +12,9 @@ namespace IL.InControl.NativeDeviceProfiles
         {
             // This edits the instructions of Define in place and is keyed by hook_Define, the same
             // endpoint the On hook uses.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // Removal needs the same manipulator instance that was passed to add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
         }
         /// <summary>
         /// ILHook the constructor of <see cref="global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile"/>.
@@ -23,9 +23,9 @@ namespace IL.InControl.NativeDeviceProfiles
         {
             // The cast to MethodBase lets the constructor use Modify, and the empty Type array
             // selects the no-argument constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // The lookup must equal the add accessor's so that the edit is removed.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
         }
     }
 }

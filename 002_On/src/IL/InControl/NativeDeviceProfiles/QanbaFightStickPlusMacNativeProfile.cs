@@ -12,9 +12,9 @@ namespace IL.InControl.NativeDeviceProfiles
         {
             // This rewrites the body of Define and shares the hook_Define endpoint with the On
             // event.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // Only the same manipulator instance that was added is removed.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
         }
         /// <summary>
         /// ILHook the constructor of <see cref="global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile"/>.
@@ -23,9 +23,9 @@ namespace IL.InControl.NativeDeviceProfiles
         {
             // The constructor is cast to MethodBase for Modify, and the empty Type array picks the
             // parameterless constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // Must match the add lookup exactly so that the edit is undone.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
         }
     }
 }

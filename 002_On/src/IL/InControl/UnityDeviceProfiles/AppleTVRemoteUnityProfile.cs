@@ -14,12 +14,12 @@ namespace IL.InControl.UnityDeviceProfiles {
             {
                 // The lookup must match the On side's lookup exactly, since both are keyed on this
                 // MethodBase.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
                 // Removing a manipulator that was never added leaves the method unchanged.
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator ctor
@@ -28,11 +28,11 @@ namespace IL.InControl.UnityDeviceProfiles {
             {
                 // Constructor IL edits take effect for every instance created afterwards through
                 // the parameterless constructor.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.AppleTVRemoteUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
     }

@@ -13,12 +13,12 @@ namespace IL.InControl.UnityDeviceProfiles {
             {
                 // The On delegate type argument ties this IL change to the same endpoint as On
                 // hooks on Define, so both apply together.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
                 // Pass the same manipulator reference used when adding, or it stays attached.
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator ctor
@@ -27,11 +27,11 @@ namespace IL.InControl.UnityDeviceProfiles {
             {
                 // Edits here change the constructor body itself, so every later construction
                 // through it runs the rewritten code.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
     }

@@ -14,12 +14,12 @@ namespace IL.InControl.UnityDeviceProfiles {
             {
                 // Keyed by the On hook_Define type so IL edits and On hooks on this method go
                 // through one endpoint.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.GenericLinuxUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.GenericLinuxUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.GenericLinuxUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.GenericLinuxUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
                 // Only the manipulator instance passed to Modify is removed by this call.
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.GenericLinuxUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.GenericLinuxUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.GenericLinuxUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.GenericLinuxUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator ctor
@@ -28,11 +28,11 @@ namespace IL.InControl.UnityDeviceProfiles {
             {
                 // The change applies to the parameterless constructor only; other constructors
                 // keep their body.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.GenericLinuxUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.GenericLinuxUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.GenericLinuxUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.GenericLinuxUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.GenericLinuxUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.GenericLinuxUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.GenericLinuxUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.GenericLinuxUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
     }

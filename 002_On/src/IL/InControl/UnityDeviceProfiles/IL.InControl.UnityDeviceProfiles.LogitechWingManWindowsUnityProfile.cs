@@ -9,10 +9,10 @@ namespace IL.InControl.UnityDeviceProfiles {
             // Modify is keyed by the On hook_Define delegate type, which ties this IL manipulator
             // to the same Define method the On events target. The manipulator rewrites the method
             // body itself rather than wrapping the call.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // Unmodify needs the identical method lookup and the same delegate instance that was
             // passed to Modify. A fresh lambda with the same body would not match it.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>Add a manual IL hook to .ctor(System.Void InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile::ctor())</summary>
         /// <remarks>
@@ -22,10 +22,10 @@ namespace IL.InControl.UnityDeviceProfiles {
             // The manipulator edits the constructor body. It runs when the method is first
             // invoked, as the remarks state, so adding it after that point depends on how MonoMod
             // re-applies changes.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // This removes the manipulator by resolving the same parameterless instance
             // constructor as the add accessor.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.LogitechWingManWindowsUnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
     }
 }

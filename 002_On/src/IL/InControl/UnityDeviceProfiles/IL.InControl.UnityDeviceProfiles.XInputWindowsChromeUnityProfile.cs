@@ -16,16 +16,16 @@ namespace IL.InControl.UnityDeviceProfiles
 		{
 			// The generic argument ties this rewrite to the same hook delegate type that the
 			// matching On hook uses.
-			add => HookEndpointManager.Modify<OnOrig.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<OnOrig.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify<OnOrig.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<OnOrig.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		public static event ILContext.Manipulator ctor
 		{
 			// Unmodify must receive the same manipulator instance that was added, or nothing is
 			// removed.
-			add => HookEndpointManager.Modify<OnOrig.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<OnOrig.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify<OnOrig.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<OnOrig.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 }

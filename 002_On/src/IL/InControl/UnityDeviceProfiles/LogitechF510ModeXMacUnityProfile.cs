@@ -20,12 +20,12 @@ namespace IL.InControl.UnityDeviceProfiles
 			{
 				// The hook_Define type argument ties this edit to the same method key as the
 				// On.Define hook.
-				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
 				// Unmodify needs the same manipulator instance that was passed to Modify.
-				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
         public static event ILContext.Manipulator ctor
@@ -34,11 +34,11 @@ namespace IL.InControl.UnityDeviceProfiles
 			{
 				// Edits the parameterless instance constructor, using the hook_ctor type as its
 				// key.
-				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.LogitechF510ModeXMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

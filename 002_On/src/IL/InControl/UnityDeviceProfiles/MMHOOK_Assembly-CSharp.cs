@@ -20,14 +20,14 @@ namespace IL.InControl.UnityDeviceProfiles
                 // overload, and the flags let it find a private or protected override too. If no
                 // such method exists, null is passed on to the hook manager, so subscribing fails
                 // at the point of the += rather than when the profile is loaded.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
                 // Removal looks the method up again and passes the same delegate; the hook manager
                 // matches on that delegate instance, so unsubscribing with a new lambda that
                 // merely looks the same leaves the original edit in place.
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -38,11 +38,11 @@ namespace IL.InControl.UnityDeviceProfiles
                 // GetConstructor with an empty Type array picks the parameterless instance
                 // constructor only; static constructors are excluded by BindingFlags.Instance, so
                 // the class initializer can never be rewritten through this event.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSF30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -91,13 +91,13 @@ namespace On.InControl.UnityDeviceProfiles
                 // Adding a handler installs a detour on Define; every later call to Define on any
                 // instance of this profile goes through the handler, which decides whether and
                 // when orig runs.
-                HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
                 // Removal must pass the exact delegate that was added; a different delegate with
                 // the same body does not match and the detour stays active.
-                HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -107,11 +107,11 @@ namespace On.InControl.UnityDeviceProfiles
             {
                 // Only the parameterless instance constructor is detoured; an overload taking
                 // arguments would need its own event.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -129,11 +129,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -141,11 +141,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSFC30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -177,11 +177,11 @@ namespace On.InControl.UnityDeviceProfiles
             {
                 // Looks up Define by name with no parameters, public or not; if the method cannot
                 // be found, null is handed to the hook manager and the subscription fails there.
-                HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -191,11 +191,11 @@ namespace On.InControl.UnityDeviceProfiles
             {
                 // Detours the parameterless instance constructor; the static initializer is never
                 // matched because BindingFlags.Instance is set.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -213,11 +213,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -225,11 +225,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSN30ProAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -262,11 +262,11 @@ namespace On.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -274,11 +274,11 @@ namespace On.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -296,11 +296,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -308,11 +308,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.EightBitdoSNES30AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -346,11 +346,11 @@ namespace On.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -358,11 +358,11 @@ namespace On.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -380,11 +380,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -392,11 +392,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.FixXBG301AndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -426,11 +426,11 @@ namespace On.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -438,11 +438,11 @@ namespace On.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -460,11 +460,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.FlareAndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.FlareAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.FlareAndroidUnityProfile.hook_Define>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.FlareAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -472,11 +472,11 @@ namespace IL.InControl.UnityDeviceProfiles
         {
             add
             {
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.FlareAndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.FlareAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.FlareAndroidUnityProfile.hook_ctor>((MethodBase)typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.FlareAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.FlareAndroidUnityProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }

@@ -19,12 +19,12 @@ namespace IL.InControl.UnityDeviceProfiles
 			{
 				// Keyed by hook_Define. Only the parameterless instance Define, public or not, is
 				// edited.
-				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.MogaProMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.MogaProMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
 				// Removal needs the exact manipulator instance that was subscribed.
-				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.MogaProMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.MogaProMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
         public static event ILContext.Manipulator ctor
@@ -32,11 +32,11 @@ namespace IL.InControl.UnityDeviceProfiles
 			add
 			{
 				// Rewrites the body of the parameterless instance constructor.
-				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.MogaProMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.MogaProMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.MogaProMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.MogaProMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

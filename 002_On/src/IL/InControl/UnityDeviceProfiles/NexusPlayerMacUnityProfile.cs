@@ -18,12 +18,12 @@ namespace IL.InControl.UnityDeviceProfiles
 			add
 			{
 				// The edit targets the parameterless Define and is keyed by hook_Define.
-				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
 				// Unmodify detaches only the identical manipulator instance.
-				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
         public static event ILContext.Manipulator ctor
@@ -31,11 +31,11 @@ namespace IL.InControl.UnityDeviceProfiles
 			add
 			{
 				// Applies to the parameterless instance constructor of any visibility.
-				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

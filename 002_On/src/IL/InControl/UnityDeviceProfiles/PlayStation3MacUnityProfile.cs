@@ -18,12 +18,12 @@ namespace IL.InControl.UnityDeviceProfiles
 			add
 			{
 				// Keyed by hook_Define. The edit applies to the parameterless instance Define.
-				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
 				// Only the same manipulator instance passed to Modify is removed.
-				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
         public static event ILContext.Manipulator ctor
@@ -31,11 +31,11 @@ namespace IL.InControl.UnityDeviceProfiles
 			add
 			{
 				// Rewrites the body of the parameterless instance constructor.
-				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.PlayStation3MacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

@@ -14,13 +14,13 @@ namespace IL.InControl.UnityDeviceProfiles {
             {
                 // The On delegate type is the type argument, so this IL edit and the On hooks are
                 // filed under one endpoint for this method.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that was passed to Modify, or
                 // nothing is removed.
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile.hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator ctor
@@ -29,11 +29,11 @@ namespace IL.InControl.UnityDeviceProfiles {
             {
                 // A manipulator on the constructor sees the whole constructor body, including any
                 // call to the base constructor.
-                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile.hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
     }

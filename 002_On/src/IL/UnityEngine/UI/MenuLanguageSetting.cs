@@ -22,13 +22,13 @@ namespace IL.UnityEngine.UI {
         // The generic argument names the matching On hook delegate, so the IL rewrite and an On
         // hook for this method share one endpoint. Only instance methods with no parameters match;
         // a null result from GetMethod is passed through as is.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnEnable>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
         // Removal must resolve exactly the same method as the add accessor, with the same name,
         // flags and parameter list, or the manipulator is looked up under a different method and
         // stays applied.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnEnable>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
     /// <summary>
@@ -37,10 +37,10 @@ namespace IL.UnityEngine.UI {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator UpdateAlpha {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateAlpha>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateAlpha", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateAlpha>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateAlpha", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateAlpha>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateAlpha", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateAlpha>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateAlpha", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
     /// <summary>
@@ -51,10 +51,10 @@ namespace IL.UnityEngine.UI {
       add {
         // If the parameter type here differs from the real signature, GetMethod finds nothing and
         // the rewrite is not tied to OnMove.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnMove>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnMove>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnMove>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnMove>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnMove", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), value);
       }
     }
     /// <summary>
@@ -62,10 +62,10 @@ namespace IL.UnityEngine.UI {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator OnPointerClick {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnPointerClick>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnPointerClick>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnPointerClick>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_OnPointerClick>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
       }
     }
     /// <summary>
@@ -77,10 +77,10 @@ namespace IL.UnityEngine.UI {
       add {
         // The static lookup requires a single RectTransform parameter; both accessors must keep
         // that type list in step.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RectTransformToScreenSpace>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RectTransformToScreenSpace", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.RectTransform) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RectTransformToScreenSpace>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RectTransformToScreenSpace", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.RectTransform) }, null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RectTransformToScreenSpace>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RectTransformToScreenSpace", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.RectTransform) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RectTransformToScreenSpace>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RectTransformToScreenSpace", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.RectTransform) }, null), value);
       }
     }
     /// <summary>
@@ -89,10 +89,10 @@ namespace IL.UnityEngine.UI {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator RefreshControls {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshControls>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshControls", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshControls>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshControls", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshControls>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshControls", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshControls>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshControls", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
     /// <summary>
@@ -101,10 +101,10 @@ namespace IL.UnityEngine.UI {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator UpdateLanguageSetting {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateLanguageSetting>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateLanguageSetting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateLanguageSetting>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateLanguageSetting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateLanguageSetting>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateLanguageSetting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateLanguageSetting>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateLanguageSetting", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
     /// <summary>
@@ -113,10 +113,10 @@ namespace IL.UnityEngine.UI {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator RefreshAvailableLanguages {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshAvailableLanguages>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshAvailableLanguages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshAvailableLanguages>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshAvailableLanguages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshAvailableLanguages>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshAvailableLanguages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshAvailableLanguages>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshAvailableLanguages", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
     /// <summary>
@@ -125,10 +125,10 @@ namespace IL.UnityEngine.UI {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator RefreshCurrentIndex {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshCurrentIndex>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshCurrentIndex", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshCurrentIndex>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshCurrentIndex", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshCurrentIndex>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshCurrentIndex", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_RefreshCurrentIndex>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("RefreshCurrentIndex", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
     /// <summary>
@@ -137,10 +137,10 @@ namespace IL.UnityEngine.UI {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator PushUpdateOptionList {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_PushUpdateOptionList>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("PushUpdateOptionList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_PushUpdateOptionList>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("PushUpdateOptionList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_PushUpdateOptionList>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("PushUpdateOptionList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_PushUpdateOptionList>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("PushUpdateOptionList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
     /// <summary>
@@ -149,10 +149,10 @@ namespace IL.UnityEngine.UI {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator UpdateText {
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateText>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateText>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateText>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_UpdateText>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetMethod("UpdateText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
     /// <summary>
@@ -163,12 +163,12 @@ namespace IL.UnityEngine.UI {
       add {
         // The lookup includes NonPublic, so the constructor is found whatever its access level;
         // only the zero-argument constructor is matched.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_ctor>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
       remove {
         // Unmodify needs the same constructor lookup as the add accessor so the manipulator is
         // detached from the method it was attached to.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuLanguageSetting).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.UnityEngine.UI.MenuLanguageSetting.hook_ctor>(typeof(global::UnityEngine.UI.MenuLanguageSetting).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
       }
     }
   }

@@ -14,13 +14,13 @@ public static class MenuScroller
 			// The lookup takes public and non-public instance methods and pins the single
 			// BaseEventData parameter, so an overload with another signature is never matched; if
 			// no method matches, GetMethod yields null before Modify is called.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnSelect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnSelect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnSelect>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnSelect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
 		}
 		remove
 		{
 			// Removal must rebuild the same MethodBase and pass the same delegate instance that
 			// was added; a fresh lambda with equal code will not detach the earlier one.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnSelect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnSelect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnSelect>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnSelect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
 		}
 	}
 
@@ -28,11 +28,11 @@ public static class MenuScroller
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnDeselect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnDeselect>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnDeselect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnDeselect>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
 		}
 	}
 
@@ -40,11 +40,11 @@ public static class MenuScroller
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnSubmit>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnSubmit>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnSubmit>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnSubmit>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
 		}
 	}
 
@@ -55,11 +55,11 @@ public static class MenuScroller
 			// Unlike the select, submit and cancel handlers, this one is looked up by
 			// PointerEventData, so the parameter type here must track the widget's click handler
 			// signature exactly.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnPointerClick>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnPointerClick>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnPointerClick>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnPointerClick>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.PointerEventData) }, null), value);
 		}
 	}
 
@@ -67,11 +67,11 @@ public static class MenuScroller
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnCancel>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnCancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnCancel>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnCancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnCancel>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnCancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnCancel>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnCancel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
 		}
 	}
 
@@ -81,11 +81,11 @@ public static class MenuScroller
 		{
 			// The move handler takes AxisEventData; changing this type array to BaseEventData
 			// would resolve a different overload or none.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnMove>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnMove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_OnMove>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnMove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnMove>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnMove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_OnMove>(typeof(global::UnityEngine.UI.MenuScroller).GetMethod("OnMove", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::UnityEngine.EventSystems.AxisEventData) }, null), value);
 		}
 	}
 
@@ -99,13 +99,13 @@ public static class MenuScroller
 		{
 			// An empty Type array selects only the parameterless constructor; a widget with only
 			// parameterised constructors leaves this lookup null.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.UnityEngine.UI.MenuScroller.hook_ctor>(typeof(global::UnityEngine.UI.MenuScroller).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 		remove
 		{
 			// Detaching mirrors the add exactly, including the empty parameter list, so the same
 			// constructor is found again.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.MenuScroller).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)(object)value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.UnityEngine.UI.MenuScroller.hook_ctor>(typeof(global::UnityEngine.UI.MenuScroller).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 }

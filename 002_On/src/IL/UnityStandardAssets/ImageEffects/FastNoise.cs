@@ -24,13 +24,13 @@ namespace IL.UnityStandardAssets.ImageEffects
                 // The empty Type array selects the parameterless OnDisable overload only. If no
                 // such instance method exists, GetMethod returns null and the manager receives no
                 // target.
-                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_OnDisable>((MethodBase) typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_OnDisable>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
                 // Removal repeats the same lookup as add. A differing flag or signature would
                 // resolve another method and leave the manipulator applied.
-                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_OnDisable>((MethodBase)typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_OnDisable>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("OnDisable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -38,11 +38,11 @@ namespace IL.UnityStandardAssets.ImageEffects
         {
             add
             {
-                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_CheckResources>((MethodBase) typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("CheckResources", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("CheckResources", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_CheckResources>((MethodBase)typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("CheckResources", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_CheckResources>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("CheckResources", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -53,19 +53,19 @@ namespace IL.UnityStandardAssets.ImageEffects
                 // The two RenderTexture parameters fix the lookup to the source and destination
                 // overload. A change to the game's signature makes this lookup fail, not fall
                 // back.
-                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_OnRenderImage>((MethodBase) typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("OnRenderImage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("OnRenderImage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (RenderTexture),
           typeof (RenderTexture)
-                }, (ParameterModifier[])null), (Delegate) value);
+                }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_OnRenderImage>((MethodBase)typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("OnRenderImage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[2]
+                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_OnRenderImage>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("OnRenderImage", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
           typeof (RenderTexture),
           typeof (RenderTexture)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -76,7 +76,7 @@ namespace IL.UnityStandardAssets.ImageEffects
                 // Uses Static rather than Instance, unlike the other members, because the lookup
                 // must match how DrawNoiseQuadGrid is declared. With Instance it would not be
                 // found. The six types must match the parameter order exactly.
-                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_DrawNoiseQuadGrid>((MethodBase) typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("DrawNoiseQuadGrid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[6]
+                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_DrawNoiseQuadGrid>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("DrawNoiseQuadGrid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
                 {
           typeof (RenderTexture),
           typeof (RenderTexture),
@@ -84,13 +84,13 @@ namespace IL.UnityStandardAssets.ImageEffects
           typeof (Texture2D),
           typeof (int),
           typeof (int)
-                }, (ParameterModifier[])null), (Delegate) value);
+                }, null), value);
             }
             remove
             {
                 // Must mirror the add lookup, including Static and all six parameter types, or the
                 // manipulator cannot be located for removal.
-                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_DrawNoiseQuadGrid>((MethodBase)typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("DrawNoiseQuadGrid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[6]
+                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_DrawNoiseQuadGrid>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetMethod("DrawNoiseQuadGrid", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[6]
                 {
           typeof (RenderTexture),
           typeof (RenderTexture),
@@ -98,7 +98,7 @@ namespace IL.UnityStandardAssets.ImageEffects
           typeof (Texture2D),
           typeof (int),
           typeof (int)
-                }, (ParameterModifier[])null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -108,11 +108,11 @@ namespace IL.UnityStandardAssets.ImageEffects
             {
                 // GetConstructor with an empty Type array targets the parameterless instance
                 // constructor. Static initialisers are not reached by these flags.
-                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_ctor>((MethodBase) typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate) value);
+                HookEndpointManager.Modify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_ctor>((MethodBase)typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.UnityStandardAssets.ImageEffects.FastNoise.hook_ctor>(typeof(global::UnityStandardAssets.ImageEffects.FastNoise).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }

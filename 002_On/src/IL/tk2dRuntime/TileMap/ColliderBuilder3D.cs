@@ -24,7 +24,7 @@ namespace IL.tk2dRuntime.TileMap
             {
                 // Unmodify takes a plain Delegate, hence the cast. The lookup repeats the add
                 // accessor's arguments so both resolve the same method.
-                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_Build>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("Build", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::tk2dTileMap), typeof(bool) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_Build>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("Build", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::tk2dTileMap), typeof(bool) }, null), value);
             }
         }
 
@@ -38,7 +38,7 @@ namespace IL.tk2dRuntime.TileMap
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_BuildForChunk>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("BuildForChunk", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::tk2dTileMap), typeof(global::tk2dRuntime.TileMap.SpriteChunk), typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_BuildForChunk>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("BuildForChunk", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::tk2dTileMap), typeof(global::tk2dRuntime.TileMap.SpriteChunk), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -55,7 +55,7 @@ namespace IL.tk2dRuntime.TileMap
             {
                 // Keep this type list identical to the one in add. Otherwise removal resolves a
                 // different method than the one the manipulator was attached to.
-                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_BuildLocalMeshForChunk>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("BuildLocalMeshForChunk", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::tk2dTileMap), typeof(global::tk2dRuntime.TileMap.SpriteChunk), typeof(int), typeof(int), typeof(global::UnityEngine.Vector3).MakeArrayType().MakeByRefType(), typeof(int).MakeArrayType().MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_BuildLocalMeshForChunk>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("BuildLocalMeshForChunk", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::tk2dTileMap), typeof(global::tk2dRuntime.TileMap.SpriteChunk), typeof(int), typeof(int), typeof(global::UnityEngine.Vector3).MakeArrayType().MakeByRefType(), typeof(int).MakeArrayType().MakeByRefType() }, null), value);
             }
         }
 
@@ -69,7 +69,7 @@ namespace IL.tk2dRuntime.TileMap
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_CompareWeldVertices>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("CompareWeldVertices", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_CompareWeldVertices>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("CompareWeldVertices", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::UnityEngine.Vector3) }, null), value);
             }
         }
 
@@ -83,7 +83,7 @@ namespace IL.tk2dRuntime.TileMap
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_WeldVertices>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("WeldVertices", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector3).MakeArrayType(), typeof(int).MakeArrayType().MakeByRefType() }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_WeldVertices>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("WeldVertices", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::UnityEngine.Vector3).MakeArrayType(), typeof(int).MakeArrayType().MakeByRefType() }, null), value);
             }
         }
 
@@ -97,7 +97,7 @@ namespace IL.tk2dRuntime.TileMap
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_CompareDuplicateFaces>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("CompareDuplicateFaces", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int).MakeArrayType(), typeof(int), typeof(int) }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_CompareDuplicateFaces>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("CompareDuplicateFaces", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int).MakeArrayType(), typeof(int), typeof(int) }, null), value);
             }
         }
 
@@ -109,7 +109,7 @@ namespace IL.tk2dRuntime.TileMap
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_RemoveDuplicateFaces>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("RemoveDuplicateFaces", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int).MakeArrayType() }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_RemoveDuplicateFaces>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("RemoveDuplicateFaces", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int).MakeArrayType() }, null), value);
             }
         }
     }

@@ -20,8 +20,8 @@ namespace IL.tk2dRuntime.TileMap {
             // array. Unmodify finds the earlier registration by method and delegate, so if the
             // lookups differ, the remove leaves the manipulator in place. If the game drops this
             // constructor, GetConstructor returns null and the hook has no target.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_ctor_int_int_int_int>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_ctor_int_int_int_int>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_ctor_int_int_int_int>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_ctor_int_int_int_int>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -30,8 +30,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_ctor>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_ctor>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Init
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Init>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Init", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Init>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Init", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Init>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Init", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Init>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Init", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace IL.tk2dRuntime.TileMap {
             // The generic argument names the matching On hook delegate type. Keep it in step with
             // the target method's signature, or the add and remove calls here will no longer pair
             // up with hooks made through the On types.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_FindChunkAndCoordinate>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("FindChunkAndCoordinate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int).MakeByRefType() }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_FindChunkAndCoordinate>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("FindChunkAndCoordinate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int).MakeByRefType() }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_FindChunkAndCoordinate>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("FindChunkAndCoordinate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int).MakeByRefType() }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_FindChunkAndCoordinate>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("FindChunkAndCoordinate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetColor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetColor>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetColor>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetColor>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetColor>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InitChunk
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_InitChunk>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("InitChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_InitChunk>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("InitChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_InitChunk>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("InitChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_InitChunk>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("InitChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), value);
         }
 
         /// <summary>
@@ -83,8 +83,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetColor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_SetColor>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("SetColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::UnityEngine.Color) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_SetColor>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("SetColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::UnityEngine.Color) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_SetColor>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("SetColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::UnityEngine.Color) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_SetColor>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("SetColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::UnityEngine.Color) }, null), value);
         }
 
         /// <summary>
@@ -93,8 +93,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetChunk_int_int
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetChunk_int_int>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetChunk_int_int>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetChunk_int_int>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetChunk_int_int>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -103,14 +103,14 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GetChunk_int_int_bool
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetChunk_int_int_bool>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetChunk_int_int_bool>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetChunk_int_int_bool>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_GetChunk_int_int_bool>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("GetChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ClearChunk
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_ClearChunk>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("ClearChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_ClearChunk>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("ClearChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_ClearChunk>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("ClearChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_ClearChunk>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("ClearChunk", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), value);
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ClearDirtyFlag
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_ClearDirtyFlag>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("ClearDirtyFlag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_ClearDirtyFlag>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("ClearDirtyFlag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_ClearDirtyFlag>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("ClearDirtyFlag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_ClearDirtyFlag>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("ClearDirtyFlag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -129,20 +129,20 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Clear
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Clear>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Clear", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Clear>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Clear", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Clear>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Clear", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Clear>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Clear", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::UnityEngine.Color) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Delete
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Delete>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Delete", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Delete>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Delete", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Delete>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Delete", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Delete>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Delete", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Create
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Create>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Create", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Create>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Create", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Create>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Create", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Create>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Create", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -151,8 +151,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Optimize_ColorChunk
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Optimize_ColorChunk>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Optimize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Optimize_ColorChunk>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Optimize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Optimize_ColorChunk>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Optimize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Optimize_ColorChunk>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Optimize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::tk2dRuntime.TileMap.ColorChunk) }, null), value);
         }
 
         /// <summary>
@@ -162,8 +162,8 @@ namespace IL.tk2dRuntime.TileMap {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Optimize
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Optimize>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Optimize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Optimize>((global::System.Reflection.MethodBase)typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Optimize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dRuntime.TileMap.ColorChannel.hook_Optimize>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Optimize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColorChannel.hook_Optimize>(typeof(global::tk2dRuntime.TileMap.ColorChannel).GetMethod("Optimize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 
 

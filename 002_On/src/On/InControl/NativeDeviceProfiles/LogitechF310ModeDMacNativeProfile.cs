@@ -12,10 +12,10 @@ namespace On.InControl.NativeDeviceProfiles {
             add {
                 // This matches only a constructor with no parameters, public or not. Adding a
                 // parameter to it makes this lookup return null.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -26,12 +26,12 @@ namespace On.InControl.NativeDeviceProfiles {
             add {
                 // "Define" is matched by string. If the method is renamed, GetMethod returns null
                 // when the hook is added instead of the build failing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
                 // Unsubscribe with the exact delegate instance passed to add. A new lambda with
                 // the same body is a different instance and detaches nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }
@@ -42,20 +42,20 @@ namespace IL.InControl.NativeDeviceProfiles {
             add {
                 // Modify registers an IL manipulator rather than a wrapper. Unmodify below must
                 // receive the same manipulator instance to undo it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // The hook_ctor type argument makes this manipulator apply to the same constructor
                 // that On.ctor targets.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.LogitechF310ModeDMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }

@@ -32,13 +32,13 @@ namespace On.InControl.NativeDeviceProfiles
 				// The lookup asks for an instance method named Define with an empty parameter
 				// list, so only the zero-argument overload is matched; if no such method exists
 				// GetMethod returns null and the hook has no target.
-				HookEndpointManager.Add<MadCatzSF4FightStickSEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSF4FightStickSEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Removal must resolve the same MethodBase and pass the same delegate instance
 				// that was added, or HookEndpointManager cannot find the registration to undo.
-				HookEndpointManager.Remove<MadCatzSF4FightStickSEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSF4FightStickSEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -53,11 +53,11 @@ namespace On.InControl.NativeDeviceProfiles
 				// GetConstructor with an empty Type array matches only the constructor taking no
 				// arguments; Public and NonPublic are both set so a non-public constructor is
 				// still found.
-				HookEndpointManager.Add<MadCatzSF4FightStickSEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSF4FightStickSEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSF4FightStickSEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSF4FightStickSEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -105,13 +105,13 @@ namespace IL.InControl.NativeDeviceProfiles
 				// Modify is keyed by the On hook type and the same MethodBase as the On event, so
 				// a wrapping hook and an IL edit on one method are tracked against a single
 				// target.
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Unmodify undoes only the manipulator passed in; others on the same method stay
 				// applied.
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -123,11 +123,11 @@ namespace IL.InControl.NativeDeviceProfiles
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickSEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -150,11 +150,11 @@ namespace On.InControl.NativeDeviceProfiles
 			{
 				// Each profile resolves its own type with typeof, so hooks added here affect only
 				// this profile class and not the others in this file.
-				HookEndpointManager.Add<MadCatzSF4FightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSF4FightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSF4FightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSF4FightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -164,11 +164,11 @@ namespace On.InControl.NativeDeviceProfiles
 			{
 				// The constructor lookup matches only the zero-argument overload, the same rule as
 				// for the other profiles.
-				HookEndpointManager.Add<MadCatzSF4FightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSF4FightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSF4FightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSF4FightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -203,11 +203,11 @@ namespace IL.InControl.NativeDeviceProfiles
 			{
 				// The lookup here has to stay identical to the one in the On class, or the IL edit
 				// and the wrapping hook would point at different methods.
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -215,11 +215,11 @@ namespace IL.InControl.NativeDeviceProfiles
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -239,11 +239,11 @@ namespace On.InControl.NativeDeviceProfiles
 			{
 				// The Define lookup includes NonPublic, so the method is still found if it is
 				// declared protected or private.
-				HookEndpointManager.Add<MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -253,11 +253,11 @@ namespace On.InControl.NativeDeviceProfiles
 			{
 				// Only the parameterless constructor is hooked; a constructor with arguments would
 				// need a different Type array.
-				HookEndpointManager.Add<MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -292,11 +292,11 @@ namespace IL.InControl.NativeDeviceProfiles
 			{
 				// Adding a manipulator here makes HookEndpointManager rewrite this Define body at
 				// runtime.
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -304,11 +304,11 @@ namespace IL.InControl.NativeDeviceProfiles
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4ChunLiFightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -328,11 +328,11 @@ namespace On.InControl.NativeDeviceProfiles
 			{
 				// The Define hook targets this profile's type only, so a handler here does not
 				// reach the other profile classes.
-				HookEndpointManager.Add<MadCatzSSF4FightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSSF4FightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSSF4FightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSSF4FightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -342,11 +342,11 @@ namespace On.InControl.NativeDeviceProfiles
 			{
 				// The hook is attached to the zero-argument constructor, the same as for every
 				// other profile.
-				HookEndpointManager.Add<MadCatzSSF4FightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSSF4FightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSSF4FightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSSF4FightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -379,11 +379,11 @@ namespace IL.InControl.NativeDeviceProfiles
 			add
 			{
 				// The lookup mirrors the On class so both kinds of hook share one target method.
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -391,11 +391,11 @@ namespace IL.InControl.NativeDeviceProfiles
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSSF4FightStickTEMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -415,11 +415,11 @@ namespace On.InControl.NativeDeviceProfiles
 			{
 				// As with the other profiles, the lookup needs a parameterless instance Define on
 				// the target type.
-				HookEndpointManager.Add<MadCatzSaitekAV8R02MacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSaitekAV8R02MacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSaitekAV8R02MacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSaitekAV8R02MacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -428,11 +428,11 @@ namespace On.InControl.NativeDeviceProfiles
 			add
 			{
 				// The constructor hook matches the parameterless overload only.
-				HookEndpointManager.Add<MadCatzSaitekAV8R02MacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Add<MadCatzSaitekAV8R02MacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<MadCatzSaitekAV8R02MacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Remove<MadCatzSaitekAV8R02MacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -465,11 +465,11 @@ namespace IL.InControl.NativeDeviceProfiles
 			{
 				// The manipulator is registered against the same hook type and MethodBase as the
 				// On event.
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -479,11 +479,11 @@ namespace IL.InControl.NativeDeviceProfiles
 			{
 				// The constructor IL edit resolves its target the same way as the On constructor
 				// hook.
-				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.MadCatzSaitekAV8R02MacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -9,14 +9,14 @@ namespace On.InControl.NativeDeviceProfiles {
                 // The empty Type array picks only the parameterless Define overload. Public,
                 // NonPublic and Instance together let the lookup find Define whether it is public,
                 // protected or private, but never a static Define.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
                 // Removal repeats the exact lookup used in add and must receive the same delegate
                 // instance that was added. A new lambda with the same body will not match, so the
                 // hook stays in place.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -64,13 +64,13 @@ namespace IL.InControl.NativeDeviceProfiles {
             add {
                 // The hook_Define type argument only selects the endpoint. The handler itself is a
                 // Manipulator that rewrites the IL of Define, not a wrapper around the call.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
                 // This undoes only the Manipulator instance passed here, so callers must keep the
                 // reference they added.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterGPXControllerMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -103,11 +103,11 @@ namespace On.InControl.NativeDeviceProfiles {
             add {
                 // The parameterless instance Define is found whether it is public or not. Static
                 // members are excluded.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -146,11 +146,11 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event global::MonoMod.Cil.ILContext.Manipulator Define {
             add {
                 // Rewrites the IL of Define. Removal needs the same Manipulator instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTMXMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -179,11 +179,11 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define Define {
             add {
                 // The lookup matches only the parameterless instance Define, public or not.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -221,11 +221,11 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event global::MonoMod.Cil.ILContext.Manipulator Define {
             add {
                 // Rewrites the IL of Define. Removal needs the same Manipulator instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.ThrustmasterTXGIPMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -254,11 +254,11 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define Define {
             add {
                 // The lookup matches only the parameterless instance Define, public or not.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -296,11 +296,11 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event global::MonoMod.Cil.ILContext.Manipulator Define {
             add {
                 // Rewrites the IL of Define. Removal needs the same Manipulator instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.TrustPredatorJoystickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -329,11 +329,11 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define Define {
             add {
                 // The lookup matches only the parameterless instance Define, public or not.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -371,11 +371,11 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event global::MonoMod.Cil.ILContext.Manipulator Define {
             add {
                 // Rewrites the IL of Define. Removal needs the same Manipulator instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.Xbox360MortalKombatFightStickMacNativeProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }

@@ -32,10 +32,10 @@ namespace On.InControl.NativeDeviceProfiles {
             // The lookup runs again on every add, so the method is resolved by name "Define" with
             // an empty parameter list; if the target class renames it or gives it parameters,
             // GetMethod returns null and registration fails at that point.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Removal must resolve the very same method as the add did, or the manager cannot
             // match the earlier registration and the hook stays in place.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
 
         
@@ -57,10 +57,10 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event hook_ctor ctor {
             // Only a parameterless instance constructor is matched, public or not; a constructor
             // taking arguments is never the target of this event.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // The constructor is looked up again here with the same flags and empty type list, so
             // removal pairs with the add that used an identical lookup.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }
@@ -77,10 +77,10 @@ namespace IL.InControl.NativeDeviceProfiles {
             // Modify edits the instruction body of Define, whereas the wrapper events on the On
             // side call around it; the hook_Define type argument ties both kinds of registration
             // to the same target.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Unmodify takes the same manipulator instance that was added, so a fresh lambda here
             // would not remove the earlier edit.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
 
         
@@ -90,10 +90,10 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event ILContext.Manipulator ctor {
             // Instruction edits to the constructor change every future construction of this
             // profile, including any field setup that runs before the body.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // The same hook_ctor type and constructor lookup as the add are needed for the manager
             // to find and drop this manipulator.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }

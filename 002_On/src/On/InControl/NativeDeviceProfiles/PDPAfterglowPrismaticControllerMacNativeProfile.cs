@@ -31,10 +31,10 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event hook_Define Define {
             // Define is found by name with instance, public and non-public flags and no
             // parameters; a null result from GetMethod means the hook cannot be placed.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // The removal repeats the exact lookup of the add so both refer to one method and the
             // registration can be matched.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
 
         
@@ -56,10 +56,10 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event hook_ctor ctor {
             // The target is the parameterless instance constructor only; the binding flags let it
             // be found whether it is public or not.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Removing needs the same delegate instance that was added, since the manager matches
             // registrations by the hook value.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }
@@ -76,10 +76,10 @@ namespace IL.InControl.NativeDeviceProfiles {
             // This event edits Define's instructions through an ILContext manipulator instead of
             // wrapping the call, and shares the hook_Define key with the On wrapper for this
             // method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Unmodify drops the manipulator only when given the same instance and the same
             // resolved method as the earlier Modify.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
 
         
@@ -89,10 +89,10 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event ILContext.Manipulator ctor {
             // An instruction edit on the constructor applies to each later construction of this
             // profile.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // The lookup here must stay identical to the add, or the manipulator cannot be located
             // for removal.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPAfterglowPrismaticControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }

@@ -31,10 +31,10 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event hook_Define Define {
             // GetMethod is called with an empty parameter type list, so only a Define overload
             // with no parameters is hooked.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Uses the same lookup as the add so the wrapper registered there can be found and
             // removed.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
 
         
@@ -56,10 +56,10 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event hook_ctor ctor {
             // Only the instance constructor with no parameters is matched; public and non-public
             // are both allowed by the flags.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // The hook is identified by the delegate instance passed in, so the caller must pass
             // the one it added.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }
@@ -75,10 +75,10 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event ILContext.Manipulator Define {
             // The manipulator rewrites Define's body rather than running around it; the
             // hook_Define type argument keeps it keyed to the same detour as the On event.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Repeats the lookup of the add so the manipulator is removed from the method it was
             // applied to.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
 
         
@@ -88,10 +88,10 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event ILContext.Manipulator ctor {
             // Editing constructor instructions affects every instance built afterwards, so changes
             // here reach all later profiles of this type.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Must use the same generic type and constructor lookup as the add for the removal to
             // match.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPBattlefieldXBoxOneControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }

@@ -31,10 +31,10 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event hook_Define Define {
             // Define is looked up by name with no parameters across public and non-public instance
             // methods; if none matches, GetMethod returns null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // The lookup mirrors the add exactly so the two resolve to one method and the wrapper
             // can be removed.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
 
         
@@ -56,9 +56,9 @@ namespace On.InControl.NativeDeviceProfiles {
         public static event hook_ctor ctor {
             // Targets the parameterless instance constructor only; constructors with arguments are
             // never hooked here.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Removal matches by delegate instance, so keep the reference that was passed to add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }
@@ -74,10 +74,10 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event ILContext.Manipulator Define {
             // Rewrites the instructions of Define rather than wrapping the call; the hook_Define
             // type argument links it to the On event for the same method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // Passing a different manipulator instance than the one added leaves the edit in
             // place.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile.hook_Define>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile.hook_Define>(typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetMethod("Define", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
 
         
@@ -87,10 +87,10 @@ namespace IL.InControl.NativeDeviceProfiles {
         public static event ILContext.Manipulator ctor {
             // Constructor instruction edits take effect on every subsequent construction of this
             // profile.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
             // The lookup and generic type match the add so the earlier manipulator is found and
             // removed.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile.hook_ctor>((MethodBase)typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PDPMetallicsLEControllerMacNativeProfile).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { }, null), value);
         }
     }
 }

@@ -14,13 +14,13 @@ namespace On.InControl.UnityDeviceProfiles {
             {
                 // Only an instance Define taking no arguments is bound; any overload with
                 // parameters is ignored by this lookup.
-                HookEndpointManager.Add<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
                 // The handler must be the exact delegate object given to add; two lambdas with the
                 // same code are different delegates.
-                HookEndpointManager.Remove<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_ctor ctor
@@ -29,11 +29,11 @@ namespace On.InControl.UnityDeviceProfiles {
             {
                 // Constructor hooks attach to the parameterless constructor; public and non-public
                 // flags let a non-public one match.
-                HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.AppleTVWirelessControllerUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]

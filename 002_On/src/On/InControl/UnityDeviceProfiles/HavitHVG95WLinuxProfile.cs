@@ -13,12 +13,12 @@ namespace On.InControl.UnityDeviceProfiles {
             {
                 // Matches Define among instance members of any access level that take no
                 // arguments.
-                HookEndpointManager.Add<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.HavitHVG95WLinuxProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.HavitHVG95WLinuxProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
                 // Removal compares delegates, so pass the same instance that was added.
-                HookEndpointManager.Remove<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.HavitHVG95WLinuxProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.HavitHVG95WLinuxProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_ctor ctor
@@ -27,11 +27,11 @@ namespace On.InControl.UnityDeviceProfiles {
             {
                 // Targets only the parameterless constructor; constructors with parameters are
                 // never hooked by this event.
-                HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.HavitHVG95WLinuxProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.HavitHVG95WLinuxProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.HavitHVG95WLinuxProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.HavitHVG95WLinuxProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -5,17 +5,17 @@ namespace On.InControl.UnityDeviceProfiles {
         public static event hook_Define Define {
             // Only an instance, parameterless Define is matched. The Windows 10 and 8.1 profiles
             // are separate types, so each needs its own hook.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // This uses the identical lookup to the add accessor so the registered handler can be
             // removed.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>Add a manual hook to .ctor(System.Void InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile::ctor())</summary>
         public static event hook_ctor ctor {
             // This targets the parameterless instance constructor, of any visibility.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // The lookup mirrors the one in add so the same constructor detour is detached.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>Represents the details of the manually generated hook for void InControl.UnityDeviceProfiles.NVidiaShieldWindows10UnityProfile::Define().</summary>
         /// <remarks>

@@ -5,16 +5,16 @@ namespace On.InControl.UnityDeviceProfiles {
         public static event hook_Define Define {
             // Only the parameterless instance Define is matched, independent of the Windows 10
             // profile's hooks.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // The same lookup as add is used so the handler can be removed.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetMethod("Define", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>Add a manual hook to .ctor(System.Void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::ctor())</summary>
         public static event hook_ctor ctor {
             // This resolves the parameterless instance constructor, public or non-public.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // This must resolve the same constructor as add for the detour to be removed.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         /// <summary>Represents the details of the manually generated hook for void InControl.UnityDeviceProfiles.NVidiaShieldWindows81UnityProfile::Define().</summary>
         /// <remarks>

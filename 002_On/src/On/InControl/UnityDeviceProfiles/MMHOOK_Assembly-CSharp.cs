@@ -14,11 +14,11 @@ namespace On.InControl.UnityDeviceProfiles {
       // The target is looked up again on every add. Public, NonPublic and Instance together with
       // an empty Type array match only an instance constructor taking no arguments, whatever its
       // visibility. A constructor that takes parameters is never picked up here.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       // Removal uses the same lookup as add, so both resolve to the same constructor. Pass the
       // very delegate that was subscribed; a second lambda with the same body is a different
       // delegate.
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -29,8 +29,8 @@ namespace On.InControl.UnityDeviceProfiles {
     public static event global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define Define {
       // The name string must match the method's actual name exactly. If the type renames Define,
       // this lookup no longer finds it.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -72,9 +72,9 @@ namespace IL.InControl.UnityDeviceProfiles {
       // The generic argument is the On hook_ctor type while value is a Manipulator. Modify and Add
       // resolve the target through the same reflection lookup, so IL edits and On hooks refer to
       // the same constructor.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       // Unmodify must get the same Manipulator instance that Modify was given.
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -84,8 +84,8 @@ namespace IL.InControl.UnityDeviceProfiles {
     public static event global::MonoMod.Cil.ILContext.Manipulator Define {
       // Like the ctor case, the generic argument names the On hook_Define type while the value is
       // a Manipulator.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9055AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
   }
 }
@@ -99,8 +99,8 @@ namespace On.InControl.UnityDeviceProfiles {
     /// Wraps the parameterless instance constructor, of any visibility.
     /// </summary>
     public static event global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor ctor {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -108,8 +108,8 @@ namespace On.InControl.UnityDeviceProfiles {
     /// not matched.
     /// </summary>
     public static event global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define Define {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -143,16 +143,16 @@ namespace IL.InControl.UnityDeviceProfiles {
     /// Unsubscribe with the same Manipulator instance that was subscribed.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
     /// Edits the IL of the parameterless instance Define.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Define {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.IpegaPG9068AndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
   }
 }
@@ -166,16 +166,16 @@ namespace On.InControl.UnityDeviceProfiles {
     /// The target is resolved on each add and remove as the parameterless instance constructor.
     /// </summary>
     public static event global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor ctor {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
     /// The target is resolved by the exact name Define with zero parameters.
     /// </summary>
     public static event global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define Define {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -210,16 +210,16 @@ namespace IL.InControl.UnityDeviceProfiles {
     /// later construction.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
     /// The Manipulator rewrites the parameterless instance Define.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Define {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MadCatzCTRLRAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
   }
 }
@@ -232,16 +232,16 @@ namespace On.InControl.UnityDeviceProfiles {
     /// Wraps the parameterless instance constructor, of any visibility.
     /// </summary>
     public static event global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor ctor {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
     /// Wraps the parameterless instance Define method.
     /// </summary>
     public static event global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define Define {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -275,16 +275,16 @@ namespace IL.InControl.UnityDeviceProfiles {
     /// Remove with the same Manipulator instance that was added.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
     /// Rewrites the IL of the parameterless instance Define.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Define {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaHeroPowerAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
   }
 }
@@ -297,16 +297,16 @@ namespace On.InControl.UnityDeviceProfiles {
     /// Wraps the parameterless instance constructor, of any visibility.
     /// </summary>
     public static event global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor ctor {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
     /// Wraps the parameterless instance Define method, matched by exact name.
     /// </summary>
     public static event global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define Define {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -341,8 +341,8 @@ namespace IL.InControl.UnityDeviceProfiles {
     /// constructions.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 
     /// <summary>
@@ -350,8 +350,8 @@ namespace IL.InControl.UnityDeviceProfiles {
     /// that was subscribed.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Define {
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define>((global::System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProAndroidUnityProfile).GetMethod("Define", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
   }
 }

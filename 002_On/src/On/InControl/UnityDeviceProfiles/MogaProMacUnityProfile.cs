@@ -19,12 +19,12 @@ namespace On.InControl.UnityDeviceProfiles
 			{
 				// Looks up the parameterless instance Define, public or not. Overloads with
 				// parameters are ignored.
-				HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
 				// Removal only works with the exact delegate instance that was subscribed.
-				HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -39,11 +39,11 @@ namespace On.InControl.UnityDeviceProfiles
 			add
 			{
 				// Targets the parameterless instance constructor only.
-				HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.MogaProMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]

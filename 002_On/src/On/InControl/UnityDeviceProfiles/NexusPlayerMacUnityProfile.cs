@@ -19,13 +19,13 @@ namespace On.InControl.UnityDeviceProfiles
 			{
 				// The lookup is restricted to an instance Define with no parameters, of any
 				// visibility.
-				HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
 				// Pass the same delegate instance that was added. An equivalent new lambda will
 				// not detach the hook.
-				HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -41,11 +41,11 @@ namespace On.InControl.UnityDeviceProfiles
 			add
 			{
 				// Only the parameterless instance constructor is matched.
-				HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.NexusPlayerMacUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -14,13 +14,13 @@ namespace On.InControl.UnityDeviceProfiles {
             {
                 // An empty Type array selects only the parameterless Define; both instance and
                 // non-public flags are needed so a non-public override is still found.
-                HookEndpointManager.Add<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
                 // Removal looks the method up again and must get the same delegate instance that
                 // was added; a newly built lambda with the same body detaches nothing.
-                HookEndpointManager.Remove<hook_Define>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_ctor ctor
@@ -29,11 +29,11 @@ namespace On.InControl.UnityDeviceProfiles {
             {
                 // Hooks run around the constructor body. The object already exists, but its fields
                 // are unset until orig is invoked.
-                HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XboxOneBluetoothAndroidUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         /// <summary>

@@ -15,16 +15,16 @@ namespace On.UnityEngine.UI {
                 // as Awake is found, while a static method with the same name is not. If the game
                 // renames the method or changes its signature, this lookup no longer resolves to
                 // it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_Awake>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
                 // Removal resolves the same MethodBase again and passes the handler back to the
                 // manager. Only the same delegate instance that was added can be matched, so a
                 // fresh lambda with identical code does not unhook anything. Keep a reference to
                 // the handler if it needs to be removed later.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_Awake>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_Awake>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -34,12 +34,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_OnEnable OnEnable {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnEnable>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnEnable>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnEnable>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -48,12 +48,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_Start Start {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_Start>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_Start>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_Start>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_Start>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -63,18 +63,18 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_Prepare Prepare {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_Prepare>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Prepare", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_Prepare>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Prepare", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::GameManager),
                     typeof(bool)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             // This must list the same two parameter types as the add accessor. Otherwise removal
             // resolves a different method and leaves the detour installed.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_Prepare>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Prepare", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_Prepare>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("Prepare", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::GameManager),
                     typeof(bool)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -82,12 +82,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_ClearCache ClearCache {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearCache>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearCache>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearCache>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearCache>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -96,14 +96,14 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_ChangeSaveFileState ChangeSaveFileState {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ChangeSaveFileState>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ChangeSaveFileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ChangeSaveFileState>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ChangeSaveFileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.UI.SaveSlotButton.SaveFileStates)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ChangeSaveFileState>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ChangeSaveFileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ChangeSaveFileState>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ChangeSaveFileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.UI.SaveSlotButton.SaveFileStates)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -112,14 +112,14 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_OnSubmit OnSubmit {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnSubmit>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnSubmit>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.EventSystems.BaseEventData)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnSubmit>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnSubmit>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnSubmit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.EventSystems.BaseEventData)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -128,12 +128,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_ReloadCorrupted ReloadCorrupted {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ReloadCorrupted>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ReloadCorrupted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ReloadCorrupted>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ReloadCorrupted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ReloadCorrupted>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ReloadCorrupted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ReloadCorrupted>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ReloadCorrupted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -142,38 +142,38 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_OnPointerClick OnPointerClick {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnPointerClick>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnPointerClick>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.EventSystems.PointerEventData)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnPointerClick>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnPointerClick>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnPointerClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.EventSystems.PointerEventData)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_OnSelect OnSelect {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnSelect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnSelect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnSelect>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnSelect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.EventSystems.BaseEventData)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnSelect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnSelect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnSelect>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnSelect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.EventSystems.BaseEventData)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_OnDeselect OnDeselect {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnDeselect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_OnDeselect>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.EventSystems.BaseEventData)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnDeselect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_OnDeselect>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("OnDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.EventSystems.BaseEventData)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -182,12 +182,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_ShowRelevantModeForSaveFileState ShowRelevantModeForSaveFileState {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ShowRelevantModeForSaveFileState>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ShowRelevantModeForSaveFileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ShowRelevantModeForSaveFileState>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ShowRelevantModeForSaveFileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ShowRelevantModeForSaveFileState>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ShowRelevantModeForSaveFileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ShowRelevantModeForSaveFileState>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ShowRelevantModeForSaveFileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -195,12 +195,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_HideSaveSlot HideSaveSlot {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_HideSaveSlot>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("HideSaveSlot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_HideSaveSlot>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("HideSaveSlot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_HideSaveSlot>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("HideSaveSlot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_HideSaveSlot>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("HideSaveSlot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -209,22 +209,22 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSavePrompt ClearSavePrompt {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSavePrompt>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearSavePrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSavePrompt>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearSavePrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSavePrompt>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearSavePrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSavePrompt>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearSavePrompt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_CancelClearSave CancelClearSave {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_CancelClearSave>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("CancelClearSave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_CancelClearSave>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("CancelClearSave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_CancelClearSave>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("CancelClearSave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_CancelClearSave>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("CancelClearSave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -233,12 +233,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSaveFile ClearSaveFile {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSaveFile>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearSaveFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSaveFile>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearSaveFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSaveFile>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearSaveFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ClearSaveFile>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ClearSaveFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -248,16 +248,16 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_FadeInCanvasGroupAfterDelay FadeInCanvasGroupAfterDelay {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_FadeInCanvasGroupAfterDelay>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("FadeInCanvasGroupAfterDelay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_FadeInCanvasGroupAfterDelay>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("FadeInCanvasGroupAfterDelay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(float),
                     typeof(global::UnityEngine.CanvasGroup)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_FadeInCanvasGroupAfterDelay>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("FadeInCanvasGroupAfterDelay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_FadeInCanvasGroupAfterDelay>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("FadeInCanvasGroupAfterDelay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(float),
                     typeof(global::UnityEngine.CanvasGroup)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -266,14 +266,14 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_AnimateToSlotState AnimateToSlotState {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_AnimateToSlotState>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("AnimateToSlotState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_AnimateToSlotState>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("AnimateToSlotState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.UI.SaveSlotButton.SlotState)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_AnimateToSlotState>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("AnimateToSlotState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_AnimateToSlotState>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("AnimateToSlotState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::UnityEngine.UI.SaveSlotButton.SlotState)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -282,14 +282,14 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_PresentSaveSlot PresentSaveSlot {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_PresentSaveSlot>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("PresentSaveSlot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_PresentSaveSlot>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("PresentSaveSlot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::SaveStats)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_PresentSaveSlot>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("PresentSaveSlot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_PresentSaveSlot>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("PresentSaveSlot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
                     typeof(global::SaveStats)
-                }, null), (global::System.Delegate)value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -298,12 +298,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_SetupNavs SetupNavs {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_SetupNavs>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("SetupNavs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_SetupNavs>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("SetupNavs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_SetupNavs>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("SetupNavs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_SetupNavs>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("SetupNavs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -312,12 +312,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_ValidateDeselect ValidateDeselect {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ValidateDeselect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ValidateDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ValidateDeselect>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ValidateDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ValidateDeselect>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ValidateDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ValidateDeselect>(typeof(global::UnityEngine.UI.SaveSlotButton).GetMethod("ValidateDeselect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>
@@ -328,12 +328,12 @@ namespace On.UnityEngine.UI {
         /// </summary>
         public static event global::On.UnityEngine.UI.SaveSlotButton.hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.UnityEngine.UI.SaveSlotButton.hook_ctor>(typeof(global::UnityEngine.UI.SaveSlotButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::UnityEngine.UI.SaveSlotButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-                }, null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.UnityEngine.UI.SaveSlotButton.hook_ctor>(typeof(global::UnityEngine.UI.SaveSlotButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+                }, null), value);
             }
         }
         /// <summary>

@@ -27,7 +27,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // level, but never a static method of the same name.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -37,7 +36,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // the earlier one.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -51,14 +49,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_OnEnter>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_OnEnter>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -72,14 +68,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_OnExit>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_OnExit>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -93,14 +87,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_DoiTween>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetMethod("DoiTween", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_DoiTween>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetMethod("DoiTween", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -117,14 +109,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // constructor. Constructors that take arguments are never affected by this event.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_ctor>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleFrom.hook_ctor>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleFrom).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -162,7 +152,6 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // every signature together. Its generic argument carries the concrete hook type.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -171,7 +160,6 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // added. Keep a reference to the handler if it will ever need to be detached.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -191,14 +179,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -218,14 +204,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnExit>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnExit>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -245,14 +229,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoiTween>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("DoiTween", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoiTween>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("DoiTween", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -274,14 +256,12 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // array.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -311,7 +291,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // signature declared there, namely an instance method with no parameters.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -320,7 +299,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // in place.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -334,14 +312,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_OnEnter>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_OnEnter>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -355,14 +331,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_OnExit>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_OnExit>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -377,14 +351,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_DoiTween>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("DoiTween", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_DoiTween>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("DoiTween", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -398,14 +370,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_ctor>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.iTweenScaleTo.hook_ctor>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -441,14 +411,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -467,14 +435,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -494,14 +460,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnExit>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnExit>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -523,7 +487,6 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // so only the parameterless instance OnUpdate is matched.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -532,7 +495,6 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // per-frame hook keeps running after the mod believes it has removed it.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -552,14 +514,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoiTween>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("DoiTween", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoiTween>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetMethod("DoiTween", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
@@ -578,14 +538,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleUpdate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
-                    (global::System.Delegate)
                     value
                 );
             }

@@ -24,10 +24,10 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       // Each add repeats the reflection lookup; if the method cannot be found, GetMethod returns
       // null and that null is passed on to HookEndpointManager.
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
       // Remove must be given the same delegate instance that was added, or the manipulator stays
       // in place.
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -36,28 +36,28 @@ namespace IL.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event ILContext.Manipulator UpdateCache
     {
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (GameObject),
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (GameObject),
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event ILContext.Manipulator DoVariableNotFound
     {
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     /// <summary>
@@ -66,8 +66,8 @@ namespace IL.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event ILContext.Manipulator ctor
     {
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
   }
 }

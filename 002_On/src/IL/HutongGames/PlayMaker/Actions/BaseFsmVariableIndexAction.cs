@@ -21,35 +21,35 @@ namespace IL.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event ILContext.Manipulator Reset
     {
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     public static event ILContext.Manipulator UpdateCache
     {
       // Overload selection depends on the exact (GameObject, string) signature.
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (GameObject),
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (GameObject),
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event ILContext.Manipulator DoVariableNotFound
     {
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     /// <summary>
@@ -57,8 +57,8 @@ namespace IL.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event ILContext.Manipulator ctor
     {
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
   }
 }

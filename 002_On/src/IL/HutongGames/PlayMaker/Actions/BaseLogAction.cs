@@ -18,15 +18,15 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       // Modify registers an ILContext manipulator; Unmodify needs the identical delegate to take
       // it out again.
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     public static event ILContext.Manipulator ctor
     {
       // The lookup targets only the constructor with no parameters.
-      add => HookEndpointManager.Modify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify(typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Unmodify(typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
   }
 }

@@ -17,13 +17,13 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // The lookup matches only an instance method named Reset with no parameters, public or
         // not. A static Reset or an overload that takes parameters is never chosen.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
         // Removal repeats the same lookup so that add and remove reach the same method. Pass the
         // same manipulator instance that was added.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -35,11 +35,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -47,11 +47,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -61,17 +61,17 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // The one-element type array pins the overload that takes a single GameObject. If that
         // parameter list changes, this lookup no longer finds the method.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_DoBlendAnimation>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("DoBlendAnimation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_DoBlendAnimation>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("DoBlendAnimation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
         {
           typeof(global::UnityEngine.GameObject)
-        }, (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_DoBlendAnimation>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("DoBlendAnimation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_DoBlendAnimation>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod("DoBlendAnimation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
         {
           typeof(global::UnityEngine.GameObject)
-        }, (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -85,11 +85,11 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // GetConstructor with an empty type array matches only the parameterless instance
         // constructor, public or not.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BlendAnimation.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BlendAnimation).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
   }

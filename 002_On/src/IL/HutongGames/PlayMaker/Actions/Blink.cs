@@ -17,12 +17,12 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // The lookup matches the parameterless instance Reset, public or not, which is the same
         // member the On.Blink.Reset event targets.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
         // Removal repeats the same lookup. Pass the manipulator instance that was added.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -30,11 +30,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -42,11 +42,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -55,17 +55,17 @@ namespace IL.HutongGames.PlayMaker.Actions
       add
       {
         // The single-bool type array selects UpdateBlinkState(bool) only.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_UpdateBlinkState>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("UpdateBlinkState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_UpdateBlinkState>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("UpdateBlinkState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
         {
           typeof(bool)
-        }, (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_UpdateBlinkState>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("UpdateBlinkState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_UpdateBlinkState>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetMethod("UpdateBlinkState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]
         {
           typeof(bool)
-        }, (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        }, null), value);
       }
     }
 
@@ -75,11 +75,11 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // GetConstructor with an empty type array targets only the parameterless instance
         // constructor, so this manipulator edits the constructor body.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Blink.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Blink).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Blink.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Blink).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
   }

@@ -16,12 +16,12 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // The lookup matches the parameterless instance Reset, public or not, which is the same
         // member the On.BoolAllTrue.Reset event targets.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
         // Removal repeats the same lookup. Pass the manipulator instance that was added.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -29,11 +29,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -41,11 +41,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -54,11 +54,11 @@ namespace IL.HutongGames.PlayMaker.Actions
       add
       {
         // The empty type array matches only the parameterless instance DoAllTrue.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_DoAllTrue>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("DoAllTrue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_DoAllTrue>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("DoAllTrue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_DoAllTrue>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("DoAllTrue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_DoAllTrue>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetMethod("DoAllTrue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
 
@@ -68,11 +68,11 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // GetConstructor with an empty type array targets only the parameterless instance
         // constructor, so this manipulator edits the constructor body.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (Delegate)value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.BoolAllTrue.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolAllTrue).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
       }
     }
   }

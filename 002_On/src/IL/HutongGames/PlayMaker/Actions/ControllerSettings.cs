@@ -12,12 +12,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // The lookup asks for an instance method with no parameters, public or not; if no
                 // such method exists GetMethod gives null, so the name string must match the
                 // action's method exactly.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
                 // Removal must use the same lookup and the same delegate instance that was added,
                 // or HookEndpointManager cannot match the earlier modification.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -27,19 +27,19 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -49,10 +49,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DoControllerSettings {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_DoControllerSettings>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("DoControllerSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_DoControllerSettings>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("DoControllerSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_DoControllerSettings>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("DoControllerSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_DoControllerSettings>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetMethod("DoControllerSettings", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -62,10 +62,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ControllerSettings.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ControllerSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
     }

@@ -11,30 +11,30 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // The manipulator receives the IL context of Reset; the method is matched by name
                 // as a parameterless instance method, public or not.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
                 // Unmodify must get the same manipulator instance passed to Modify, otherwise the
                 // IL change stays in place.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("OnEnter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("OnUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -44,10 +44,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DoConvertBoolToColor {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_DoConvertBoolToColor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("DoConvertBoolToColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_DoConvertBoolToColor>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("DoConvertBoolToColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_DoConvertBoolToColor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("DoConvertBoolToColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_DoConvertBoolToColor>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetMethod("DoConvertBoolToColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
 
@@ -55,10 +55,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // GetConstructor with an empty type array picks the parameterless instance
                 // constructor only.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ConvertBoolToColor.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ConvertBoolToColor).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
     }

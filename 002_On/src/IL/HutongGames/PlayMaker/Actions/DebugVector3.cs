@@ -18,12 +18,12 @@ public static class DebugVector3
 		{
 			// Modify applies the manipulator to the body of the parameterless Reset found by the
 			// same reflection lookup as the On hooks.
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Unmodify needs the same manipulator instance that was given to Modify.
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -31,11 +31,11 @@ public static class DebugVector3
 	{
 		add
 		{
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -44,11 +44,11 @@ public static class DebugVector3
 		add
 		{
 			// GetConstructor with an empty Type array targets only the parameterless constructor.
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DebugVector3.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector3).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 }

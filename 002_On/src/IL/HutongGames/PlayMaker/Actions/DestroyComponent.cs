@@ -17,11 +17,11 @@ public static class DestroyComponent
 	{
 		add
 		{
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -29,11 +29,11 @@ public static class DestroyComponent
 	{
 		add
 		{
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -43,13 +43,13 @@ public static class DestroyComponent
 		{
 			// The manipulator sees the body of the one-GameObject DoDestroyComponent overload,
 			// found with the same Type array as the On hook.
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_DoDestroyComponent>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("DoDestroyComponent", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(GameObject) }, null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_DoDestroyComponent>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("DoDestroyComponent", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(GameObject) }, null), value);
 		}
 		remove
 		{
 			// Unmodify must receive the manipulator instance passed to Modify, or the rewrite
 			// stays applied.
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_DoDestroyComponent>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("DoDestroyComponent", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(GameObject) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_DoDestroyComponent>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("DoDestroyComponent", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(GameObject) }, null), value);
 		}
 	}
 
@@ -58,11 +58,11 @@ public static class DestroyComponent
 		add
 		{
 			// Only the parameterless constructor is rewritten.
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyComponent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 }

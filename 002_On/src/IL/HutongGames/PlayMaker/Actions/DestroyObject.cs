@@ -17,11 +17,11 @@ public static class DestroyObject
 	{
 		add
 		{
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -29,11 +29,11 @@ public static class DestroyObject
 	{
 		add
 		{
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -42,12 +42,12 @@ public static class DestroyObject
 		add
 		{
 			// The manipulator rewrites the body of OnUpdate, so changes affect every frame's call.
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Unmodify needs the same manipulator instance given to Modify.
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -56,11 +56,11 @@ public static class DestroyObject
 		add
 		{
 			// Only the parameterless constructor is rewritten.
-			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.DestroyObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DestroyObject).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 }

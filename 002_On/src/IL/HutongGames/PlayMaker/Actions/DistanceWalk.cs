@@ -16,13 +16,13 @@ public static class DistanceWalk
 			// The On hook_Reset type argument gives HookEndpointManager the signature of the
 			// target. The empty Type[] limits the lookup to the overload with no parameters, and
 			// NonPublic lets protected or private methods match.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		remove
 		{
 			// Unsubscribe with the same delegate instance that was subscribed. A new lambda with
 			// an identical body is a different instance and will not undo the change.
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 
@@ -31,11 +31,11 @@ public static class DistanceWalk
 		add
 		{
 			// The MethodInfo is looked up again on every add and remove; nothing here caches it.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 
@@ -43,11 +43,11 @@ public static class DistanceWalk
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 
@@ -55,11 +55,11 @@ public static class DistanceWalk
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 
@@ -67,11 +67,11 @@ public static class DistanceWalk
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 
@@ -79,11 +79,11 @@ public static class DistanceWalk
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 
@@ -91,11 +91,11 @@ public static class DistanceWalk
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_DoWalk>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("DoWalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_DoWalk>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("DoWalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_DoWalk>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("DoWalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_DoWalk>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetMethod("DoWalk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 
@@ -105,11 +105,11 @@ public static class DistanceWalk
 		{
 			// GetMethod never returns instance constructors, so the parameterless constructor is
 			// found through GetConstructor with the same binding flags.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DistanceWalk.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DistanceWalk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 }

@@ -24,14 +24,14 @@ namespace IL.HutongGames.PlayMaker.Actions {
         // An empty type array limits the match to the parameterless Reset. The flags accept either
         // visibility but skip static methods.
         HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIAction.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIAction)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         // Unmodify finds the edit by the manipulator passed in, so pass the same instance that was
         // added.
         HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIAction.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIAction)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -40,12 +40,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
       add
       {
         HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIAction.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIAction)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIAction.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIAction)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -56,12 +56,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         // With no parameter types, GetConstructor resolves only the parameterless instance
         // constructor.
         HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIAction.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIAction)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIAction.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIAction)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
   }

@@ -18,13 +18,13 @@ namespace IL.HutongGames.PlayMaker.Actions {
         // Modify is keyed by the On hook delegate type, so these events depend on the matching
         // delegates in the On GUIBox class.
         HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIBox.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIBox)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         // Undoing works only with the same manipulator instance that was added.
         HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIBox.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIBox)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -34,12 +34,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
       {
         // Only the parameterless instance constructor is edited.
         HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIBox.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIBox)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIBox.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIBox)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
   }

@@ -19,13 +19,13 @@ namespace IL.HutongGames.PlayMaker.Actions {
         // The lookup uses an empty parameter list, so only the parameterless Reset is edited,
         // whether public or not.
         HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIButton.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         // Unmodify needs the manipulator instance that was given to Modify.
         HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIButton.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -36,12 +36,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         // The generic argument is the On delegate for the same method, which keeps the IL and On
         // events paired.
         HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIButton.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIButton.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -52,12 +52,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         // This selects the parameterless instance constructor. Static constructors are excluded by
         // the Instance flag.
         HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIButton.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIButton.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
   }

@@ -18,14 +18,14 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // The lookup matches only a parameterless instance Reset. Public and non-public
                 // both count.
                 HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIContentAction.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-                  .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                  .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
             }
             remove
             {
                 // Pass the manipulator instance that was added. A different instance leaves the
                 // edit in place.
                 HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIContentAction.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-                  .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                  .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
             }
         }
 
@@ -40,12 +40,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // An empty type array means an OnGUI overload with parameters is never the one
                 // edited.
                 HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIContentAction.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-                  .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                  .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIContentAction.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-                  .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                  .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
             }
         }
 
@@ -56,12 +56,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // Only the parameterless instance constructor is rewritten. Static constructors
                 // are excluded by the Instance flag.
                 HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIContentAction.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-                  .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                  .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIContentAction.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-                  .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder)null, new Type[0], (ParameterModifier[])null), (Delegate)value);
+                  .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
             }
         }
     }

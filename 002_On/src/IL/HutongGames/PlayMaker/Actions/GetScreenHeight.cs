@@ -25,13 +25,13 @@ public static class GetScreenHeight
 			// The target is looked up by name with an empty parameter list, so only the
 			// parameterless Reset matches; if none exists, GetMethod returns null and registration
 			// fails.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Removal must pass the same delegate instance that was added, or the manipulator
 			// stays applied.
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -42,11 +42,11 @@ public static class GetScreenHeight
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -57,11 +57,11 @@ public static class GetScreenHeight
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenHeight.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenHeight).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

@@ -24,12 +24,12 @@ public static class GetScreenWidth
 		{
 			// GetMethod with an empty Type array selects only the overload that takes no
 			// arguments.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Unmodify must receive the manipulator instance that was passed to Modify.
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -37,11 +37,11 @@ public static class GetScreenWidth
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -52,11 +52,11 @@ public static class GetScreenWidth
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetScreenWidth.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetScreenWidth).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

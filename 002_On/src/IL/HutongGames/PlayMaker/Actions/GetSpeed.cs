@@ -26,11 +26,11 @@ public static class GetSpeed
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -38,11 +38,11 @@ public static class GetSpeed
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -54,11 +54,11 @@ public static class GetSpeed
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -72,11 +72,11 @@ public static class GetSpeed
 		{
 			// Modify and Unmodify are paired by delegate identity; keep a reference to the
 			// manipulator for removal.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_DoGetSpeed>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("DoGetSpeed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_DoGetSpeed>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("DoGetSpeed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_DoGetSpeed>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("DoGetSpeed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_DoGetSpeed>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetMethod("DoGetSpeed", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 
@@ -88,11 +88,11 @@ public static class GetSpeed
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetSpeed.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

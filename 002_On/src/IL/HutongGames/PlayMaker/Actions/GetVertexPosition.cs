@@ -14,12 +14,12 @@ public static class GetVertexPosition
         add
         {
             // The body is rewritten in place; On hooks on Reset then wrap the changed code.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         remove
         {
             // Unmodify restores the body only when given the manipulator instance that was added.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 
@@ -27,11 +27,11 @@ public static class GetVertexPosition
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 
@@ -39,11 +39,11 @@ public static class GetVertexPosition
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 
@@ -55,11 +55,11 @@ public static class GetVertexPosition
     {
         add
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_DoGetVertexPosition>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("DoGetVertexPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_DoGetVertexPosition>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("DoGetVertexPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_DoGetVertexPosition>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("DoGetVertexPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_DoGetVertexPosition>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetMethod("DoGetVertexPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 
@@ -73,11 +73,11 @@ public static class GetVertexPosition
         {
             // Targets the parameterless constructor, the same one used by
             // On.GetVertexPosition.ctor.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         remove
         {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVertexPosition.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetVertexPosition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 }

@@ -18,13 +18,13 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // The global:: prefix is required here. Inside this namespace, the bare name
                 // iTweenLookUpdate would resolve to this static class rather than to the game's
                 // action. The empty Type array picks the overload with no parameters.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
                 // Only the same manipulator instance that was added is removed, so callers must
                 // keep that reference.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -34,11 +34,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // The generic argument ties the manipulator to the On hook delegate for the same
                 // method, so IL edits and On hooks share one endpoint.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -46,11 +46,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -60,11 +60,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // The manipulated body runs on every frame the state is active, so any extra code
                 // injected here adds per-frame cost.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -72,11 +72,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_DoiTween>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("DoiTween", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_DoiTween>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("DoiTween", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_DoiTween>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("DoiTween", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_DoiTween>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetMethod("DoiTween", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -87,11 +87,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // An empty Type array matches only the parameterless instance constructor. Static
                 // constructors are excluded by BindingFlags.Instance.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.iTweenLookUpdate.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.iTweenLookUpdate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }

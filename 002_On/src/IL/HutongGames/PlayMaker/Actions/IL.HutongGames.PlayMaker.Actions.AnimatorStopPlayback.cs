@@ -14,24 +14,24 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             // Looks up the parameterless instance Reset, public or not. The hook_Reset type only
             // identifies the endpoint.
-            add { HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value); }
+            add { HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
             // Must receive the same manipulator instance that was given to Modify.
-            remove { HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value); }
+            remove { HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event ILContext.Manipulator OnEnter
         {
             // Rewrites OnEnter itself. Any On handler's orig call then runs the edited body.
-            add { HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value); }
-            remove { HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value); }
+            add { HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove { HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
 
         public static event ILContext.Manipulator ctor
         {
             // Edits the default constructor, so only objects constructed afterwards see the
             // change.
-            add { HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value); }
-            remove { HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value); }
+            add { HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
+            remove { HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.AnimatorStopPlayback.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AnimatorStopPlayback).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value); }
         }
     }
 }

@@ -19,13 +19,13 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
                 // Unmodify must get the same manipulator instance that Modify was given, or the
                 // rewrite is not taken out.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -37,11 +37,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -53,11 +53,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("OnActionUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("OnActionUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("OnActionUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("OnActionUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -69,11 +69,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_DoGetTarget>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("DoGetTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_DoGetTarget>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("DoGetTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_DoGetTarget>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("DoGetTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_DoGetTarget>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetMethod("DoGetTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -85,11 +85,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorTarget.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorTarget).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }

@@ -18,22 +18,22 @@ namespace IL.HutongGames.PlayMaker.Actions {
     /// Apply a manipulator on the respective method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.Reset.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator Reset {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Apply a manipulator on the respective method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.OnUpdate.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Apply a manipulator on the respective .ctor method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
   }
 }

@@ -37,13 +37,13 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // Modify applies the manipulator to the method found by reflection. If no
                 // parameterless instance Reset exists, GetMethod yields null and the call gets no
                 // method to patch.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
                 // Unmodify must receive the same delegate instance that was added; a new lambda
                 // with the same body will not match and leaves the rewrite in place.
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -53,11 +53,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -68,11 +68,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_DoGetNextCollider>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("DoGetNextCollider", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_DoGetNextCollider>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("DoGetNextCollider", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_DoGetNextCollider>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("DoGetNextCollider", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_DoGetNextCollider>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("DoGetNextCollider", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -83,11 +83,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_GetOverlapCircleAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("GetOverlapCircleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_GetOverlapCircleAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("GetOverlapCircleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_GetOverlapCircleAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("GetOverlapCircleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_GetOverlapCircleAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetMethod("GetOverlapCircleAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -98,11 +98,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextOverlapCircle2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

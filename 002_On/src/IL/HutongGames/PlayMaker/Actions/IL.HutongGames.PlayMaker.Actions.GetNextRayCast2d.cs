@@ -31,23 +31,23 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 // A null result from GetMethod leaves Modify with no method to rewrite.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
                 // Unmodify needs the same manipulator instance that was passed to add.
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         public static event ILContext.Manipulator OnEnter
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -57,11 +57,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_DoGetNextCollider>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("DoGetNextCollider", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_DoGetNextCollider>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("DoGetNextCollider", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_DoGetNextCollider>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("DoGetNextCollider", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_DoGetNextCollider>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("DoGetNextCollider", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -71,11 +71,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_GetRayCastAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("GetRayCastAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_GetRayCastAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("GetRayCastAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_GetRayCastAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("GetRayCastAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_GetRayCastAll>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetMethod("GetRayCastAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -86,11 +86,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetNextRayCast2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextRayCast2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

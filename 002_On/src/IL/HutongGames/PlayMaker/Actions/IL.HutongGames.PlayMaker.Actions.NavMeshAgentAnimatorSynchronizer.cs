@@ -17,11 +17,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // The generic argument names the matching On hook type for pairing, while the
                 // method is picked by name with an empty parameter list.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -32,12 +32,12 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
                 // Take a rewrite out by passing the same manipulator instance that was added.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -45,11 +45,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -61,11 +61,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_DoAnimatorMove>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("DoAnimatorMove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_DoAnimatorMove>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("DoAnimatorMove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_DoAnimatorMove>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("DoAnimatorMove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_DoAnimatorMove>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetMethod("DoAnimatorMove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
 
@@ -77,11 +77,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.NavMeshAgentAnimatorSynchronizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
     }

@@ -18,12 +18,12 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // The lookup asks for an instance method with an empty parameter list, either
                 // public or non-public, so a static or overloaded Reset with parameters is never
                 // matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_Reset>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_Reset>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -35,12 +35,12 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_OnEnter>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_OnEnter>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -52,12 +52,12 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_OnUpdate>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_OnUpdate>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -71,12 +71,12 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // Modify is keyed by the MethodBase and the delegate, so subscribing the same
                 // manipulator twice registers it under that same key.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_ctor>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_ctor>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.SendEventToGameObjectOptimized).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
     }

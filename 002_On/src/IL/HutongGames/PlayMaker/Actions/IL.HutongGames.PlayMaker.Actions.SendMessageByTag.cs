@@ -16,14 +16,14 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // Reflection resolves the target again on every subscribe; the result is not
                 // cached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_OnEnter>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
                 // Unmodify must get the same manipulator instance that was added, or the rewrite
                 // remains in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_OnEnter>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -31,12 +31,12 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_OnExit>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetMethod("OnExit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_OnExit>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetMethod("OnExit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_OnExit>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetMethod("OnExit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_OnExit>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetMethod("OnExit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -48,12 +48,12 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_ctor>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_ctor>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageByTag.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageByTag).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
     }

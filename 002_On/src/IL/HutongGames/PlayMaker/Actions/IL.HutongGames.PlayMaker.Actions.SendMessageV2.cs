@@ -14,12 +14,12 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_Reset>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_Reset>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -29,12 +29,12 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // The hook_OnUpdate type argument must name the On delegate for this same method,
                 // or the IL edit and detours end up on different endpoints.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_OnUpdate>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_OnUpdate>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -45,14 +45,14 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_DoSendMessage>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("DoSendMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_DoSendMessage>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("DoSendMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
                 // Unmodify succeeds only when given the exact delegate instance that was passed to
                 // Modify.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_DoSendMessage>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("DoSendMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_DoSendMessage>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetMethod("DoSendMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -64,12 +64,12 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_ctor>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_ctor>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendMessageV2.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.SendMessageV2).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
     }

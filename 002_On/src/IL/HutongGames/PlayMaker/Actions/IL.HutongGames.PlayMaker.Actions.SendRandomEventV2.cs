@@ -12,12 +12,12 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_Reset>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_Reset>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -27,12 +27,12 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // Reflection runs on every subscribe; only the parameterless instance OnEnter is
                 // matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_OnEnter>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_OnEnter>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetMethod("OnEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
 
@@ -42,12 +42,12 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // The target is the parameterless instance constructor; Unmodify below must
                 // receive the same manipulator instance to undo the edit.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_ctor>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_ctor>(((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendRandomEventV2.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.SendRandomEventV2).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[0] { }, null)), value);
             }
         }
     }

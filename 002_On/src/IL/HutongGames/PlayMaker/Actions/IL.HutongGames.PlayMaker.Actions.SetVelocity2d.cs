@@ -24,14 +24,14 @@ namespace IL.HutongGames.PlayMaker.Actions
 				// to IL.HutongGames and "SetVelocity2d" to this static class, so an unqualified
 				// name would never reach the game type. The generic argument is the On-side hook
 				// delegate type, and it must be the same in Modify and Unmodify.
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
 				// Unmodify must receive the same MethodBase and the same manipulator delegate that
 				// was given to Modify. Any other delegate leaves the subscribed manipulator in
 				// place.
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -39,11 +39,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_Awake>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_Awake>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -51,11 +51,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -63,11 +63,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_OnFixedUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_OnFixedUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -80,11 +80,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_DoSetVelocity>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_DoSetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_DoSetVelocity>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_DoSetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -96,11 +96,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2d).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 	}
@@ -162,13 +162,13 @@ namespace On.HutongGames.PlayMaker.Actions
 				// include non-public instance methods, so a protected or private Reset is still
 				// found. The method is looked up by its name string at runtime on every add and
 				// remove, so renaming it in the game only shows up when a mod subscribes.
-				HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
 				// Remove needs the exact delegate that was added. A new lambda with the same body
 				// is a different delegate and leaves the first hook active.
-				HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -176,11 +176,11 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Awake>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Awake>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -188,11 +188,11 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -204,11 +204,11 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_OnFixedUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_OnFixedUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -216,11 +216,11 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_DoSetVelocity>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_DoSetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_DoSetVelocity>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_DoSetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -231,11 +231,11 @@ namespace On.HutongGames.PlayMaker.Actions
 				// The empty Type array selects the parameterless instance constructor, so this
 				// hook wraps every instance built through it. "ctor" is used as the member name
 				// because ".ctor" is not a valid C# identifier.
-				HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 	}
@@ -253,11 +253,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -265,11 +265,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_Awake>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_Awake>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -277,11 +277,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -289,11 +289,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_OnFixedUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_OnFixedUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("OnFixedUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -301,11 +301,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_DoSetVelocity>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_DoSetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_DoSetVelocity>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_DoSetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetMethod("DoSetVelocity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -313,11 +313,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetVelocity2dIfFalse).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 	}
@@ -358,11 +358,11 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -370,11 +370,11 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -386,11 +386,11 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_DoSleep>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("DoSleep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_DoSleep>(typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("DoSleep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_DoSleep>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("DoSleep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_DoSleep>(typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetMethod("DoSleep", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 
@@ -400,11 +400,11 @@ namespace On.HutongGames.PlayMaker.Actions
 			{
 				// A constructor hook runs before the instance is fully initialised until orig
 				// returns, so members of self should be read only after calling orig.
-				HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Sleep2d).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[0], null), value);
 			}
 		}
 	}

@@ -15,10 +15,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // The empty Type array limits the lookup to the parameterless Reset.
             // Public|NonPublic|Instance finds it whatever its access level. The MethodBase is
             // looked up again on every add and remove.
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Unmodify should be given the same manipulator delegate that was passed to Modify.
             // Otherwise the edit is not taken off.
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -26,13 +26,13 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// type.
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator OnUpdate {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -41,8 +41,8 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// can leave fields unset.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringChanged.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.StringChanged).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 }

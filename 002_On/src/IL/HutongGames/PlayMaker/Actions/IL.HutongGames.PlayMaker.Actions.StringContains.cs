@@ -14,20 +14,20 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator Reset {
             // The generic argument is the On-side hook delegate for Reset. The empty Type array
             // ensures only the parameterless overload is selected.
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Removal looks the method up again by name and empty signature. The manipulator must
             // be the same delegate given to add for the edit to come off.
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator OnUpdate {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// attaches regardless of the method's access level.
         /// </summary>
         public static event ILContext.Manipulator DoStringContains {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("DoStringContains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("DoStringContains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("DoStringContains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("DoStringContains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// initializers, so removing instructions from it can leave those fields unassigned.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 }

@@ -15,12 +15,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // The lookup asks for an instance method with no parameters, public or not. If the
                 // action ever gains an overload or parameters, GetMethod returns null or a
                 // different method, and the manipulator is registered against that.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook__getTextMesh>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook__getTextMesh>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
                 // Removal repeats the same lookup and must pass the very delegate instance that
                 // was added, or nothing is taken off.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook__getTextMesh>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook__getTextMesh>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
@@ -30,28 +30,28 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Reset{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
@@ -61,10 +61,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DoGetTextureGradient{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_DoGetTextureGradient>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("DoGetTextureGradient", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_DoGetTextureGradient>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("DoGetTextureGradient", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_DoGetTextureGradient>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("DoGetTextureGradient", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_DoGetTextureGradient>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetMethod("DoGetTextureGradient", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
@@ -74,10 +74,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshGetTextureGradient).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 

@@ -13,29 +13,29 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // Modify registers an edit to the compiled instructions rather than a wrapper; the
                 // method is rebuilt when edits are added or removed.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook__getTextMesh>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook__getTextMesh>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance that Modify was given.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook__getTextMesh>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook__getTextMesh>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
         public static event MonoMod.Cil.ILContext.Manipulator Reset{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
@@ -45,10 +45,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator MakePixelPerfect{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("MakePixelPerfect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("MakePixelPerfect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("MakePixelPerfect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("MakePixelPerfect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
@@ -58,10 +58,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor{
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 

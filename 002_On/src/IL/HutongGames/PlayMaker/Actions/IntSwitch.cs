@@ -25,11 +25,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // The lookup uses an empty parameter array, so it binds only the parameterless
                 // Reset; if the action ever gains an overload with arguments, that overload is
                 // never the one patched.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -40,11 +40,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -55,11 +55,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -70,11 +70,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator DoIntSwitch {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_DoIntSwitch>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("DoIntSwitch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_DoIntSwitch>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("DoIntSwitch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_DoIntSwitch>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("DoIntSwitch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_DoIntSwitch>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetMethod("DoIntSwitch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -85,11 +85,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.IntSwitch.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IntSwitch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }

@@ -21,11 +21,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -36,11 +36,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -50,11 +50,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -65,11 +65,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator DoInverseTransformDirection {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_DoInverseTransformDirection>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("DoInverseTransformDirection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_DoInverseTransformDirection>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("DoInverseTransformDirection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_DoInverseTransformDirection>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("DoInverseTransformDirection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_DoInverseTransformDirection>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetMethod("DoInverseTransformDirection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -80,13 +80,13 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
                 // Unmodify needs the same manipulator instance passed to Modify; any other
                 // delegate leaves the rewritten body active.
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformDirection.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformDirection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }

@@ -21,11 +21,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -35,11 +35,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -49,11 +49,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -64,11 +64,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator DoInverseTransformPoint {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_DoInverseTransformPoint>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("DoInverseTransformPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_DoInverseTransformPoint>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("DoInverseTransformPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_DoInverseTransformPoint>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("DoInverseTransformPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_DoInverseTransformPoint>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetMethod("DoInverseTransformPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }
@@ -78,12 +78,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
             remove {
                 // Needs the same manipulator instance given to Modify, or the edit stays in place.
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.InverseTransformPoint.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.InverseTransformPoint).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{
                 }, null), value);
             }
         }

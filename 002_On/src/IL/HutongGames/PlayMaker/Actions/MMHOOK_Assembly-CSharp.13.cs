@@ -14,14 +14,14 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // The empty Type array matches only a parameterless instance overload named
                 // "Reset", public or not. If the target is renamed or gains parameters, GetMethod
                 // returns null instead of picking another overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Removal repeats the same lookup so it resolves the same MethodBase the add used.
                 // Pass the same Manipulator instance that was added, because a second lambda with
                 // the same body need not equal the first.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter
@@ -30,11 +30,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // The flag set finds OnEnter whatever its access level. A parameterless overload
                 // is required because the type list is empty.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator DoFindChild
@@ -43,11 +43,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // DoFindChild is looked up by its exact name. If the name changes, the lookup
                 // returns null and no other method is chosen.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_DoFindChild > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("DoFindChild", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_DoFindChild > (typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("DoFindChild", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_DoFindChild > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("DoFindChild", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_DoFindChild > (typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetMethod("DoFindChild", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ctor
@@ -56,11 +56,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // Instance with no parameter types selects only the parameterless instance
                 // constructor. A static constructor is never matched by this lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindChild.hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindChild).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }
@@ -82,25 +82,25 @@ namespace On.HutongGames.PlayMaker.Actions
                 // are cast to MethodBase so methods and constructors go through one call. The
                 // handler is cast to Delegate because the manager takes hooks of any delegate
                 // type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Removal looks the method up again with the same name and flags as the add, so
                 // both resolve the same target. Detach with the same delegate instance that was
                 // attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event hook_OnEnter OnEnter
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -111,33 +111,33 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event hook_DoFindClosest DoFindClosest
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoFindClosest > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("DoFindClosest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoFindClosest > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("DoFindClosest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoFindClosest > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("DoFindClosest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoFindClosest > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("DoFindClosest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event hook_ctor ctor
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -199,35 +199,35 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // Modify takes the On hook type as its type argument even though the value is a
                 // Manipulator. The cast to Delegate lets one method accept both kinds of handler.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Unmodify must receive the same MethodBase and the same Manipulator instance
                 // passed to Modify, or the rewrite stays attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_OnUpdate > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_OnUpdate > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_OnUpdate > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_OnUpdate > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator DoFindClosest
@@ -236,22 +236,22 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // A manipulator on DoFindClosest rewrites the search body itself. Reset, OnEnter
                 // and OnUpdate have their own events, so rewriting one does not touch the others.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_DoFindClosest > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("DoFindClosest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_DoFindClosest > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("DoFindClosest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_DoFindClosest > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("DoFindClosest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_DoFindClosest > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("DoFindClosest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }
@@ -269,22 +269,22 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event hook_OnEnter OnEnter
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event hook_Find Find
@@ -293,11 +293,11 @@ namespace On.HutongGames.PlayMaker.Actions
             {
                 // Public and NonPublic are both set, so a private or protected Find is found as
                 // well. Static is not set, so a static method of that name is never matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Find > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Find", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Find > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Find", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Find > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Find", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Find > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Find", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event hook_ErrorCheck ErrorCheck
@@ -306,11 +306,11 @@ namespace On.HutongGames.PlayMaker.Actions
             {
                 // The empty Type array ties this hook to the parameterless ErrorCheck only. An
                 // overload with parameters is not hooked by this event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ErrorCheck > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("ErrorCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ErrorCheck > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("ErrorCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ErrorCheck > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("ErrorCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ErrorCheck > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("ErrorCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event hook_ctor ctor
@@ -319,11 +319,11 @@ namespace On.HutongGames.PlayMaker.Actions
             {
                 // The constructor hook runs when a FindGameObject is created. Field values set by
                 // the original constructor exist only after orig(self) returns.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -384,22 +384,22 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // The lookup uses the same name, flags and empty parameter list as the On event
                 // for Reset, so both resolve the same method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_Reset > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_OnEnter > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_OnEnter > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Find
@@ -408,11 +408,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // Rewriting Find changes the search each time it is called. Removing the
                 // manipulator through the matching remove accessor undoes the change.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_Find > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Find", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_Find > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Find", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_Find > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Find", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_Find > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("Find", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ErrorCheck
@@ -421,11 +421,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // A manipulator on ErrorCheck must leave a string on the stack at every return,
                 // because the method's return type is string.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_ErrorCheck > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("ErrorCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_ErrorCheck > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("ErrorCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_ErrorCheck > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("ErrorCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_ErrorCheck > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetMethod("ErrorCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ctor
@@ -434,13 +434,13 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // Constructor rewrites apply to the parameterless instance constructor only,
                 // matching the On ctor event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Use the same Manipulator instance for -= as for +=, or this call finds nothing
                 // to remove.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_ctor > ((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FindGameObject.hook_ctor > (typeof(global::HutongGames.PlayMaker.Actions.FindGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }

@@ -19,7 +19,7 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // ILContext.Manipulator. Keeping this type argument paired with the method named
                 // in the lookup ties both hook styles to the same target.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIHorizontalSlider.hook_Reset>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -31,7 +31,7 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // that was passed to add. A new lambda with identical code is a different instance
                 // and will not match the registered manipulator.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIHorizontalSlider.hook_Reset>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -47,7 +47,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIHorizontalSlider.hook_OnGUI>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -56,7 +56,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIHorizontalSlider.hook_OnGUI>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -68,7 +68,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUIHorizontalSlider.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -77,7 +77,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUIHorizontalSlider.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -102,7 +102,7 @@ namespace On.HutongGames.PlayMaker.Actions
                 // Add installs a detour: the handler replaces the original OnGUI and receives
                 // orig, which it must call for the label to be drawn at all. Skipping orig
                 // suppresses the original drawing for every GUILabel instance.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILabel.hook_OnGUI>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILabel.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -110,7 +110,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILabel.hook_OnGUI>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILabel.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -124,7 +124,7 @@ namespace On.HutongGames.PlayMaker.Actions
                 // A ctor hook runs around the constructor body. Calling orig(self) first means
                 // field initializers in the original have already run, so any state read after it
                 // reflects the constructed object.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILabel.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILabel.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -132,7 +132,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILabel.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILabel.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -165,7 +165,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUILabel.hook_OnGUI>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -174,7 +174,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUILabel.hook_OnGUI>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -186,7 +186,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUILabel.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -195,7 +195,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUILabel.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILabel).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -219,7 +219,7 @@ namespace On.HutongGames.PlayMaker.Actions
             {
                 // The lookup includes NonPublic, so Reset is found even when the game declares it
                 // protected or private. Without that flag a non-public target would not be found.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutAction.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutAction.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -227,7 +227,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutAction.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutAction.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -238,7 +238,7 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutAction.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutAction.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -246,7 +246,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutAction.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutAction.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -279,7 +279,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUILayoutAction.hook_Reset>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -288,7 +288,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUILayoutAction.hook_Reset>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -300,7 +300,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUILayoutAction.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -309,7 +309,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUILayoutAction.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutAction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -331,7 +331,7 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginArea.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginArea.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -339,7 +339,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginArea.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginArea.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -354,7 +354,7 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginArea.hook_OnGUI>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginArea.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -362,7 +362,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginArea.hook_OnGUI>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginArea.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -373,7 +373,7 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginArea.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginArea.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -381,7 +381,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginArea.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginArea.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -418,7 +418,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUILayoutBeginArea.hook_Reset>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -427,7 +427,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUILayoutBeginArea.hook_Reset>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -439,7 +439,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUILayoutBeginArea.hook_OnGUI>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -448,7 +448,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUILayoutBeginArea.hook_OnGUI>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -460,7 +460,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GUILayoutBeginArea.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -469,7 +469,7 @@ namespace IL.HutongGames.PlayMaker.Actions
             remove
             {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GUILayoutBeginArea.hook_ctor>(
-                    (System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                    typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginArea).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -491,7 +491,7 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginAreaFollowObject.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginAreaFollowObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -499,7 +499,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginAreaFollowObject.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginAreaFollowObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("Reset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -514,7 +514,7 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginAreaFollowObject.hook_OnGUI>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginAreaFollowObject.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -522,7 +522,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginAreaFollowObject.hook_OnGUI>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginAreaFollowObject.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("OnGUI", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -536,7 +536,7 @@ namespace On.HutongGames.PlayMaker.Actions
                 // This is the only lookup here that uses BindingFlags.Static instead of Instance,
                 // because DummyBeginArea is a static method. Switching it to Instance would find
                 // no method, and the hook would have nothing to attach to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginAreaFollowObject.hook_DummyBeginArea>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("DummyBeginArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginAreaFollowObject.hook_DummyBeginArea>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("DummyBeginArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -544,7 +544,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginAreaFollowObject.hook_DummyBeginArea>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("DummyBeginArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginAreaFollowObject.hook_DummyBeginArea>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetMethod("DummyBeginArea", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -555,7 +555,7 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginAreaFollowObject.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<GUILayoutBeginAreaFollowObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);
@@ -563,7 +563,7 @@ namespace On.HutongGames.PlayMaker.Actions
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginAreaFollowObject.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<GUILayoutBeginAreaFollowObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUILayoutBeginAreaFollowObject).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
                 }, null)
 , value);

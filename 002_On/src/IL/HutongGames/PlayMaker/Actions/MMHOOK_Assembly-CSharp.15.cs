@@ -19,38 +19,38 @@ namespace IL.HutongGames.PlayMaker.Actions
       // tied to the same target method that On hooks use. nameof(Reset) gives the event's own
       // name, which doubles as the target method name, so renaming the event changes which method
       // is looked up.
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       // Removal repeats the reflection lookup and must be given the same manipulator delegate that
       // was added, so keep a reference to it rather than passing a fresh lambda.
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
 
     public static event ILContext.Manipulator OnEnter
     {
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
 
     public static event ILContext.Manipulator OnUpdate
     {
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_OnUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_OnUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
 
     public static event ILContext.Manipulator DoGetFsmBool
     {
       // The method name is a string literal here, so it must match the game method exactly.
       // NonPublic in the flags lets the lookup find it even when it is not public.
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_DoGetFsmBool>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod("DoGetFsmBool", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_DoGetFsmBool>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod("DoGetFsmBool", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_DoGetFsmBool>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod("DoGetFsmBool", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_DoGetFsmBool>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetMethod("DoGetFsmBool", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
 
     public static event ILContext.Manipulator ctor
     {
       // GetConstructor with an empty type array matches only the parameterless instance
       // constructor. Constructors that take arguments are not hooked by this event.
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmBool.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
   }
 }
@@ -74,11 +74,11 @@ namespace On.HutongGames.PlayMaker.Actions
         // The empty type array limits the lookup to a parameterless Reset. If the game method
         // gains parameters or is renamed, GetMethod returns null instead of finding a different
         // overload.
-        HookEndpointManager.Add<GetFsmColor.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmColor.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmColor.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmColor.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -86,11 +86,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        HookEndpointManager.Add<GetFsmColor.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmColor.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmColor.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmColor.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -98,11 +98,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        HookEndpointManager.Add<GetFsmColor.hook_OnUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmColor.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmColor.hook_OnUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmColor.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -110,11 +110,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        HookEndpointManager.Add<GetFsmColor.hook_DoGetFsmColor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod("DoGetFsmColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmColor.hook_DoGetFsmColor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod("DoGetFsmColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmColor.hook_DoGetFsmColor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod("DoGetFsmColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmColor.hook_DoGetFsmColor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod("DoGetFsmColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -122,11 +122,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        HookEndpointManager.Add<GetFsmColor.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmColor.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmColor.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmColor.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -186,36 +186,36 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       // The lookup flags and empty signature are the same as in the On event for Reset, so both
       // kinds of change land on the same MethodBase.
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
 
     public static event ILContext.Manipulator OnEnter
     {
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
 
     public static event ILContext.Manipulator OnUpdate
     {
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_OnUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_OnUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
 
     public static event ILContext.Manipulator DoGetFsmColor
     {
       // The string literal must stay equal to the On class's DoGetFsmColor lookup, or the body
       // edit and the hook would target different methods.
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_DoGetFsmColor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod("DoGetFsmColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_DoGetFsmColor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod("DoGetFsmColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_DoGetFsmColor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod("DoGetFsmColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_DoGetFsmColor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetMethod("DoGetFsmColor", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
 
     public static event ILContext.Manipulator ctor
     {
       // This is the same parameterless constructor the On ctor event targets. Editing its body
       // changes what every new GetFsmColor starts with.
-      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+      remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmColor.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmColor).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
     }
   }
 }
@@ -234,11 +234,11 @@ namespace On.HutongGames.PlayMaker.Actions
       {
         // The Instance flag excludes static methods, so only an instance method named Reset with
         // no parameters can match.
-        HookEndpointManager.Add<GetFsmEnum.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmEnum.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmEnum.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmEnum.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -246,11 +246,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        HookEndpointManager.Add<GetFsmEnum.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmEnum.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmEnum.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmEnum.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -258,11 +258,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        HookEndpointManager.Add<GetFsmEnum.hook_OnUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmEnum.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmEnum.hook_OnUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmEnum.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -272,11 +272,11 @@ namespace On.HutongGames.PlayMaker.Actions
       {
         // The name is a literal that must match the game method exactly. A private DoGetFsmEnum is
         // still found because NonPublic is in the flags.
-        HookEndpointManager.Add<GetFsmEnum.hook_DoGetFsmEnum>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("DoGetFsmEnum", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmEnum.hook_DoGetFsmEnum>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("DoGetFsmEnum", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmEnum.hook_DoGetFsmEnum>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("DoGetFsmEnum", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmEnum.hook_DoGetFsmEnum>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("DoGetFsmEnum", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 
@@ -286,11 +286,11 @@ namespace On.HutongGames.PlayMaker.Actions
       {
         // Only the parameterless constructor matches. A hook added here runs for each GetFsmEnum
         // built through it.
-        HookEndpointManager.Add<GetFsmEnum.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Add<GetFsmEnum.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
       remove
       {
-        HookEndpointManager.Remove<GetFsmEnum.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+        HookEndpointManager.Remove<GetFsmEnum.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
       }
     }
 

@@ -14,14 +14,14 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // detours on the same method share one entry. An empty Type[] selects only the
                 // parameterless Reset overload. NonPublic is included so the lookup still succeeds
                 // if Reset is not public.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_Reset>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance that was passed to add. A
                 // new lambda with the same body is a different delegate and will not detach the
                 // edit. The method is looked up again here with the same flags, so add and remove
                 // resolve to the same MethodBase.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_Reset>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -32,19 +32,19 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_OnEnter>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_OnEnter>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -54,10 +54,10 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DoGetFsmEnum {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_DoGetFsmEnum>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("DoGetFsmEnum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_DoGetFsmEnum>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("DoGetFsmEnum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_DoGetFsmEnum>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("DoGetFsmEnum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_DoGetFsmEnum>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetMethod("DoGetFsmEnum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -71,10 +71,10 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // instance constructor. Static initializers and overloads that take arguments are
                 // never matched. A manipulator added here rewrites the constructor body for every
                 // GetFsmEnum created after it is applied.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_ctor>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_ctor>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmEnum.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmEnum).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }
@@ -94,21 +94,21 @@ namespace On.HutongGames.PlayMaker.Actions
                 // Add attaches a detour around Reset. Each added hook receives the next callable
                 // as orig, so hooks added later run outside earlier ones. Not calling orig skips
                 // the original Reset and any hooks added before this one.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_Reset>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
                 // Remove needs the exact delegate instance given to add. Keep a reference to it if
                 // the hook must be detached later, for example when a mod unloads.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_Reset>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
         public static event On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -118,10 +118,10 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate OnUpdate {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -129,10 +129,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // Wrapping DoGetFsmFloat lets a handler adjust the value after orig(self) has
                 // copied it. Work done before orig sees the state from the previous read.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_DoGetFsmFloat>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("DoGetFsmFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_DoGetFsmFloat>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("DoGetFsmFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_DoGetFsmFloat>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("DoGetFsmFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_DoGetFsmFloat>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("DoGetFsmFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -141,10 +141,10 @@ namespace On.HutongGames.PlayMaker.Actions
                 // Detouring the constructor runs the handler for each new GetFsmFloat. Fields set
                 // by the original constructor are only initialised after orig(self) returns, so
                 // read them after that call.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_ctor>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_ctor>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -201,28 +201,28 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                 // The type argument is the On hook delegate type. The IL and On events for
                 // GetFsmFloat.Reset therefore target the same method entry.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_Reset>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_Reset>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -231,10 +231,10 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // Editing DoGetFsmFloat changes the read logic itself rather than its result.
                 // Changes to the instruction stream must keep the stack balanced, or the generated
                 // method fails when it runs.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_DoGetFsmFloat>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("DoGetFsmFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_DoGetFsmFloat>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("DoGetFsmFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_DoGetFsmFloat>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("DoGetFsmFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_DoGetFsmFloat>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetMethod("DoGetFsmFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -242,10 +242,10 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                 // The constructor is matched the same way as in the On class: parameterless and
                 // instance-only.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_ctor>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_ctor>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetFsmFloat.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }
@@ -261,19 +261,19 @@ namespace On.HutongGames.PlayMaker.Actions
     {
         public static event On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_Reset Reset {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_Reset>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_Reset>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
         public static event On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnEnter OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnEnter>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnEnter>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -283,10 +283,10 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnUpdate OnUpdate {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_OnUpdate>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -294,10 +294,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // The read step is named DoGetFsmGameObject. The string must match the method name
                 // exactly, or the lookup yields no method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_DoGetFsmGameObject>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("DoGetFsmGameObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_DoGetFsmGameObject>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("DoGetFsmGameObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_DoGetFsmGameObject>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("DoGetFsmGameObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_DoGetFsmGameObject>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetMethod("DoGetFsmGameObject", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -305,10 +305,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // The handler runs each time a GetFsmGameObject is constructed. orig must be
                 // called for the original field setup to happen.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_ctor>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_ctor>((global::System.Reflection.MethodBase)typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.GetFsmGameObject.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.GetFsmGameObject).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 

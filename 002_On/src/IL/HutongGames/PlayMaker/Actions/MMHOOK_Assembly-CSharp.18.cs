@@ -16,21 +16,21 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // The type argument is the On-side hook delegate for the same method. It ties this
                 // IL edit to the same target as the matching On.GetNextChild.OnEnter event.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance that was added. A new lambda
                 // with the same body is a different delegate and will not match.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
@@ -39,25 +39,25 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // The Type array selects the DoGetNextChild overload that takes one GameObject. If
                 // the parameter list of the target changes, GetMethod finds no match and returns
                 // null, so keep this array in step with the parameters of orig_DoGetNextChild.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_DoGetNextChild>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("DoGetNextChild", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[]
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_DoGetNextChild>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("DoGetNextChild", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(GameObject)
-                }, (ParameterModifier[]) null), value);
+                }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_DoGetNextChild>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("DoGetNextChild", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[]
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_DoGetNextChild>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("DoGetNextChild", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(GameObject)
-                }, (ParameterModifier[]) null), value);
+                }, null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetNextChild.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
     }
@@ -75,21 +75,21 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // The binding flags take public and non-public instance members but no statics.
                 // Array.Empty<Type>() chooses the parameterless overload, so any OnEnter that
                 // takes parameters is never matched.
-                HookEndpointManager.Add<GetNextChild.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetNextChild.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
                 // Remove only detaches a delegate that equals one passed to Add. Keep a reference
                 // to the hook instead of creating a new lambda when unsubscribing.
-                HookEndpointManager.Remove<GetNextChild.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetNextChild.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event GetNextChild.hook_Reset Reset {
             add {
-                HookEndpointManager.Add<GetNextChild.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetNextChild.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetNextChild.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetNextChild.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
@@ -98,16 +98,16 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // The remove accessor further down must build this same lookup, with the same
                 // flags and the same Type array. If the two differ, removing a hook targets a
                 // different method than the one it was added to.
-                HookEndpointManager.Add<GetNextChild.hook_DoGetNextChild>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("DoGetNextChild", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[]
+                HookEndpointManager.Add<GetNextChild.hook_DoGetNextChild>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("DoGetNextChild", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(GameObject)
-                }, (ParameterModifier[]) null), value);
+                }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetNextChild.hook_DoGetNextChild>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("DoGetNextChild", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[]
+                HookEndpointManager.Remove<GetNextChild.hook_DoGetNextChild>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetMethod("DoGetNextChild", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
                     typeof(GameObject)
-                }, (ParameterModifier[]) null), value);
+                }, null), value);
             }
         }
 
@@ -118,10 +118,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event GetNextChild.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<GetNextChild.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetNextChild.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetNextChild.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetNextChild.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetNextChild).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
@@ -177,19 +177,19 @@ namespace IL.HutongGames.PlayMaker.Actions {
     public static class GetOwner {
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
@@ -199,10 +199,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetOwner.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
     }
@@ -217,28 +217,28 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static class GetOwner {
         public static event GetOwner.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<GetOwner.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetOwner.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetOwner.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetOwner.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event GetOwner.hook_Reset Reset {
             add {
-                HookEndpointManager.Add<GetOwner.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetOwner.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetOwner.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetOwner.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event GetOwner.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<GetOwner.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetOwner.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetOwner.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetOwner.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetOwner).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
@@ -274,28 +274,28 @@ namespace IL.HutongGames.PlayMaker.Actions {
     public static class GetParent {
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetParent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetParent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetParent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetParent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetParent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetParent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetParent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetParent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetParent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetParent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetParent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetParent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
     }
@@ -310,28 +310,28 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static class GetParent {
         public static event GetParent.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<GetParent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetParent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetParent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetParent.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event GetParent.hook_Reset Reset {
             add {
-                HookEndpointManager.Add<GetParent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetParent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetParent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetParent.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 
         public static event GetParent.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<GetParent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Add<GetParent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
             remove {
-                HookEndpointManager.Remove<GetParent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, Array.Empty<Type>(), (ParameterModifier[]) null), value);
+                HookEndpointManager.Remove<GetParent.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetParent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, Array.Empty<Type>(), null), value);
             }
         }
 

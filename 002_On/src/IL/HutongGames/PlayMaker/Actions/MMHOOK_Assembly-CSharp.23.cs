@@ -15,13 +15,13 @@ namespace IL.HutongGames.PlayMaker.Actions
                     // the endpoint manager. The method is looked up by name with an empty
                     // parameter list, so only a parameterless Reset matches. NonPublic is included
                     // so a private or protected override is still found.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
                     // Unmodify must receive the same manipulator instance that was added. A fresh
                     // lambda with the same body is a different delegate and will not detach the
                     // rewrite.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -30,10 +30,10 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                     // OnEnter is matched only with no parameters. If the game's method gained a
                     // parameter, GetMethod would return null here instead of picking an overload.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -42,10 +42,10 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                     // OnUpdate runs every frame while the action is active, so a manipulator
                     // attached here affects per-frame cost for every running instance.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -55,10 +55,10 @@ namespace IL.HutongGames.PlayMaker.Actions
                     // DoSetAmbientColor is looked up as a parameterless instance method. This
                     // differs from the animation actions below, whose Do methods take a
                     // GameObject.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_DoSetAmbientColor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("DoSetAmbientColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_DoSetAmbientColor>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("DoSetAmbientColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_DoSetAmbientColor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("DoSetAmbientColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_DoSetAmbientColor>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetMethod("DoSetAmbientColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -72,10 +72,10 @@ namespace IL.HutongGames.PlayMaker.Actions
                     // GetConstructor is used instead of GetMethod because constructors are not
                     // returned by name lookups. The empty Type array restricts the match to the
                     // parameterless constructor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAmbientLight.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAmbientLight).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -95,12 +95,12 @@ namespace On.HutongGames.PlayMaker.Actions
                     // Add registers a detour whose delegate must match hook_Reset exactly. The
                     // cast to Delegate only satisfies the endpoint manager's signature and does
                     // not convert between delegate types.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
                     // Remove needs the same hook delegate instance passed to Add. Keep a reference
                     // to it if the hook is ever to be detached.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -109,10 +109,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                     // A hook on OnEnter that never calls orig prevents the action's own entry
                     // logic from running for that instance.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -121,10 +121,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                     // OnUpdate is called per frame, so this hook's body runs at that rate for
                     // every active instance of the action.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -138,10 +138,10 @@ namespace On.HutongGames.PlayMaker.Actions
                     // The parameter array must list exactly one UnityEngine.GameObject. A mismatch
                     // in count or type makes GetMethod return null rather than choose another
                     // overload.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_DoSetAnimationSpeed>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("DoSetAnimationSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_DoSetAnimationSpeed>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("DoSetAnimationSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_DoSetAnimationSpeed>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("DoSetAnimationSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_DoSetAnimationSpeed>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("DoSetAnimationSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), value); 
                 }
         }
 
@@ -151,10 +151,10 @@ namespace On.HutongGames.PlayMaker.Actions
                     // A constructor hook runs when the action object is created. Field
                     // initializers and base constructor work happen inside orig, so fields read
                     // before calling orig are not yet set up.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -218,30 +218,30 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                     // The IL event's generic argument names the On delegate type for Reset, which
                     // pairs the IL rewrite with the same target method as the On event.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter
         {
             add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate
         {
             add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -250,12 +250,12 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                     // The lookup must match the On lookup for DoSetAnimationSpeed exactly,
                     // including the single GameObject parameter, or the rewrite targets nothing.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_DoSetAnimationSpeed>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("DoSetAnimationSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_DoSetAnimationSpeed>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("DoSetAnimationSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), value); 
                 }
             remove {
                     // Detaching requires the same manipulator instance that was registered.
                     // Otherwise the rewritten body stays in place.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_DoSetAnimationSpeed>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("DoSetAnimationSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_DoSetAnimationSpeed>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("DoSetAnimationSpeed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), value); 
                 }
         }
 
@@ -264,10 +264,10 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                     // A manipulator on the constructor rewrites its body, including any field
                     // initializers the compiler placed there.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -286,10 +286,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                     // Reset is matched by name with no parameters across public and non-public
                     // instance methods.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -299,10 +299,10 @@ namespace On.HutongGames.PlayMaker.Actions
                     // Skipping orig in an OnEnter hook suppresses the action's entry behaviour for
                     // that instance only. Other instances still go through the hook chain on their
                     // own calls.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -311,10 +311,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                     // This hook runs once per frame for each active instance, so heavy work here
                     // scales with the number of running actions.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 
@@ -323,11 +323,11 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                     // The GameObject parameter type must match exactly for GetMethod to find
                     // DoSetAnimationTime.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_DoSetAnimationTime>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("DoSetAnimationTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_DoSetAnimationTime>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("DoSetAnimationTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), value); 
                 }
             remove {
                     // Remove only succeeds with the same delegate instance given to Add.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_DoSetAnimationTime>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("DoSetAnimationTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_DoSetAnimationTime>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetMethod("DoSetAnimationTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.GameObject)}, null), value); 
                 }
         }
 
@@ -336,10 +336,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                     // Only the parameterless instance constructor is hooked. Other constructor
                     // overloads, if any, are not affected.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (global::System.Delegate)value); 
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.SetAnimationTime.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationTime).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
         }
 

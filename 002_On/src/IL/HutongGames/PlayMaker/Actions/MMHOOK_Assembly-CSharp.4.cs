@@ -20,20 +20,20 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       // Add registers the handler with HookEndpointManager, which keeps one detour per method and
       // chains further handlers into it; Remove with the same delegate undoes only that handler.
-      add => HookEndpointManager.Add<HashTableClear.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableClear.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableClear.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableClear.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event HashTableClear.hook_OnEnter OnEnter
     {
-      add => HookEndpointManager.Add<HashTableClear.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableClear.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableClear.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableClear.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event HashTableClear.hook_ClearHashTable ClearHashTable
     {
-      add => HookEndpointManager.Add<HashTableClear.hook_ClearHashTable>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (ClearHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableClear.hook_ClearHashTable>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (ClearHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableClear.hook_ClearHashTable>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (ClearHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableClear.hook_ClearHashTable>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (ClearHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -41,8 +41,8 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event HashTableClear.hook_ctor ctor
     {
-      add => HookEndpointManager.Add<HashTableClear.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableClear.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableClear.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableClear.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -95,26 +95,26 @@ namespace IL.HutongGames.PlayMaker.Actions
   {
     public static event ILContext.Manipulator Reset
     {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event ILContext.Manipulator OnEnter
     {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event ILContext.Manipulator ClearHashTable
     {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_ClearHashTable>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (ClearHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_ClearHashTable>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (ClearHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_ClearHashTable>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (ClearHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_ClearHashTable>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetMethod(nameof (ClearHashTable), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event ILContext.Manipulator ctor
     {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableClear.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableClear).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
   }
 }
@@ -129,14 +129,14 @@ namespace On.HutongGames.PlayMaker.Actions
   {
     public static event HashTableConcat.hook_Reset Reset
     {
-      add => HookEndpointManager.Add<HashTableConcat.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableConcat.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableConcat.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableConcat.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event HashTableConcat.hook_OnEnter OnEnter
     {
-      add => HookEndpointManager.Add<HashTableConcat.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableConcat.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableConcat.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableConcat.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event HashTableConcat.hook_DoHashTableConcat DoHashTableConcat
@@ -144,22 +144,22 @@ namespace On.HutongGames.PlayMaker.Actions
       // DoHashTableConcat is the only hooked method here that takes an argument, so the lookup
       // must pass its exact parameter list (one Hashtable); an empty type list would match nothing
       // and the hook would be attached to a null method.
-      add => HookEndpointManager.Add<HashTableConcat.hook_DoHashTableConcat>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (DoHashTableConcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      add => HookEndpointManager.Add<HashTableConcat.hook_DoHashTableConcat>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (DoHashTableConcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (global::System.Collections.Hashtable)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
       // Removal looks the method up again with identical arguments; the lookup must stay in step
       // with the add accessor or the handler is never detached.
-      remove => HookEndpointManager.Remove<HashTableConcat.hook_DoHashTableConcat>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (DoHashTableConcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      remove => HookEndpointManager.Remove<HashTableConcat.hook_DoHashTableConcat>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (DoHashTableConcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (global::System.Collections.Hashtable)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event HashTableConcat.hook_ctor ctor
     {
-      add => HookEndpointManager.Add<HashTableConcat.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableConcat.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableConcat.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableConcat.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -211,34 +211,34 @@ namespace IL.HutongGames.PlayMaker.Actions
   {
     public static event ILContext.Manipulator Reset
     {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event ILContext.Manipulator OnEnter
     {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event ILContext.Manipulator DoHashTableConcat
     {
       // This must request the same single-Hashtable signature as the On-side hook, or the IL edit
       // lands on a different overload or on none.
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_DoHashTableConcat>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (DoHashTableConcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_DoHashTableConcat>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (DoHashTableConcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (global::System.Collections.Hashtable)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_DoHashTableConcat>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (DoHashTableConcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_DoHashTableConcat>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetMethod(nameof (DoHashTableConcat), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
       {
         typeof (global::System.Collections.Hashtable)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     public static event ILContext.Manipulator ctor
     {
-      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HashTableConcat.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableConcat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
   }
 }
@@ -253,14 +253,14 @@ namespace On.HutongGames.PlayMaker.Actions
   {
     public static event HashTableContains.hook_Reset Reset
     {
-      add => HookEndpointManager.Add<HashTableContains.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableContains.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableContains.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableContains.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event HashTableContains.hook_OnEnter OnEnter
     {
-      add => HookEndpointManager.Add<HashTableContains.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableContains.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableContains.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableContains.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -268,14 +268,14 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event HashTableContains.hook_checkIfContainsKey checkIfContainsKey
     {
-      add => HookEndpointManager.Add<HashTableContains.hook_checkIfContainsKey>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (checkIfContainsKey), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableContains.hook_checkIfContainsKey>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (checkIfContainsKey), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableContains.hook_checkIfContainsKey>(typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (checkIfContainsKey), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableContains.hook_checkIfContainsKey>(typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetMethod(nameof (checkIfContainsKey), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     public static event HashTableContains.hook_ctor ctor
     {
-      add => HookEndpointManager.Add<HashTableContains.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove<HashTableContains.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add<HashTableContains.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+      remove => HookEndpointManager.Remove<HashTableContains.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.HashTableContains).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

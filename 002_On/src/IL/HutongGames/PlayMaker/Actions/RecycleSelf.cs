@@ -14,16 +14,16 @@ namespace IL.HutongGames.PlayMaker.Actions {
   /// </summary>
   public static class RecycleSelf {
     public static event ILContext.Manipulator OnEnter {
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RecycleSelf).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RecycleSelf).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RecycleSelf).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RecycleSelf).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// The empty Type array selects the parameterless instance constructor, so a constructor with
     /// arguments is never targeted here.
     /// </summary>
     public static event ILContext.Manipulator ctor {
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RecycleSelf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RecycleSelf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RecycleSelf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RecycleSelf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
   }
 }

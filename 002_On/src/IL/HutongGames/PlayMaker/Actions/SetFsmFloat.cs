@@ -25,8 +25,8 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             // The lookup asks for an instance method with no parameters, public or not; if Reset
             // gained parameters, GetMethod would return null and the hook could not attach.
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event ILContext.Manipulator OnEnter
         {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event ILContext.Manipulator DoSetFsmFloat
         {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_DoSetFsmFloat>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("DoSetFsmFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_DoSetFsmFloat>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("DoSetFsmFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_DoSetFsmFloat>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("DoSetFsmFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_DoSetFsmFloat>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("DoSetFsmFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event ILContext.Manipulator OnUpdate
         {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -63,8 +63,8 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmFloat.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
     }
 }

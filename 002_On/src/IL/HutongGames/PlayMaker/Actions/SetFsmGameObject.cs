@@ -22,8 +22,8 @@ public static class SetFsmGameObject
     /// </summary>
     public static event ILContext.Manipulator Reset
     {
-        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -32,8 +32,8 @@ public static class SetFsmGameObject
     /// </summary>
     public static event ILContext.Manipulator OnEnter
     {
-        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -42,8 +42,8 @@ public static class SetFsmGameObject
     /// </summary>
     public static event ILContext.Manipulator DoSetFsmGameObject
     {
-        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_DoSetFsmGameObject>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("DoSetFsmGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_DoSetFsmGameObject>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("DoSetFsmGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_DoSetFsmGameObject>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("DoSetFsmGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_DoSetFsmGameObject>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("DoSetFsmGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -51,8 +51,8 @@ public static class SetFsmGameObject
     /// </summary>
     public static event ILContext.Manipulator OnUpdate
     {
-        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -60,7 +60,7 @@ public static class SetFsmGameObject
     /// </summary>
     public static event ILContext.Manipulator ctor
     {
-        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmGameObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 }

@@ -20,13 +20,13 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // NonPublic and Public, so the lookup does not depend on the method's access level. The
       // empty type array limits the match to the parameterless instance overload of Reset.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Unsubscribing must pass the same delegate instance that was added, because the manager
       // matches manipulators by delegate. A fresh lambda with identical code is a different
       // delegate and is not matched.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
     /// <summary>
@@ -36,12 +36,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // OnEnter is resolved the same way as Reset: an instance method with no parameters, whatever
       // its access level.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Remove manipulators with the same delegate reference used in add, otherwise the rewritten
       // OnEnter body stays in place.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
     /// <summary>
@@ -51,12 +51,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // DoSetMass is resolved as a parameterless instance method. If the game adds an overload
       // with parameters, this lookup still picks only the zero-argument one.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_DoSetMass>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("DoSetMass", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_DoSetMass>(typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("DoSetMass", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // This must mirror the add accessor exactly, with the same lookup and the same hook type
       // argument, so the manager finds the entry it recorded.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_DoSetMass>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("DoSetMass", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_DoSetMass>(typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetMethod("DoSetMass", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
     /// <summary>
@@ -67,12 +67,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
       // array picks the parameterless instance constructor, so manipulators here change how every
       // new SetMass action is set up.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // This undoes one constructor manipulator. Instances already built keep whatever state the
       // rewritten constructor gave them.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetMass.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMass).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 

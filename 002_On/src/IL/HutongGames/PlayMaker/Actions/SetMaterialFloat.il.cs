@@ -21,13 +21,13 @@ public static class SetMaterialFloat
 			// Adding a manipulator makes the member be recompiled with every registered
 			// manipulator applied in turn. Any edit that leaves the stack unbalanced breaks the
 			// member for all callers.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Unmodify needs the exact delegate instance passed to Modify. Once it is removed, the
 			// body is rebuilt from the remaining manipulators.
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -35,11 +35,11 @@ public static class SetMaterialFloat
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -50,11 +50,11 @@ public static class SetMaterialFloat
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -66,11 +66,11 @@ public static class SetMaterialFloat
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_DoSetMaterialFloat>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("DoSetMaterialFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_DoSetMaterialFloat>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("DoSetMaterialFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_DoSetMaterialFloat>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("DoSetMaterialFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_DoSetMaterialFloat>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetMethod("DoSetMaterialFloat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -82,11 +82,11 @@ public static class SetMaterialFloat
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialFloat.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialFloat).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 }

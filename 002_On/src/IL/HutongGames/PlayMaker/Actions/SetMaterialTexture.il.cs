@@ -16,13 +16,13 @@ public static class SetMaterialTexture
 		{
 			// Adding a manipulator rebuilds Reset with all registered manipulators applied. An
 			// invalid edit breaks Reset for every caller.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Unmodify takes the instance given to Modify. A different delegate with the same body
 			// is not removed.
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -31,11 +31,11 @@ public static class SetMaterialTexture
 		add
 		{
 			// The rewritten body runs on each entry into the state.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -45,11 +45,11 @@ public static class SetMaterialTexture
 		{
 			// Changing this body alters the texture write itself, so every route that reaches it
 			// is affected.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_DoSetMaterialTexture>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("DoSetMaterialTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_DoSetMaterialTexture>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("DoSetMaterialTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_DoSetMaterialTexture>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("DoSetMaterialTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_DoSetMaterialTexture>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetMethod("DoSetMaterialTexture", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 
@@ -58,11 +58,11 @@ public static class SetMaterialTexture
 		add
 		{
 			// A rewritten constructor applies to every instance created afterwards.
-			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetMaterialTexture.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialTexture).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[0], null), value);
 		}
 	}
 }

@@ -16,47 +16,47 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // Modify is keyed by the same MethodBase and hook type as the matching On event,
                 // so IL edits and detours apply to one shared endpoint.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook__getSprite>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("_getSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook__getSprite>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("_getSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             // Unmodify takes the manipulator back off; the method is then rebuilt without that
             // edit, but any other edits still registered stay in place.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook__getSprite>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("_getSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook__getSprite>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("_getSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator Reset {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
@@ -66,12 +66,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DoIsPlaying {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_DoIsPlaying>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("DoIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_DoIsPlaying>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("DoIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_DoIsPlaying>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("DoIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_DoIsPlaying>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetMethod("DoIsPlaying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
@@ -81,12 +81,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Tk2dIsPlaying.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dIsPlaying).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
     }

@@ -17,38 +17,38 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			// An empty Type array limits the match to the parameterless overload. A Reset overload
 			// that takes arguments would not be chosen.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			// Uses the same flags and signature as add, so both resolve to the same MethodBase and
 			// the pair stays balanced.
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		public static event ILContext.Manipulator OnEnter
 		{
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		public static event ILContext.Manipulator OnUpdate
 		{
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		public static event ILContext.Manipulator DoVector3ClampMagnitude
 		{
 			// Rewrites the action's own compute step. This is a private-capable lookup, since
 			// NonPublic is included.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_DoVector3ClampMagnitude>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_DoVector3ClampMagnitude>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_DoVector3ClampMagnitude>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_DoVector3ClampMagnitude>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		public static event ILContext.Manipulator ctor
 		{
 			// Edits the constructor body. Changes run on every instance built after the hook is
 			// attached, not on instances already built.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3ClampMagnitude.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }
@@ -81,10 +81,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			// The hook_Reset type argument must match the target's signature, an instance method
 			// with no parameters and void return. Otherwise the detour cannot be built.
-			add => HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			// Removal finds the hook by delegate identity. A fresh lambda with the same body does
 			// not match.
-			remove => HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,8 +98,8 @@ namespace On.HutongGames.PlayMaker.Actions
 		/// </summary>
 		public static event hook_OnEnter OnEnter
 		{
-			add => HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -114,8 +114,8 @@ namespace On.HutongGames.PlayMaker.Actions
 		/// </summary>
 		public static event hook_OnUpdate OnUpdate
 		{
-			add => HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -134,8 +134,8 @@ namespace On.HutongGames.PlayMaker.Actions
 		/// </summary>
 		public static event hook_DoVector3ClampMagnitude DoVector3ClampMagnitude
 		{
-			add => HookEndpointManager.Add<hook_DoVector3ClampMagnitude>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_DoVector3ClampMagnitude>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_DoVector3ClampMagnitude>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_DoVector3ClampMagnitude>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetMethod("DoVector3ClampMagnitude", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		/// <summary>
@@ -155,8 +155,8 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			// The constructor is looked up with GetConstructor rather than GetMethod, and only the
 			// parameterless one.
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3ClampMagnitude).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

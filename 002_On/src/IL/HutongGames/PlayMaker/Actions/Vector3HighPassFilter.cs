@@ -15,30 +15,30 @@ namespace IL.HutongGames.PlayMaker.Actions
 		public static event ILContext.Manipulator Reset
 		{
 			// Matches Reset by name, instance binding of any visibility, and no parameters.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			// Must resolve to the same method as add, or the manipulator stays applied.
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		public static event ILContext.Manipulator OnEnter
 		{
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		public static event ILContext.Manipulator OnUpdate
 		{
 			// Any filtering done inside OnUpdate is reachable only through this event, since no
 			// separate compute event exists.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		public static event ILContext.Manipulator ctor
 		{
 			// Only the parameterless constructor is matched.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Vector3HighPassFilter.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }
@@ -62,8 +62,8 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_Reset Reset
 		{
 			// The delegate type must match an instance void method with no parameters.
-			add => HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -77,8 +77,8 @@ namespace On.HutongGames.PlayMaker.Actions
 
 		public static event hook_OnEnter OnEnter
 		{
-			add => HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -92,9 +92,9 @@ namespace On.HutongGames.PlayMaker.Actions
 		/// </summary>
 		public static event hook_OnUpdate OnUpdate
 		{
-			add => HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			// Pass the same delegate instance used to attach, or the hook is not removed.
-			remove => HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -111,8 +111,8 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			// Attaching affects every instance created afterwards through the parameterless
 			// constructor.
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3HighPassFilter).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 		}
 	}
 }

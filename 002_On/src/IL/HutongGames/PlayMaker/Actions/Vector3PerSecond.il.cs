@@ -19,13 +19,13 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // The empty Type array selects only the parameterless Reset overload. Public and
                 // NonPublic are both given so the lookup still finds the method if it is not
                 // public. Static methods are never matched because only Instance is set.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
                 // Unmodify must get the same manipulator instance that was passed to Modify. A
                 // fresh lambda with the same body will not match, and the earlier rewrite stays in
                 // place.
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator OnEnter {
@@ -33,20 +33,20 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // The reflection lookup runs again on every add and remove, so each subscription
                 // pays its cost. Renaming or re-parameterising OnEnter in the game class changes
                 // what this lookup returns.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator OnUpdate {
             add {
                 // OnUpdate runs every frame while the state is active, so a manipulator here
                 // affects per-frame behaviour of every instance of the action, not one object.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         /// <summary>
@@ -57,10 +57,10 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                 // GetConstructor with an empty Type array matches only the no-argument
                 // constructor. Constructors that take arguments are not reached by this hook.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3PerSecond.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3PerSecond).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
     }
@@ -84,12 +84,12 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // Several handlers may be added to the same method. Each one wraps the previous
                 // chain, so the order of subscription decides which handler sees the call first.
-                HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
                 // Removal matches by delegate instance. Keep a reference to the handler that was
                 // added, or it cannot be detached.
-                HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -100,10 +100,10 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event hook_OnUpdate OnUpdate {
             add {
-                HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -112,10 +112,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // This hooks the parameterless constructor. A handler that skips orig leaves the
                 // instance without the field setup the constructor body would perform.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         /// <summary>
@@ -143,26 +143,26 @@ namespace IL.HutongGames.PlayMaker.Actions
             add {
                 // A manipulator added here edits Reset's instructions before any On hooks wrap it,
                 // so IL edits and On hooks on the same method both take effect.
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3RotateTowards.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3RotateTowards).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
     }
@@ -179,10 +179,10 @@ namespace On.HutongGames.PlayMaker.Actions
         public delegate void hook_Reset(global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.orig_Reset orig, global::HutongGames.PlayMaker.Actions.Vector3Subtract self);
         public static event hook_Reset Reset {
             add {
-                HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -191,10 +191,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // OnEnter runs when the owning state is entered. A handler that calls orig and
                 // then inspects the instance sees the action's own result from entry.
-                HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -203,20 +203,20 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // Handlers on OnUpdate run every frame the state stays active. Keep them cheap and
                 // avoid allocating inside them.
-                HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.orig_ctor orig, global::HutongGames.PlayMaker.Actions.Vector3Subtract self);
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -239,34 +239,34 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
         public static event ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.Vector3Subtract.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Vector3Subtract).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
     }
@@ -283,10 +283,10 @@ namespace On.HutongGames.PlayMaker.Actions
         public delegate void hook_Reset(global::On.HutongGames.PlayMaker.Actions.Wait.orig_Reset orig, global::HutongGames.PlayMaker.Actions.Wait self);
         public static event hook_Reset Reset {
             add {
-                HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -295,10 +295,10 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // Hooking OnEnter lets a handler act before or after the action's own entry logic
                 // runs, depending on whether it calls orig first or last.
-                HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -307,20 +307,20 @@ namespace On.HutongGames.PlayMaker.Actions
             add {
                 // Lookup flags match the other events here: the parameterless instance method,
                 // public or not.
-                HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Wait).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HutongGames.PlayMaker.Actions.Wait.orig_ctor orig, global::HutongGames.PlayMaker.Actions.Wait self);
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Wait).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Wait).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Wait).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Wait).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] {  }, null), value);
             }
         }
         /// <summary>

@@ -30,36 +30,36 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // argument, so the On and IL events for the same method point at one endpoint.
                 // Keep the two type arguments in step when either is changed.
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 // Unmodify must be given the same manipulator instance that was added. A new
                 // lambda with the same body does not match, and the earlier rewrite stays in
                 // place.
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnEnter {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnUpdate {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
@@ -71,11 +71,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator DoGetSpeed {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_DoGetSpeed>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetMethod("DoGetSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_DoGetSpeed>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetMethod("DoGetSpeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
@@ -87,11 +87,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator ctor {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetSpeed2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetSpeed2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
@@ -109,13 +109,13 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // argument must be the hook_ delegate declared below for the same method, because
                 // its signature has to match that method with the orig delegate prepended.
                 HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 // Remove undoes only the registration made with this exact delegate instance.
                 // Other mods' hooks on the same method stay active.
                 HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         /// <summary>
@@ -125,21 +125,21 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event hook_StoreTriggerInfo StoreTriggerInfo {
             add {
                 HookEndpointManager.Add<hook_StoreTriggerInfo>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("StoreTriggerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_StoreTriggerInfo>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("StoreTriggerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         public static event hook_OnEnter OnEnter {
             add {
                 HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         /// <summary>
@@ -149,11 +149,11 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event hook_ctor ctor {
             add {
                 HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         /// <summary>
@@ -202,44 +202,44 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // The type argument must be the same hook_Reset used by the On event, so that both
                 // kinds of hook attach to one endpoint for GetTrigger2dInfo.Reset.
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetTrigger2dInfo.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetTrigger2dInfo.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
         public static event ILContext.Manipulator StoreTriggerInfo {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetTrigger2dInfo.hook_StoreTriggerInfo>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("StoreTriggerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetTrigger2dInfo.hook_StoreTriggerInfo>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("StoreTriggerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnEnter {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetTrigger2dInfo.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetTrigger2dInfo.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
         public static event ILContext.Manipulator ctor {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetTrigger2dInfo.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetTrigger2dInfo.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetTrigger2dInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
@@ -254,21 +254,21 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event hook_Reset Reset {
             add {
                 HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         public static event hook_OnEnter OnEnter {
             add {
                 HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         /// <summary>
@@ -278,11 +278,11 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event hook_OnUpdate OnUpdate {
             add {
                 HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         /// <summary>
@@ -292,21 +292,21 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event hook_DoGetVelocity DoGetVelocity {
             add {
                 HookEndpointManager.Add<hook_DoGetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("DoGetVelocity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_DoGetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("DoGetVelocity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         public static event hook_ctor ctor {
             add {
                 HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -349,33 +349,33 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator Reset {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnEnter {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnUpdate {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
@@ -386,11 +386,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator DoGetVelocity {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_DoGetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("DoGetVelocity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_DoGetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetMethod("DoGetVelocity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
 
@@ -401,11 +401,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator ctor {
             add {
                 HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
             remove {
                 HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetVelocity2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetVelocity2d).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{
-                    }, null), (Delegate)value);
+                    }, null), value);
             }
         }
     }

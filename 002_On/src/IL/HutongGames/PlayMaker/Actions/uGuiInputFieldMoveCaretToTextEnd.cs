@@ -20,13 +20,13 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				// Looks up the parameterless instance Reset of any visibility; the empty Type
 				// array rules out any overload that takes arguments.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Removal must pass the same delegate instance that was added, or MonoMod has no
 				// matching manipulator to undo.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -38,11 +38,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -54,11 +54,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_DoAction>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("DoAction", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_DoAction>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("DoAction", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_DoAction>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("DoAction", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_DoAction>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetMethod("DoAction", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -70,11 +70,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextEnd).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 

@@ -20,12 +20,12 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				// The On-side hook_Reset type keys the endpoint, so IL edits and On wrappers on
 				// Reset are managed together.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Unmodify needs the same manipulator instance that was passed to Modify.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -36,11 +36,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -52,11 +52,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_DoAction>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("DoAction", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_DoAction>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("DoAction", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_DoAction>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("DoAction", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_DoAction>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("DoAction", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -67,11 +67,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 

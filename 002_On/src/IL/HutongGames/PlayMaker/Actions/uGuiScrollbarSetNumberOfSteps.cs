@@ -19,16 +19,16 @@ namespace IL.HutongGames.PlayMaker.Actions {
 			// The lookup asks for an instance method, public or not, with an empty Type array, so
 			// it only binds the parameterless overload; if the method is renamed or gains
 			// parameters, GetMethod returns null and the hook has no method to patch.
-			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
 		/// Same pattern as Reset, bound to the parameterless OnEnter instance method.
 		/// </summary>
 		public static event ILContext.Manipulator OnEnter {
-			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
@@ -36,24 +36,24 @@ namespace IL.HutongGames.PlayMaker.Actions {
 		/// frame while the action stays active.
 		/// </summary>
 		public static event ILContext.Manipulator OnUpdate {
-			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
 		/// Bound to the parameterless DoSetValue instance method.
 		/// </summary>
 		public static event ILContext.Manipulator DoSetValue {
-			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_DoSetValue>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("DoSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_DoSetValue>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("DoSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_DoSetValue>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("DoSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_DoSetValue>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("DoSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
 		/// Bound to the parameterless OnExit instance method.
 		/// </summary>
 		public static event ILContext.Manipulator OnExit {
-			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
@@ -63,8 +63,8 @@ namespace IL.HutongGames.PlayMaker.Actions {
 		public static event ILContext.Manipulator ctor {
 			// The lookup is repeated on every add and remove instead of cached, so each
 			// registration pays the reflection cost once.
-			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetNumberOfSteps).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 }

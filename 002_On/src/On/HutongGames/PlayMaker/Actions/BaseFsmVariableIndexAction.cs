@@ -24,8 +24,8 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BaseFsmVariableIndexAction.hook_Reset Reset
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -33,16 +33,16 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BaseFsmVariableIndexAction.hook_UpdateCache UpdateCache
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (GameObject),
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+      }, null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (UpdateCache), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[2]
       {
         typeof (GameObject),
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     /// <summary>
@@ -51,14 +51,14 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BaseFsmVariableIndexAction.hook_DoVariableNotFound DoVariableNotFound
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetMethod(nameof (DoVariableNotFound), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (string)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     /// <summary>
@@ -67,8 +67,8 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BaseFsmVariableIndexAction.hook_ctor ctor
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BaseFsmVariableIndexAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>

@@ -21,8 +21,8 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BaseLogAction.hook_Reset Reset
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -30,8 +30,8 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BaseLogAction.hook_ctor ctor
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BaseLogAction).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>

@@ -20,8 +20,8 @@ namespace On.HutongGames.PlayMaker.Actions
   {
     public static event BlendAnimation.hook_Reset Reset
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (Reset), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -29,8 +29,8 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BlendAnimation.hook_OnEnter OnEnter
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (OnEnter), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -39,8 +39,8 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BlendAnimation.hook_OnUpdate OnUpdate
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (OnUpdate), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>
@@ -49,14 +49,14 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BlendAnimation.hook_DoBlendAnimation DoBlendAnimation
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (DoBlendAnimation), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (DoBlendAnimation), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (GameObject)
-      }, (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (DoBlendAnimation), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[1]
+      }, null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetMethod(nameof (DoBlendAnimation), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[1]
       {
         typeof (GameObject)
-      }, (ParameterModifier[]) null), (Delegate) value);
+      }, null), value);
     }
 
     /// <summary>
@@ -64,8 +64,8 @@ namespace On.HutongGames.PlayMaker.Actions
     /// </summary>
     public static event BlendAnimation.hook_ctor ctor
     {
-      add => HookEndpointManager.Add((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
-      remove => HookEndpointManager.Remove((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[0], (ParameterModifier[]) null), (Delegate) value);
+      add => HookEndpointManager.Add(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
+      remove => HookEndpointManager.Remove(typeof (global::HutongGames.PlayMaker.Actions.BlendAnimation).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null), value);
     }
 
     /// <summary>

@@ -27,11 +27,11 @@ public static class DestroyComponent
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -45,11 +45,11 @@ public static class DestroyComponent
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -69,12 +69,12 @@ public static class DestroyComponent
 		{
 			// The single-element Type array selects the DoDestroyComponent overload taking exactly
 			// one GameObject; an overload with other parameters would not match.
-			HookEndpointManager.Add<hook_DoDestroyComponent>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("DoDestroyComponent", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(GameObject) }, null), (Delegate)value);
+			HookEndpointManager.Add<hook_DoDestroyComponent>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("DoDestroyComponent", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(GameObject) }, null), value);
 		}
 		remove
 		{
 			// Removal must repeat the identical signature and delegate instance used when adding.
-			HookEndpointManager.Remove<hook_DoDestroyComponent>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("DoDestroyComponent", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(GameObject) }, null), (Delegate)value);
+			HookEndpointManager.Remove<hook_DoDestroyComponent>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetMethod("DoDestroyComponent", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(GameObject) }, null), value);
 		}
 	}
 
@@ -92,11 +92,11 @@ public static class DestroyComponent
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+			HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DestroyComponent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 }

@@ -22,10 +22,10 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The lookup asks for an instance method named Reset with an empty parameter list,
             // public or not. If the action's Reset ever gains parameters or is renamed, GetMethod
             // returns null and the hook cannot be placed.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             // Removal must resolve the same MethodBase with the same delegate instance that was
             // added; a fresh lambda here would not match and would leave the detour in place.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -39,8 +39,8 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event hook_Event Event {
             // The parameter array pins the overload taking exactly one FsmEvent, so another Event
             // overload on the action is never chosen by mistake.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Event>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::HutongGames.PlayMaker.FsmEvent)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Event>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::HutongGames.PlayMaker.FsmEvent)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Event>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::HutongGames.PlayMaker.FsmEvent)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Event>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::HutongGames.PlayMaker.FsmEvent)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -55,8 +55,8 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event hook_ctor ctor {
             // GetConstructor with an empty type array selects only the parameterless instance
             // constructor; static constructors are excluded by the Instance flag.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
     }
@@ -74,23 +74,23 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event MonoMod.Cil.ILContext.Manipulator Reset {
             // Modify applies the manipulator to the same method the On.Reset hook targets, so IL
             // edits and On hooks on Reset stack on one method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             // Unmodify needs the very manipulator instance that was passed to Modify.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Event {
             // The manipulator sees the body of Event(FsmEvent); an edited body must still leave a
             // bool on the stack at every return.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_Event>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::HutongGames.PlayMaker.FsmEvent)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_Event>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::HutongGames.PlayMaker.FsmEvent)}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_Event>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::HutongGames.PlayMaker.FsmEvent)}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_Event>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetMethod("Event", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::HutongGames.PlayMaker.FsmEvent)}, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             // Rewriting the constructor body affects field defaults of every ForwardAllEvents
             // created after the edit is applied.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.ForwardAllEvents.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ForwardAllEvents).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
     }

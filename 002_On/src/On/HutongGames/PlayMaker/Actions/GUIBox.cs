@@ -27,12 +27,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       {
         // Matches only a parameterless OnGUI, public or not. Static methods are excluded.
         HookEndpointManager.Add<GUIBox.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIBox)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Remove<GUIBox.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIBox)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -51,12 +51,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       {
         // Targets the parameterless instance constructor, so other constructors stay unhooked.
         HookEndpointManager.Add<GUIBox.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIBox)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Remove<GUIBox.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIBox)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 

@@ -28,14 +28,14 @@ namespace On.HutongGames.PlayMaker.Actions {
         // The flags omit DeclaredOnly, so a parameterless Reset inherited from a base class would
         // also match.
         HookEndpointManager.Add<GUIButton.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         // Remove matches by delegate, so keep the handler passed to add. A newly written lambda
         // will not detach it.
         HookEndpointManager.Remove<GUIButton.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -47,12 +47,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       add
       {
         HookEndpointManager.Add<GUIButton.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Remove<GUIButton.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -68,12 +68,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       add
       {
         HookEndpointManager.Add<GUIButton.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Remove<GUIButton.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIButton)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 

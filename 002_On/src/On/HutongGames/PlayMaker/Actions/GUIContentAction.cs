@@ -27,14 +27,14 @@ namespace On.HutongGames.PlayMaker.Actions {
         // Instance with both visibility flags finds a private or public Reset, but the empty type
         // array rejects overloads with parameters.
         HookEndpointManager.Add<GUIContentAction.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         // Removal is by delegate identity, so detach with the same handler instance that was
         // attached.
         HookEndpointManager.Remove<GUIContentAction.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -46,12 +46,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       add
       {
         HookEndpointManager.Add<GUIContentAction.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Remove<GUIContentAction.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -66,12 +66,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       add
       {
         HookEndpointManager.Add<GUIContentAction.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Remove<GUIContentAction.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIContentAction)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 

@@ -26,14 +26,14 @@ namespace On.HutongGames.PlayMaker.Actions {
         // The flags omit DeclaredOnly, so a Reset inherited by the slider would also be matched
         // and hooked.
         HookEndpointManager.Add<GUIHorizontalSlider.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         // Detach with the handler instance that was given to add, since delegate equality decides
         // what is removed.
         HookEndpointManager.Remove<GUIHorizontalSlider.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider)
-          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -46,12 +46,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       {
         // Only a parameterless OnGUI matches. An overload with parameters stays unhooked.
         HookEndpointManager.Add<GUIHorizontalSlider.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Remove<GUIHorizontalSlider.hook_OnGUI>(typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider)
-          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetMethod("OnGUI", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 
@@ -65,12 +65,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         // Static constructors are excluded by the Instance flag, so only the parameterless
         // instance constructor is hooked.
         HookEndpointManager.Add<GUIHorizontalSlider.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
       remove
       {
         HookEndpointManager.Remove<GUIHorizontalSlider.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GUIHorizontalSlider)
-          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
+          .GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
       }
     }
 

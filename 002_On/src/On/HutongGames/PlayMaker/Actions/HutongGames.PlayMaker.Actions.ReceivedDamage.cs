@@ -42,13 +42,13 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // GetMethod searches both public and non-public instance methods. The empty Type
                 // array selects the overload with no parameters, so a static Reset, or a Reset
                 // with parameters, would not match.
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
                 // Removal repeats the exact lookup used in add. The two lookups must stay
                 // identical, or the handler is looked for on a different MethodBase from the one
                 // it was registered on.
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -59,10 +59,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 
         public static event On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -73,10 +73,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 
         public static event On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnExit OnExit {
             add {
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -94,10 +94,10 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // The one-element Type array binds only to the DoCollisionEnter2D overload taking
                 // a Collision2D.
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoCollisionEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoCollisionEnter2D>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoCollisionEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoCollisionEnter2D>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoCollisionEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoCollisionEnter2D>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoCollisionEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
             }
         }
 
@@ -110,10 +110,10 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // The lookup uses Collider2D here, not Collision2D. Swapping the two makes
                 // GetMethod look for a different overload from the one the delegate describes.
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoTriggerEnter2D>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoTriggerEnter2D>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoTriggerEnter2D>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoTriggerEnter2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
 
@@ -126,10 +126,10 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // The stay variant has the same shape as the enter variant, but it is a separate
                 // method. Hooking one does not affect the other.
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoTriggerStay2D>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoTriggerStay2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoTriggerStay2D>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoTriggerStay2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoTriggerStay2D>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoTriggerStay2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_DoTriggerStay2D>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("DoTriggerStay2D", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
 
@@ -140,10 +140,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 
         public static event On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreCollisionInfo StoreCollisionInfo {
             add {
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreCollisionInfo>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreCollisionInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreCollisionInfo>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreCollisionInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreCollisionInfo>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreCollisionInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreCollisionInfo>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreCollisionInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collision2D) }, null), value);
             }
         }
 
@@ -154,10 +154,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 
         public static event On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreTriggerInfo StoreTriggerInfo {
             add {
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreTriggerInfo>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreTriggerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreTriggerInfo>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreTriggerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreTriggerInfo>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreTriggerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreTriggerInfo>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreTriggerInfo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Collider2D) }, null), value);
             }
         }
 
@@ -172,10 +172,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 
         public static event On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreIfDamagingObject StoreIfDamagingObject {
             add {
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreIfDamagingObject>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreIfDamagingObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreIfDamagingObject>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreIfDamagingObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreIfDamagingObject>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreIfDamagingObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_StoreIfDamagingObject>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("StoreIfDamagingObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null), value);
             }
         }
 
@@ -190,10 +190,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 
         public static event On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ErrorCheck ErrorCheck {
             add {
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ErrorCheck>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("ErrorCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ErrorCheck>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("ErrorCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ErrorCheck>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("ErrorCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ErrorCheck>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetMethod("ErrorCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -211,10 +211,10 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // GetConstructor is used instead of GetMethod because a constructor has no
                 // ordinary name to search by. The empty Type array picks the parameterless
                 // instance constructor.
-                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.ReceivedDamage.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ReceivedDamage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }

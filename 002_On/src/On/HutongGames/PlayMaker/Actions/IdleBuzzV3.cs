@@ -26,12 +26,12 @@ namespace On.HutongGames.PlayMaker.Actions {
 		public static event hook_Reset Reset {
 			// The lookup uses an empty Type array, so only the parameterless Reset is matched.
 			// Public and NonPublic let it reach private members, and Instance excludes statics.
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 			// Remove repeats the add lookup rather than caching it. Both accessors must keep the
 			// same name, flags and types so Remove finds the handler that Add registered.
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         /// <summary>
         /// orig_Reset is how a handler runs the original method. If the handler never invokes it,
@@ -46,10 +46,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Reset(orig_Reset orig, global::HutongGames.PlayMaker.Actions.IdleBuzzV3 self);
 		public static event hook_Awake Awake {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_Awake>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_Awake>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::HutongGames.PlayMaker.Actions.IdleBuzzV3 self);
@@ -60,20 +60,20 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// re-signatured game method still compiles and fails only when the lookup runs.
 		/// </summary>
 		public static event hook_OnPreprocess OnPreprocess {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnPreprocess>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnPreprocess>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnPreprocess(global::HutongGames.PlayMaker.Actions.IdleBuzzV3 self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnPreprocess(orig_OnPreprocess orig, global::HutongGames.PlayMaker.Actions.IdleBuzzV3 self);
 		public static event hook_OnEnter OnEnter {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.IdleBuzzV3 self);
@@ -84,10 +84,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// method.
 		/// </summary>
 		public static event hook_OnFixedUpdate OnFixedUpdate {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnFixedUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnFixedUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnFixedUpdate(global::HutongGames.PlayMaker.Actions.IdleBuzzV3 self);
@@ -98,10 +98,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// detours.
 		/// </summary>
 		public static event hook_DoBuzz DoBuzz {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_DoBuzz>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("DoBuzz", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_DoBuzz>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("DoBuzz", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_DoBuzz>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("DoBuzz", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_DoBuzz>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetMethod("DoBuzz", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DoBuzz(global::HutongGames.PlayMaker.Actions.IdleBuzzV3 self);
@@ -112,10 +112,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// parameterless instance constructor is hooked.
 		/// </summary>
 		public static event hook_ctor ctor {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IdleBuzzV3.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IdleBuzzV3).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         /// <summary>
         /// For the constructor hook, self is the instance being constructed. Fields are set only

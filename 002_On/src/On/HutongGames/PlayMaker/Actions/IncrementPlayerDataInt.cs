@@ -24,10 +24,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// members be found.
 		/// </summary>
 		public static event hook_Reset Reset {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         /// <summary>
         /// Calling orig_Reset from a handler runs the original method. If the handler skips it,
@@ -42,10 +42,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// when the original body runs.
 		/// </summary>
 		public static event hook_OnEnter OnEnter {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-			}, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+			}, null), value);
 		}
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt self);
@@ -56,8 +56,8 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// empty parameter list to refer to the same constructor.
 		/// </summary>
 		public static event hook_ctor ctor {
-			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			add => HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.IncrementPlayerDataInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IncrementPlayerDataInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
         /// <summary>
         /// For the constructor hook, self is the instance under construction, and its fields are

@@ -17,15 +17,15 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// earlier one.
 		/// </summary>
 		public static event hook_Reset Reset {
-			add => HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event hook_OnEnter OnEnter {
 			// All lookups combine Public, NonPublic and Instance so the target is found whatever
 			// its access level; static methods are never matched.
-			add => HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -33,15 +33,15 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// each frame and skipping orig stops the listening for that frame.
 		/// </summary>
 		public static event hook_OnUpdate OnUpdate {
-			add => HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event hook_ctor ctor {
 			// A handler on the constructor sees the object before the original body has set it up;
 			// fields are only initialised after orig returns.
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -81,27 +81,27 @@ namespace IL.HutongGames.PlayMaker.Actions {
 		public static event ILContext.Manipulator Reset {
 			// Modify and Unmodify mirror Add and Remove: the manipulator must be the same instance
 			// on removal, and removing it causes the method to be rebuilt without that edit.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator OnEnter {
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator OnUpdate {
 			// Edits to OnUpdate must keep the stack balanced and end in a return, because the
 			// rewritten body is compiled and run every frame.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator ctor {
 			// Rewriting the constructor body can drop field initialisers, which in C# are compiled
 			// into the constructor itself.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRight.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRight).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 	}
 }

@@ -15,29 +15,29 @@ namespace On.HutongGames.PlayMaker.Actions {
 			// Reset is looked up with no parameter types, so only its parameterless overload is
 			// hooked; a missing method makes the lookup null and the add fails at registration
 			// time.
-			add => HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event hook_OnEnter OnEnter {
 			// OnEnter runs once each time the owning state is entered. A handler that returns
 			// without calling orig leaves the action inactive for that visit.
-			add => HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event hook_OnUpdate OnUpdate {
 			// Per-frame hook. Work done before orig sees last frame's state; work done after sees
 			// the result of this frame's input check.
-			add => HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event hook_ctor ctor {
 			// The constructor is found through GetConstructor rather than GetMethod because
 			// constructors are not returned by GetMethod.
-			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		/// <summary>
@@ -78,29 +78,29 @@ namespace IL.HutongGames.PlayMaker.Actions {
 	public static class ListenForRsDown {
 
 		public static event ILContext.Manipulator Reset {
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator OnEnter {
 			// The manipulator gets an ILContext for OnEnter's body; changes take effect for all
 			// later calls, not for calls already in progress.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator OnUpdate {
 			// Unmodify must receive the same manipulator instance that Modify got, or the edit
 			// stays in place.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 
 		public static event ILContext.Manipulator ctor {
 			// Parameterless instance constructor only; an overload with arguments is never matched
 			// here.
-			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.ListenForRsDown.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.ListenForRsDown).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 		}
 	}
 }

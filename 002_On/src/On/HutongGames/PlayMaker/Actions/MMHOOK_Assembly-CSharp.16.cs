@@ -23,19 +23,19 @@ namespace On.HutongGames.PlayMaker.Actions {
             // parameters. Public and NonPublic together let the lookup find the method whatever
             // its access level, and Instance leaves static methods out. The lookup runs again on
             // every add and every remove; nothing is cached.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             // Removal only matches when the caller passes the same delegate instance that was
             // added. A new lambda with the same body is a different delegate and will not detach
             // the earlier one.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 	
         /// <summary>
         /// OnEnter is matched as a parameterless instance method, whether it is public or not.
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter OnEnter {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 	
         /// <summary>
@@ -43,8 +43,8 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// is ever matched.
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate OnUpdate {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 	
         /// <summary>
@@ -53,8 +53,8 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// that null is what reaches the endpoint manager.
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip DoFlip {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("DoFlip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("DoFlip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("DoFlip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("DoFlip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 	
         /// <summary>
@@ -65,8 +65,8 @@ namespace On.HutongGames.PlayMaker.Actions {
             // GetConstructor with an empty Type array picks only the parameterless instance
             // constructor. Any hook attached here runs each time that constructor builds a new
             // action.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
 	
         /// <summary>
@@ -134,39 +134,39 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // Manipulators here rewrite the instructions of Reset itself, rather than wrapping
             // calls to it as the On events do. Modify is given the On hook_Reset type only as its
             // generic argument, so that type must stay the same as the one on the On side.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Edits the instruction body of OnEnter of BoolFlipEveryFrame.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Edits the instruction body of OnUpdate of BoolFlipEveryFrame.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnUpdate {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Edits the instruction body of DoFlip of BoolFlipEveryFrame.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DoFlip {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("DoFlip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("DoFlip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("DoFlip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_DoFlip>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetMethod("DoFlip", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Manipulators attached here edit the constructor body, because the target comes from
         /// GetConstructor and not from GetMethod.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
             // Unmodify needs the same manipulator instance that was given to Modify, for the same
             // reason that Remove needs the same hook instance.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolFlipEveryFrame.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolFlipEveryFrame).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 }
@@ -182,24 +182,24 @@ namespace On.HutongGames.PlayMaker.Actions {
     /// BoolFlipEveryFrame.
     /// </summary>
     public static event global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset Reset {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 	
     /// <summary>
     /// OnEnter of BoolTestMulti is matched the same way as the OnEnter of BoolFlipEveryFrame.
     /// </summary>
     public static event global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter OnEnter {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 	
     /// <summary>
     /// Only a parameterless instance OnUpdate of BoolTestMulti is matched.
     /// </summary>
     public static event global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate OnUpdate {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 	
     /// <summary>
@@ -207,16 +207,16 @@ namespace On.HutongGames.PlayMaker.Actions {
     /// the action instance, so any values it reads come from fields on self.
     /// </summary>
     public static event global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue DoAllTrue {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("DoAllTrue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("DoAllTrue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("DoAllTrue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("DoAllTrue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 	
     /// <summary>
     /// Only the parameterless constructor of BoolTestMulti is targeted.
     /// </summary>
     public static event global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor ctor {
-        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+        remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
 	
     /// <summary>
@@ -275,37 +275,37 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// delegate instance that was added.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator Reset {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Edits the instruction body of OnEnter of BoolTestMulti.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Edits the instruction body of OnUpdate of BoolTestMulti.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnUpdate {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Edits the instruction body of DoAllTrue. The method is found by name with no parameters,
         /// as on the On side.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DoAllTrue {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("DoAllTrue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("DoAllTrue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("DoAllTrue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_DoAllTrue>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetMethod("DoAllTrue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// Edits the body of the parameterless constructor of BoolTestMulti.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.BoolTestMulti.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.BoolTestMulti).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
     }
 }

@@ -14,12 +14,12 @@ namespace On.HutongGames.PlayMaker.Actions {
 				// If the target gains an overload with parameters, this still binds to the
 				// parameterless one. If that overload disappears, the MethodBase is null before it
 				// reaches HookEndpointManager.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
 				// Removal has to pass the same delegate instance that was added. A new lambda with
 				// the same body will not match, and the detour stays in place.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -29,10 +29,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// </summary>
 		public static event hook_OnEnter OnEnter {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -41,10 +41,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// </summary>
 		public static event hook_OnUpdate OnUpdate {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -53,10 +53,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// </summary>
 		public static event hook_DoCompare DoCompare {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoCompare>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("DoCompare", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoCompare>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("DoCompare", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoCompare>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("DoCompare", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoCompare>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("DoCompare", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -66,10 +66,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// </summary>
 		public static event hook_ctor ctor {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -115,28 +115,28 @@ namespace IL.HutongGames.PlayMaker.Actions {
 			add {
 				// Modify applies the manipulator to the method's IL. Any detours already attached
 				// through On.Reset wrap the modified body, not the original one.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
 				// Unmodify needs the same manipulator instance that was passed to Modify. When it
 				// is removed, the body is rebuilt from the remaining manipulators.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -145,10 +145,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator DoCompare {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_DoCompare>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("DoCompare", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_DoCompare>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("DoCompare", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_DoCompare>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("DoCompare", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_DoCompare>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetMethod("DoCompare", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -157,10 +157,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator ctor {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.IntTestToBool.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.IntTestToBool).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 	}
@@ -175,26 +175,26 @@ namespace On.HutongGames.PlayMaker.Actions {
 			add {
 				// The empty Type array binds only the parameterless Reset. The reflection flags
 				// cover both public and non-public instance members.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static event hook_OnEnter OnEnter {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static event hook_OnUpdate OnUpdate {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -206,10 +206,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 			add {
 				// If KeepPositive is renamed or gains parameters, GetMethod finds nothing here and
 				// adding the hook fails.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_KeepPositive>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("KeepPositive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_KeepPositive>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("KeepPositive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_KeepPositive>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("KeepPositive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_KeepPositive>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("KeepPositive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -218,10 +218,10 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// </summary>
 		public static event hook_ctor ctor {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		/// <summary>
@@ -259,46 +259,46 @@ namespace IL.HutongGames.PlayMaker.Actions {
 	public static class KeepFloatPositive {
 		public static event MonoMod.Cil.ILContext.Manipulator Reset {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator OnEnter {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator OnUpdate {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator KeepPositive {
 			add {
 				// Rewriting KeepPositive changes the clamping for every KeepFloatPositive
 				// instance. Any On.KeepPositive detours wrap the rewritten body.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_KeepPositive>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("KeepPositive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_KeepPositive>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("KeepPositive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_KeepPositive>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("KeepPositive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_KeepPositive>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetMethod("KeepPositive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator ctor {
 			add {
 				// The constructor is resolved the same way as in the On variant, so both sets of
 				// events address the same MethodBase.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.KeepFloatPositive.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.KeepFloatPositive).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] {  }, null), value);
 			}
 		}
 	}

@@ -30,11 +30,11 @@ namespace On.HutongGames.PlayMaker.Actions
             // The target is looked up by name with an empty parameter-type array, so only the
             // parameterless instance Reset matches, public or not; if the game renames it or gives
             // it parameters, GetMethod returns null and the hook cannot be attached.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
             // Removal repeats the same lookup so it resolves to the same MethodBase as the add;
             // the handler passed here must be the same delegate instance that was added, or
             // nothing is detached.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -48,8 +48,8 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event hook_OnEnter OnEnter
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -63,8 +63,8 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event hook_OnUpdate OnUpdate
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -79,8 +79,8 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event hook_DoSetValues DoSetValues
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoSetValues>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("DoSetValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoSetValues>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("DoSetValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoSetValues>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("DoSetValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoSetValues>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("DoSetValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         /// <summary>
@@ -102,8 +102,8 @@ namespace On.HutongGames.PlayMaker.Actions
             // Constructors are found with GetConstructor, not GetMethod, and the empty type array
             // selects only the parameterless instance constructor; a hook here runs for every
             // object built through that constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
     }
 }
@@ -120,28 +120,28 @@ namespace IL.HutongGames.PlayMaker.Actions
             // IL manipulators are keyed by the hook_Reset delegate type from the On class, so On
             // and IL hooks on the same method share one endpoint; the manipulator rewrites the
             // method body rather than wrapping the call.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
             // Unmodify must receive the same manipulator instance that was passed to Modify, or
             // the body keeps the rewrite.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnUpdate
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_OnUpdate>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_OnUpdate>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DoSetValues
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_DoSetValues>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("DoSetValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_DoSetValues>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("DoSetValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_DoSetValues>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("DoSetValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_DoSetValues>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetMethod("DoSetValues", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         /// <summary>
@@ -150,8 +150,8 @@ namespace IL.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.uGuiLayoutElementSetValues).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
     }
 }
@@ -173,8 +173,8 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             // Resolves Reset with no parameters and instance binding; a missing or renamed method
             // makes GetMethod return null, so the hook cannot be attached.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -185,8 +185,8 @@ namespace On.HutongGames.PlayMaker.Actions
 
         public static event hook_OnEnter OnEnter
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -201,8 +201,8 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event hook_DoGetValue DoGetValue
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoGetValue>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("DoGetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoGetValue>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("DoGetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoGetValue>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("DoGetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoGetValue>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("DoGetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -214,8 +214,8 @@ namespace On.HutongGames.PlayMaker.Actions
         public static event hook_ctor ctor
         {
             // Matches only the parameterless instance constructor, as for the layout-size action.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
     }
 }
@@ -229,28 +229,28 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
         public static event MonoMod.Cil.ILContext.Manipulator Reset
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator OnEnter
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DoGetValue
         {
             // The manipulator edits DoGetValue's body; Unmodify on remove must receive the same
             // delegate instance to take the edit back.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_DoGetValue>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("DoGetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_DoGetValue>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("DoGetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_DoGetValue>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("DoGetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_DoGetValue>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetMethod("DoGetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties.hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.uGuiNavigationExplicitGetProperties).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null)), value);
         }
     }
 }

@@ -318,13 +318,13 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // The cast to MethodBase selects the Modify overload that takes a method handle;
                 // GetMethod returns null if no parameterless Reset exists, and the failure then
                 // comes from HookEndpointManager rather than here.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
                 // Removal has to look up the same method that add used, with identical name, flags
                 // and empty parameter list, or the manipulator cannot be matched and removed.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -332,11 +332,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -348,11 +348,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_DoGetMaterialTexture>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("DoGetMaterialTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_DoGetMaterialTexture>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("DoGetMaterialTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_DoGetMaterialTexture>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("DoGetMaterialTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_DoGetMaterialTexture>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("DoGetMaterialTexture", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -365,14 +365,14 @@ namespace IL.HutongGames.PlayMaker.Actions {
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             // Unmodify rebuilds the lookup from scratch, so it must resolve to the same
             // no-argument constructor that Modify used; changing the flags or signature on only
             // one side would leave the manipulator applied.
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }
@@ -389,11 +389,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -401,11 +401,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -416,11 +416,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -428,11 +428,11 @@ namespace IL.HutongGames.PlayMaker.Actions {
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetMouseButton.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetMouseButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
     }

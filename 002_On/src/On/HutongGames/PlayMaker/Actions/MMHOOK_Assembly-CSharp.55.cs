@@ -34,13 +34,13 @@ namespace On.HutongGames.PlayMaker.Actions
 				// parameter list, so it binds to the parameterless Reset even if the action
 				// declares it non-public or adds overloads that take arguments. The same lookup
 				// must be repeated in remove so that both sides resolve to the same method.
-				HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
 				// Unhooking works only when this lookup matches the one in add and the handler is
 				// the same delegate instance that was subscribed. A new lambda with the same body
 				// is a different delegate and will not detach the earlier one.
-				HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -53,10 +53,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_OnEnter OnEnter
 		{
 			add {
-				HookEndpointManager.Add<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -70,10 +70,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_OnUpdate OnUpdate
 		{
 			add {
-				HookEndpointManager.Add<hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -87,10 +87,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_DoSetDrag DoSetDrag
 		{
 			add {
-				HookEndpointManager.Add<hook_DoSetDrag>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("DoSetDrag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_DoSetDrag>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("DoSetDrag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_DoSetDrag>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("DoSetDrag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_DoSetDrag>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("DoSetDrag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -107,10 +107,10 @@ namespace On.HutongGames.PlayMaker.Actions
 				// GetConstructor with an empty type array selects only the parameterless instance
 				// constructor. A hook here wraps object construction itself, so it must call orig
 				// before touching fields that the constructor sets up.
-				HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 	}
@@ -134,43 +134,43 @@ namespace IL.HutongGames.PlayMaker.Actions
 				// The generic argument names the matching On hook delegate type, while value is an
 				// IL manipulator. The manipulator rewrites the method body itself and does not
 				// wrap the call, so its edits apply however the method is reached.
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
 				// Unmodify must receive the same manipulator instance that was passed to Modify.
 				// The method lookup is also repeated here so that both calls target the same
 				// parameterless Reset.
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnUpdate
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator DoSetDrag
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_DoSetDrag>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("DoSetDrag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_DoSetDrag>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("DoSetDrag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_DoSetDrag>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("DoSetDrag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_DoSetDrag>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetMethod("DoSetDrag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -182,10 +182,10 @@ namespace IL.HutongGames.PlayMaker.Actions
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetDrag.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetDrag).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 	}
@@ -203,10 +203,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_Reset Reset
 		{
 			add {
-				HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -215,10 +215,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_OnEnter OnEnter
 		{
 			add {
-				HookEndpointManager.Add<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -227,10 +227,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_OnUpdate OnUpdate
 		{
 			add {
-				HookEndpointManager.Add<hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -243,10 +243,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_DoSetEnumValue DoSetEnumValue
 		{
 			add {
-				HookEndpointManager.Add<hook_DoSetEnumValue>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("DoSetEnumValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_DoSetEnumValue>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("DoSetEnumValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_DoSetEnumValue>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("DoSetEnumValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_DoSetEnumValue>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("DoSetEnumValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -259,10 +259,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_ctor ctor
 		{
 			add {
-				HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 	}
@@ -278,50 +278,50 @@ namespace IL.HutongGames.PlayMaker.Actions
 		public static event global::MonoMod.Cil.ILContext.Manipulator Reset
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnUpdate
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator DoSetEnumValue
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_DoSetEnumValue>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("DoSetEnumValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_DoSetEnumValue>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("DoSetEnumValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_DoSetEnumValue>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("DoSetEnumValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_DoSetEnumValue>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetMethod("DoSetEnumValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add {
-				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.SetEnumValue.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetEnumValue).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 	}
@@ -343,10 +343,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_Reset Reset
 		{
 			add {
-				HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -359,10 +359,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_OnEnter OnEnter
 		{
 			add {
-				HookEndpointManager.Add<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 
@@ -375,10 +375,10 @@ namespace On.HutongGames.PlayMaker.Actions
 		public static event hook_ctor ctor
 		{
 			add {
-				HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetEventData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 			}
 		}
 	}

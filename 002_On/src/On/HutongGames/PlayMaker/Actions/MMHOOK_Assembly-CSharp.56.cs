@@ -23,13 +23,13 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // The lookup accepts only a parameterless instance method of this exact name,
                 // public or not. An overload taking arguments is never picked up, and a rename in
                 // the game type makes the lookup find nothing.
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_DoSetFsmInt>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("DoSetFsmInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_DoSetFsmInt>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("DoSetFsmInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
                 // Removal repeats the same reflection lookup, so it must use the same name, flags
                 // and empty type list as the add. It also needs the same delegate instance that
                 // was added, or the hook stays attached.
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_DoSetFsmInt>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("DoSetFsmInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_DoSetFsmInt>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("DoSetFsmInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -43,10 +43,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -60,10 +60,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate OnUpdate {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -77,10 +77,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset Reset {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -97,10 +97,10 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // GetConstructor with an empty type list finds only the parameterless instance
                 // constructor. Static initialisers and constructors with arguments are not covered
                 // by this hook.
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -117,39 +117,39 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // IL manipulators are keyed by the On hook delegate type, not by their own type.
                 // Keep this type argument in step with the On class's hook_DoSetFsmInt, or the
                 // edit targets a different hook chain.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_DoSetFsmInt>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("DoSetFsmInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_DoSetFsmInt>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("DoSetFsmInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator instance passed to Modify, and an
                 // identical lookup, for the edit to be dropped.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_DoSetFsmInt>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("DoSetFsmInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_DoSetFsmInt>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("DoSetFsmInt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -159,10 +159,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmInt).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -183,10 +183,10 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // The reflected name is DoSetFsmBool even in this material class, and the hook
                 // attaches to whatever method carries that name. Renaming the delegate, event or
                 // string alone would break the match, so all three must change together.
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_DoSetFsmBool>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("DoSetFsmBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_DoSetFsmBool>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("DoSetFsmBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_DoSetFsmBool>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("DoSetFsmBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_DoSetFsmBool>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("DoSetFsmBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -199,10 +199,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -215,10 +215,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate OnUpdate {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -231,10 +231,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset Reset {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -248,10 +248,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
@@ -267,47 +267,47 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // The string must stay DoSetFsmBool to match the On hook above. Both sides then
                 // describe the same target, and IL edits and On hooks on it stack in one chain.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_DoSetFsmBool>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("DoSetFsmBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_DoSetFsmBool>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("DoSetFsmBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_DoSetFsmBool>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("DoSetFsmBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_DoSetFsmBool>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("DoSetFsmBool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnUpdate {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator ctor {
             add {
                 // Like the integer version, this edits only the parameterless constructor body.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetFsmMaterial.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmMaterial).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
             }
         }
 

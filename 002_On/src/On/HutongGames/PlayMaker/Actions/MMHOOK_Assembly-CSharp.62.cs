@@ -33,14 +33,14 @@ namespace On.HutongGames.PlayMaker.Actions
         // The lookup asks for an instance method with this exact name and an empty parameter list,
         // public or not. If the game renames the method or gives it parameters, GetMethod returns
         // null and the add fails instead of hooking the wrong overload.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sleep.hook_DoSleep>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("DoSleep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sleep.hook_DoSleep>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("DoSleep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
         // Removal repeats the same lookup, so a handler is matched against the same MethodBase it
         // was added to. The delegate passed here must be the same instance that was added, or
         // nothing is detached.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sleep.hook_DoSleep>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("DoSleep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sleep.hook_DoSleep>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("DoSleep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -56,11 +56,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sleep.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sleep.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sleep.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sleep.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -76,11 +76,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sleep.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sleep.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sleep.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sleep.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -99,11 +99,11 @@ namespace On.HutongGames.PlayMaker.Actions
         // GetConstructor with an empty type array picks the parameterless constructor only. If
         // that constructor is not declared, the lookup yields null and the hook cannot be
         // attached.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sleep.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Sleep.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sleep.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Sleep.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -126,13 +126,13 @@ namespace IL.HutongGames.PlayMaker.Actions
         // Modify takes the On hook delegate type only as a key for the endpoint, and the
         // manipulator edits the IL of this method. Every IL edit is applied before any On detour
         // wraps the method, whatever order they were added in.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Sleep.hook_DoSleep>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("DoSleep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Sleep.hook_DoSleep>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("DoSleep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
         // Unmodify must receive the same manipulator instance that was passed to Modify. A new
         // lambda with the same body will not match and will leave the edit in place.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Sleep.hook_DoSleep>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("DoSleep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Sleep.hook_DoSleep>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("DoSleep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -140,11 +140,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Sleep.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Sleep.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Sleep.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Sleep.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -152,11 +152,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Sleep.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Sleep.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Sleep.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Sleep.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -166,11 +166,11 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // Rewriting a constructor's IL affects every Sleep created afterwards, including instances
         // the game creates while loading state machines.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Sleep.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.Sleep.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Sleep.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.Sleep.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.Sleep).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -197,11 +197,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothFollowAction.hook_OnLateUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothFollowAction.hook_OnLateUpdate>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothFollowAction.hook_OnLateUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothFollowAction.hook_OnLateUpdate>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -217,11 +217,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothFollowAction.hook_OnPreprocess>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothFollowAction.hook_OnPreprocess>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothFollowAction.hook_OnPreprocess>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothFollowAction.hook_OnPreprocess>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -233,11 +233,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothFollowAction.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothFollowAction.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothFollowAction.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothFollowAction.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -249,11 +249,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothFollowAction.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothFollowAction.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothFollowAction.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothFollowAction.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -274,11 +274,11 @@ namespace IL.HutongGames.PlayMaker.Actions
       {
         // An IL edit to the per-frame method changes the follow behaviour for every instance of
         // the action at once, not for a single object.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_OnLateUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_OnLateUpdate>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_OnLateUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_OnLateUpdate>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -286,11 +286,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_OnPreprocess>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_OnPreprocess>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_OnPreprocess>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_OnPreprocess>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -298,11 +298,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -310,11 +310,11 @@ namespace IL.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SmoothFollowAction.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.SmoothFollowAction).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -342,11 +342,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_DoSmoothLookAt>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("DoSmoothLookAt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_DoSmoothLookAt>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("DoSmoothLookAt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_DoSmoothLookAt>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("DoSmoothLookAt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_DoSmoothLookAt>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("DoSmoothLookAt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -362,11 +362,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_OnEnter>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_OnEnter>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -382,11 +382,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_OnLateUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_OnLateUpdate>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_OnLateUpdate>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_OnLateUpdate>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnLateUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -398,11 +398,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_OnPreprocess>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_OnPreprocess>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_OnPreprocess>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_OnPreprocess>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("OnPreprocess", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -414,11 +414,11 @@ namespace On.HutongGames.PlayMaker.Actions
     {
       add
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_Reset>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_Reset>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -432,11 +432,11 @@ namespace On.HutongGames.PlayMaker.Actions
       {
         // Same parameterless constructor lookup as the other actions. The detour stays in force
         // until the identical delegate instance is removed.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SmoothLookAt.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
       remove
       {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_ctor>((MethodBase) typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (Binder) null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SmoothLookAt.hook_ctor>(typeof (global::HutongGames.PlayMaker.Actions.SmoothLookAt).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
       }
     }
 

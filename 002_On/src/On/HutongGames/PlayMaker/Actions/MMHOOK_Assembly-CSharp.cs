@@ -16,15 +16,15 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // overload of Reset. If Reset ever takes parameters, GetMethod returns null and
                 // the hook cannot bind. Public, NonPublic and Instance together let a private or
                 // protected override be found, while static methods are excluded.
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
                 // Removal repeats the same reflection lookup as add and must receive the same
                 // delegate instance that was added. A new lambda with an identical body is a
                 // different delegate and will not detach the earlier hook.
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -50,12 +50,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -78,12 +78,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate OnActionUpdate {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -102,12 +102,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo GetLayerInfo {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("GetLayerInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("GetLayerInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("GetLayerInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("GetLayerInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -128,12 +128,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // The constructor is passed as a MethodBase so that the same Add path serves both
                 // methods and constructors.
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -165,12 +165,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// manipulator is never invoked as that delegate type.
         /// </summary>
         public static event ILContext.Manipulator Reset {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             // Unmodify must receive the same manipulator instance that was passed to Modify for
             // the rewrite to be undone.
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
 
         /// <summary>
@@ -178,20 +178,20 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// method named OnEnter.
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
 
         /// <summary>
         /// Rewrites to OnActionUpdate affect every frame in which the action updates.
         /// </summary>
         public static event ILContext.Manipulator OnActionUpdate {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
 
         /// <summary>
@@ -199,10 +199,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// found by name.
         /// </summary>
         public static event ILContext.Manipulator GetLayerInfo {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("GetLayerInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("GetLayerInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("GetLayerInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_GetLayerInfo>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetMethod("GetLayerInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
 
         /// <summary>
@@ -210,10 +210,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// built through that constructor.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
     }
 }
@@ -231,14 +231,14 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset Reset {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
                 // The same delegate instance that was added must be passed here for removal to
                 // take effect.
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -258,12 +258,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -284,12 +284,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate OnActionUpdate {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -307,12 +307,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName IsName {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("IsName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("IsName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("IsName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("IsName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -333,12 +333,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate)value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             }
         }
 
@@ -368,31 +368,31 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// manipulator.
         /// </summary>
         public static event ILContext.Manipulator Reset {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
             // Unmodify needs the identical manipulator instance that was passed to Modify.
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
 
         /// <summary>
         /// Rewrites apply to the parameterless instance OnEnter found by name.
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
 
         /// <summary>
         /// Edits to OnActionUpdate take effect on every update of the action.
         /// </summary>
         public static event ILContext.Manipulator OnActionUpdate {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_OnActionUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("OnActionUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
 
         /// <summary>
@@ -400,20 +400,20 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// event.
         /// </summary>
         public static event ILContext.Manipulator IsName {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("IsName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("IsName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("IsName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_IsName>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetMethod("IsName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
 
         /// <summary>
         /// The constructor body here means only the parameterless instance constructor.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
-}, null), (Delegate) value);
+            add => HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
+            remove => HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetAnimatorCurrentStateInfoIsName).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{
+}, null), value);
         }
     }
 }

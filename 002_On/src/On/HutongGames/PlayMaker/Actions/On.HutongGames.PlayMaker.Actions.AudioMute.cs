@@ -35,7 +35,7 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // An empty Type array limits the lookup to the parameterless instance overload.
                 // Non-public members are included.
                 HookEndpointManager.Add<hook_Reset>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
                     .GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -44,7 +44,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // Removal requires the same delegate instance that was added.
             remove {
                 HookEndpointManager.Remove<hook_Reset>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
                     .GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -74,7 +74,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // OnEnter runs on state entry. Skipping orig suppresses the action's entry behaviour.
             add {
                 HookEndpointManager.Add<hook_OnEnter>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
                     .GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -83,7 +83,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The lookup mirrors add. Use the identical delegate.
             remove {
                 HookEndpointManager.Remove<hook_OnEnter>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
                     .GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -113,7 +113,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // Hooks the parameterless constructor only. Fields are initialised once orig returns.
             add {
                 HookEndpointManager.Add<hook_ctor>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
                     .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -122,7 +122,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The constructor lookup matches add.
             remove {
                 HookEndpointManager.Remove<hook_ctor>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioMute)
                     .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );

@@ -34,7 +34,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // Parameterless instance overload only, public or non-public.
                 HookEndpointManager.Add<hook_Reset>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
                     .GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -43,7 +43,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // Removal requires the same delegate instance that was added.
             remove {
                 HookEndpointManager.Remove<hook_Reset>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
                     .GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -74,7 +74,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // behaviour.
             add {
                 HookEndpointManager.Add<hook_OnEnter>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
                     .GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -83,7 +83,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The lookup mirrors add. Use the identical delegate.
             remove {
                 HookEndpointManager.Remove<hook_OnEnter>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
                     .GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -113,7 +113,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // Hooks only the parameterless constructor. Fields are set after orig returns.
             add {
                 HookEndpointManager.Add<hook_ctor>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
                     .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -122,7 +122,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The constructor lookup matches add.
             remove {
                 HookEndpointManager.Remove<hook_ctor>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
+                    typeof(global::HutongGames.PlayMaker.Actions.AudioPause)
                     .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );

@@ -55,10 +55,10 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_Reset Reset {
       // Add attaches hook_Reset around Reset. The hook receives orig and self, and whether the
       // game's own Reset runs depends on whether the hook calls orig.
-      add => HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
       // Remove needs the same delegate instance that was added. A new lambda with identical code
       // does not match it.
-      remove => HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Add or remove hooks on the respective method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.OnUpdate.
@@ -66,9 +66,9 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_OnUpdate OnUpdate {
       // The hook runs in place of OnUpdate on every frame the action is active. If the hook skips
       // orig, the axis vector is not updated that frame.
-      add => HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
       // Unhooking resolves OnUpdate with the same parameterless, any-visibility lookup as the add.
-      remove => HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Add or remove hooks on the respective .ctor method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector.
@@ -76,10 +76,10 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_ctor ctor {
       // The constructor hook wraps object construction. Self is already allocated when the hook
       // runs, and its fields are set only if orig is invoked.
-      add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
       // Removal mirrors the add's constructor lookup, so the same parameterless constructor is
       // targeted.
-      remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputAxisVector).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
   }
 }

@@ -77,10 +77,10 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_DoGetButton DoGetButton {
       // DoGetButton is hooked by name with no parameters, and non-public methods are included.
       // Skipping orig inside the hook bypasses the game's own button read for that call.
-      add => HookEndpointManager.Add<hook_DoGetButton>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("DoGetButton", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Add<hook_DoGetButton>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("DoGetButton", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
       // Remove with the exact delegate that was added. Otherwise the DoGetButton hook stays
       // attached.
-      remove => HookEndpointManager.Remove<hook_DoGetButton>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("DoGetButton", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Remove<hook_DoGetButton>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("DoGetButton", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Add or remove hooks on the respective method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton.OnEnter.
@@ -88,10 +88,10 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_OnEnter OnEnter {
       // The OnEnter hook fires when the state is entered, once per entry. The hook decides whether
       // the original entry logic runs by calling or not calling orig.
-      add => HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
       // This lookup must match the add, with the same name, the same flags and no parameter types,
       // so the same OnEnter is unhooked.
-      remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Add or remove hooks on the respective method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton.OnUpdate.
@@ -99,9 +99,9 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_OnUpdate OnUpdate {
       // OnUpdate hooks run each frame while the action is active, so keep the work inside the hook
       // cheap.
-      add => HookEndpointManager.Add<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
       // Removal resolves OnUpdate identically to the add and passes the delegate unchanged.
-      remove => HookEndpointManager.Remove<hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Add or remove hooks on the respective method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton.Reset.
@@ -109,9 +109,9 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_Reset Reset {
       // The Reset hook wraps the parameterless Reset. Any default values the game assigns there
       // are applied only if orig is called.
-      add => HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
       // Unhooking Reset requires the same delegate instance that was given to add.
-      remove => HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Add or remove hooks on the respective .ctor method in HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton.
@@ -119,9 +119,9 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_ctor ctor {
       // Only the parameterless instance constructor is hooked, because of the empty parameter-type
       // array.
-      add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
       // This mirrors the constructor lookup of the add, so the same hook can be detached.
-      remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), (Delegate)value);
+      remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetInControlDeviceInputButton).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null), value);
     }
   }
 }

@@ -40,7 +40,7 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // not public. If no match exists, GetMethod yields null and the add fails inside
                 // the manager.
                 HookEndpointManager.Add<hook_Reset>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -52,7 +52,7 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // The lookup here must mirror the one in add exactly. Otherwise the manager is
                 // asked to remove from a different method than the one hooked.
                 HookEndpointManager.Remove<hook_Reset>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -85,7 +85,7 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // Same parameterless instance lookup as Reset. Public and non-public members are
                 // both accepted.
                 HookEndpointManager.Add<hook_OnEnter>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -94,7 +94,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // Unsubscribe with the exact delegate that was added, or the detour remains.
             remove {
                 HookEndpointManager.Remove<hook_OnEnter>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -127,7 +127,7 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // The target is found by name and an empty parameter list, with non-public
                 // instance members included.
                 HookEndpointManager.Add<hook_DoSetFsmArray>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetMethod("DoSetFsmArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -136,7 +136,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The remove path repeats the add lookup so that both refer to the same MethodBase.
             remove {
                 HookEndpointManager.Remove<hook_DoSetFsmArray>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetMethod("DoSetFsmArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -168,7 +168,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // Parameterless instance lookup, public or not.
                 HookEndpointManager.Add<hook_OnUpdate>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -177,7 +177,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // Pass the same delegate instance used in add.
             remove {
                 HookEndpointManager.Remove<hook_OnUpdate>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -210,7 +210,7 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // GetConstructor with an empty Type array matches only the parameterless
                 // constructor. Other constructor overloads stay unhooked.
                 HookEndpointManager.Add<hook_ctor>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );
@@ -219,7 +219,7 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The removal lookup mirrors add so that both refer to the same constructor.
             remove {
                 HookEndpointManager.Remove<hook_ctor>(
-                    (MethodBase) typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
+                    typeof(global::HutongGames.PlayMaker.Actions.SetFsmArrayItem)
                     .GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
                     value
                 );

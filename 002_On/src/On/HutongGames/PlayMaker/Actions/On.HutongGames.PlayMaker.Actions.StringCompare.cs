@@ -21,30 +21,30 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // Each subscription repeats the reflection lookup. The empty Type array selects
                 // only the parameterless Reset, and the binding flags reach it whether it is
                 // public or not.
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
                 // Removal resolves the method the same way. The handler passed must be the one
                 // that was added, or its detour stays attached.
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
         public static event global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
         public static event global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnUpdate OnUpdate {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -54,10 +54,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_DoStringCompare DoStringCompare {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_DoStringCompare>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("DoStringCompare", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_DoStringCompare>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("DoStringCompare", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_DoStringCompare>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("DoStringCompare", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_DoStringCompare>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetMethod("DoStringCompare", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -67,10 +67,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringCompare.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.StringCompare).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 

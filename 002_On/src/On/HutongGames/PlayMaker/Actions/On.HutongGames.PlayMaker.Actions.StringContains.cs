@@ -20,12 +20,12 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // The lookup is repeated on each subscription. Passing an empty Type array means
                 // only the parameterless Reset can match, and NonPublic lets the lookup succeed
                 // even when the method is not public.
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
                 // Unsubscribing resolves the same method again. The handler must be the delegate
                 // that was added, otherwise the detour remains in place.
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_Reset>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -35,19 +35,19 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
         public static event global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate OnUpdate {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -57,10 +57,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains DoStringContains {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("DoStringContains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("DoStringContains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("DoStringContains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_DoStringContains>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetMethod("DoStringContains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -70,10 +70,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor>((System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.StringContains.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.StringContains).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 

@@ -13,30 +13,30 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // Add and Remove both resolve the target afresh by reflection on every call, so
                 // each subscription pays one GetMethod lookup.
-                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook__getTextMesh>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook__getTextMesh>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
                 // Unsubscribing needs the same delegate instance; a new lambda with equal code is
                 // a different delegate and leaves the hook in place.
-                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook__getTextMesh>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook__getTextMesh>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("_getTextMesh", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
         public static event Tk2dTextMeshMakePixelPerfect.hook_Reset Reset {
             add {
-                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
         public static event Tk2dTextMeshMakePixelPerfect.hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
@@ -46,10 +46,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect MakePixelPerfect {
             add {
-                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("MakePixelPerfect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("MakePixelPerfect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("MakePixelPerfect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook_MakePixelPerfect>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetMethod("MakePixelPerfect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 
@@ -59,10 +59,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event Tk2dTextMeshMakePixelPerfect.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Add<Tk2dTextMeshMakePixelPerfect.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
             remove {
-                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, (Binder)null, new Type[0], (ParameterModifier[])null),(Delegate)value);
+                HookEndpointManager.Remove<Tk2dTextMeshMakePixelPerfect.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dTextMeshMakePixelPerfect).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),value);
             }
         }
                 

@@ -14,25 +14,25 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// arguments. An overload with parameters is never matched.
         /// </summary>
         public static event hook_Reset Reset {
-            add => HookEndpointManager.Add<hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Detaching needs the same delegate instance that was attached. Keep a reference to it
             // when you attach.
-            remove => HookEndpointManager.Remove<hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Handlers wrap OnEnter. Omitting the call to orig skips the flag test, and with it
         /// whatever follows from the test.
         /// </summary>
         public static event hook_OnEnter OnEnter {
-            add => HookEndpointManager.Add<hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Only the constructor with no parameters is targeted, as the empty Type array requires.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -71,24 +71,24 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator Reset {
             // The type argument names the matching On hook delegate, so the method signature is
             // the same one the On hooks resolve.
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Rewriting OnEnter's body affects every state that uses this action once the manipulator
         /// is added.
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Manipulating the constructor changes how each instance is built from then on.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Only the exact manipulator delegate that was passed to Modify can be removed here.
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTrueAndFalse).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 }

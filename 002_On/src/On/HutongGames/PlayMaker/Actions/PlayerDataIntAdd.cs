@@ -14,25 +14,25 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// repeat the same lookup, so the two must stay identical.
         /// </summary>
         public static event hook_Reset Reset {
-            add => HookEndpointManager.Add<hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// A handler on OnEnter can act before or after the addition by where it calls orig. Not
         /// calling orig leaves the counter unchanged.
         /// </summary>
         public static event hook_OnEnter OnEnter {
-            add => HookEndpointManager.Add<hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// The empty Type array limits the lookup to the parameterless constructor.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // A different delegate instance will not detach an earlier handler, even with the same
             // target method.
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -69,23 +69,23 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator Reset {
             // The generic argument links this IL edit to the On hook type that has the same
             // signature.
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Changes to OnEnter's IL apply to every later entry into any state that uses this action.
         /// </summary>
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// A constructor manipulator changes how every later instance is built.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Unmodify must get the same manipulator instance that was added.
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataIntAdd.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataIntAdd).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 }

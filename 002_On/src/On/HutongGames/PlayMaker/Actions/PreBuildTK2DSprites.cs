@@ -14,24 +14,24 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// parameters.
         /// </summary>
         public static event hook_Reset Reset {
-            add => HookEndpointManager.Add<hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Detaching needs the original delegate reference, otherwise the hook stays in place.
-            remove => HookEndpointManager.Remove<hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            remove => HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Skipping orig in an OnEnter handler means the atlas build does not happen on state
         /// entry.
         /// </summary>
         public static event hook_OnEnter OnEnter {
-            add => HookEndpointManager.Add<hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
         /// Only the parameterless constructor is found through the empty Type array.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -68,19 +68,19 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator Reset {
             // The type argument ties this to the On hook_Reset signature, so both kinds of hook
             // resolve the same method.
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_Reset>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         public static event ILContext.Manipulator OnEnter {
             // Editing OnEnter's IL changes the build step for every state that uses this action.
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_OnEnter>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         public static event ILContext.Manipulator ctor {
             // Constructor IL edits apply to each instance created after the manipulator is added.
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             // Removal needs the same manipulator delegate instance that was passed in.
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_ctor>((MethodBase) typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate) value);
+            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PreBuildTK2DSprites.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PreBuildTK2DSprites).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
     }
 }

@@ -17,11 +17,11 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // A null result from GetMethod here means the action no longer declares a matching
                 // Reset, and the subscription cannot attach.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             // Pass the original delegate instance to detach this Reset hook.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
 
@@ -36,11 +36,11 @@ namespace On.HutongGames.PlayMaker.Actions {
             // Hooks on OnEnter run once each time the state is entered; whether projection also
             // runs then depends on the game's code, not on this hook.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             // Detach with the delegate instance that was attached.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
 
@@ -55,12 +55,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             // OnUpdate runs every frame while the state is active, so a handler here adds cost
             // each frame and should call orig unless it fully replaces the update.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             // Remove the OnUpdate hook with its original delegate, or the per-frame wrapper stays
             // installed.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
 
@@ -75,11 +75,11 @@ namespace On.HutongGames.PlayMaker.Actions {
             // DoProjectGPSLocation is matched as a parameterless instance method; a handler that
             // skips orig stops the projection result from being written for that call.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoProjectGPSLocation>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoProjectGPSLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoProjectGPSLocation>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoProjectGPSLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             // Detach with the same delegate that was added.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoProjectGPSLocation>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoProjectGPSLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoProjectGPSLocation>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoProjectGPSLocation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
 
@@ -94,11 +94,11 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The equidistant cylindrical helper is hooked separately from DoProjectGPSLocation,
             // so wrapping only the outer method does not intercept direct calls to this one.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoEquidistantCylindrical>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoEquidistantCylindrical", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoEquidistantCylindrical>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoEquidistantCylindrical", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             // Removal must use the subscribed delegate instance.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoEquidistantCylindrical>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoEquidistantCylindrical", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoEquidistantCylindrical>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoEquidistantCylindrical", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
 
@@ -113,11 +113,11 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The Mercator helper is an instance method with no parameters and is hooked
             // independently of LatitudeToMercator, which it may or may not call.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoMercatorProjection>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoMercatorProjection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoMercatorProjection>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoMercatorProjection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             // Detach with the delegate that was subscribed.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoMercatorProjection>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoMercatorProjection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoMercatorProjection>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("DoMercatorProjection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
 
@@ -135,12 +135,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // The handler's return value replaces the original result for every caller, so it
                 // must return a float even when orig is not called.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LatitudeToMercator>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("LatitudeToMercator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float) }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LatitudeToMercator>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("LatitudeToMercator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float) }, null)), value);
             }
             // Removal repeats the static, single-float lookup; changing either side alone makes
             // the lookups find different methods.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LatitudeToMercator>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("LatitudeToMercator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float) }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LatitudeToMercator>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetMethod("LatitudeToMercator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float) }, null)), value);
             }
         }
 
@@ -155,11 +155,11 @@ namespace On.HutongGames.PlayMaker.Actions {
             // Only the parameterless constructor is wrapped; a handler must call orig for the
             // action's defaults to be set.
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
             // Instances already constructed are unaffected by removing this hook.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((typeof(global::HutongGames.PlayMaker.Actions.ProjectLocationToMap).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), value);
             }
         }
 

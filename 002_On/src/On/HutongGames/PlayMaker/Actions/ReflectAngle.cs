@@ -80,20 +80,20 @@ namespace IL.HutongGames.PlayMaker.Actions {
     public static event ILContext.Manipulator Reset {
       // The value is cast to Delegate because Modify takes the general type; the manipulator must
       // still match ILContext.Manipulator to be applied.
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
     public static event ILContext.Manipulator OnEnter {
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
     public static event ILContext.Manipulator DoReflectAngle {
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("DoReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("DoReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("DoReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("DoReflectAngle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
     public static event ILContext.Manipulator ctor {
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
   }
 }

@@ -61,20 +61,20 @@ namespace IL.HutongGames.PlayMaker.Actions {
     public static event ILContext.Manipulator Reset {
       // The empty Type array matches only the parameterless Reset, the same overload the On events
       // hook.
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
     public static event ILContext.Manipulator OnEnter {
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
     /// <summary>
     /// Editing constructor IL changes how every instance is initialised, so field setup removed
     /// here stays absent for the hook's lifetime.
     /// </summary>
     public static event ILContext.Manipulator ctor {
-      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
-      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), (Delegate)value);
+      add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
+      remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.RemoveAllComponents).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }
   }
 }

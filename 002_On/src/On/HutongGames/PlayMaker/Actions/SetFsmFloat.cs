@@ -22,8 +22,8 @@ namespace On.HutongGames.PlayMaker.Actions
         {
             // BindingFlags include NonPublic so the hook still attaches if the target method is
             // not public; Type.EmptyTypes restricts the match to the parameterless overload.
-            add => HookEndpointManager.Add<SetFsmFloat.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Remove<SetFsmFloat.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Add<SetFsmFloat.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<SetFsmFloat.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -32,8 +32,8 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event SetFsmFloat.hook_OnEnter OnEnter
         {
-            add => HookEndpointManager.Add<SetFsmFloat.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Remove<SetFsmFloat.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Add<SetFsmFloat.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<SetFsmFloat.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event SetFsmFloat.hook_DoSetFsmFloat DoSetFsmFloat
         {
-            add => HookEndpointManager.Add<SetFsmFloat.hook_DoSetFsmFloat>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("DoSetFsmFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Remove<SetFsmFloat.hook_DoSetFsmFloat>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("DoSetFsmFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Add<SetFsmFloat.hook_DoSetFsmFloat>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("DoSetFsmFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<SetFsmFloat.hook_DoSetFsmFloat>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("DoSetFsmFloat", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event SetFsmFloat.hook_OnUpdate OnUpdate
         {
-            add => HookEndpointManager.Add<SetFsmFloat.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Remove<SetFsmFloat.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Add<SetFsmFloat.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<SetFsmFloat.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace On.HutongGames.PlayMaker.Actions
         /// </summary>
         public static event SetFsmFloat.hook_ctor ctor
         {
-            add => HookEndpointManager.Add<SetFsmFloat.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-            remove => HookEndpointManager.Remove<SetFsmFloat.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+            add => HookEndpointManager.Add<SetFsmFloat.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Remove<SetFsmFloat.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmFloat).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>

@@ -22,8 +22,8 @@ public static class SetFsmGameObject
     {
         // Looks up Reset as a parameterless instance method of any visibility; a null lookup
         // result means the hook cannot be applied.
-        add => HookEndpointManager.Add<SetFsmGameObject.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Add<SetFsmGameObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -31,8 +31,8 @@ public static class SetFsmGameObject
     /// </summary>
     public static event SetFsmGameObject.hook_OnEnter OnEnter
     {
-        add => HookEndpointManager.Add<SetFsmGameObject.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Add<SetFsmGameObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -41,8 +41,8 @@ public static class SetFsmGameObject
     /// </summary>
     public static event SetFsmGameObject.hook_DoSetFsmGameObject DoSetFsmGameObject
     {
-        add => HookEndpointManager.Add<SetFsmGameObject.hook_DoSetFsmGameObject>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("DoSetFsmGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_DoSetFsmGameObject>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("DoSetFsmGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Add<SetFsmGameObject.hook_DoSetFsmGameObject>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("DoSetFsmGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_DoSetFsmGameObject>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("DoSetFsmGameObject", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -50,8 +50,8 @@ public static class SetFsmGameObject
     /// </summary>
     public static event SetFsmGameObject.hook_OnUpdate OnUpdate
     {
-        add => HookEndpointManager.Add<SetFsmGameObject.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_OnUpdate>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Add<SetFsmGameObject.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>
@@ -59,8 +59,8 @@ public static class SetFsmGameObject
     /// </summary>
     public static event SetFsmGameObject.hook_ctor ctor
     {
-        add => HookEndpointManager.Add<SetFsmGameObject.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
-        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder)null, Type.EmptyTypes, (ParameterModifier[])null), (Delegate)value);
+        add => HookEndpointManager.Add<SetFsmGameObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Remove<SetFsmGameObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetFsmGameObject).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
     }
 
     /// <summary>

@@ -36,14 +36,14 @@ namespace On.HutongGames.PlayMaker.Actions {
       add {
         // The MethodBase cast selects the manager overload that takes a reflected member. The
         // lookup runs on every subscribe because nothing is cached.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Removal identifies the detour by delegate reference. Keep the exact delegate that was
       // added, because an equivalent lambda will not detach it.
       remove {
         // This must repeat the add lookup unchanged so both accessors refer to the same Reset
         // method.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -70,12 +70,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       add {
         // The orig passed to the hook calls the next hook in the chain, or the game's own OnEnter
         // once no hooks are left.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Detach with the same delegate instance. Removing one hook leaves the other hooks on
       // OnEnter in place.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -101,12 +101,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       // level.
       add {
         // A hook that skips orig here prevents the material from being set by the original body.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoSetMaterial>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("DoSetMaterial", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoSetMaterial>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("DoSetMaterial", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // This mirrors the add accessor. The same lookup and the same delegate are required for the
       // detour to be found.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoSetMaterial>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("DoSetMaterial", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoSetMaterial>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("DoSetMaterial", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -133,12 +133,12 @@ namespace On.HutongGames.PlayMaker.Actions {
       add {
         // In a constructor hook, self is already allocated. Fields are only in their constructed
         // state after orig returns.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Detach with the delegate used in add. Objects constructed while the hook was active are
       // not changed back.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 

@@ -32,11 +32,11 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_Reset Reset {
       // Reset is matched as a parameterless instance method of any access level.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Removal matches the detour by the delegate instance passed to add.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -60,11 +60,11 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_OnEnter OnEnter {
       // OnEnter is resolved as the parameterless instance overload.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Pass the same delegate that was added, otherwise the hook stays attached.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -93,11 +93,11 @@ namespace On.HutongGames.PlayMaker.Actions {
       add {
         // If the game's signature changes from a single FsmString parameter, this lookup stops
         // matching. The On event and the IL event must change together.
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNameId>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("GetNameId", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.FsmString) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNameId>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("GetNameId", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.FsmString) }, null), value);
       }
       // This mirrors the add lookup, with the Static flag and the one-FsmString parameter list.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNameId>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("GetNameId", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.FsmString) }, null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNameId>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("GetNameId", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.FsmString) }, null), value);
       }
     }
 
@@ -122,11 +122,11 @@ namespace On.HutongGames.PlayMaker.Actions {
       // OnUpdate is resolved as a parameterless instance method. It can be called repeatedly while
       // the action runs, so a hook here executes each time the game calls it.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Detach with the same delegate instance, so that per-call work stops.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -150,11 +150,11 @@ namespace On.HutongGames.PlayMaker.Actions {
     public static event hook_DoSetMaterialColor DoSetMaterialColor {
       // DoSetMaterialColor is matched as the zero-argument instance overload only.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoSetMaterialColor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("DoSetMaterialColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoSetMaterialColor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("DoSetMaterialColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // This must repeat the add lookup exactly so the manager finds the recorded detour.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoSetMaterialColor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("DoSetMaterialColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoSetMaterialColor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetMethod("DoSetMaterialColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 
@@ -179,11 +179,11 @@ namespace On.HutongGames.PlayMaker.Actions {
       // The parameterless instance constructor is found with GetConstructor. A hook here runs for
       // each SetMaterialColor created through it.
       add {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Removing the hook affects only instances constructed afterwards.
       remove {
-        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterialColor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
     }
 

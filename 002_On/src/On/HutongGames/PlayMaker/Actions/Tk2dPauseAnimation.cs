@@ -21,25 +21,25 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // Each add creates a detour layer; hooks added later wrap those added earlier, so
                 // the order of subscription sets the order of calls.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook__getSprite>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("_getSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook__getSprite>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("_getSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             // Removal needs the same delegate reference that was added; keep it in a field if the
             // hook must be detached later.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook__getSprite>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("_getSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook__getSprite>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("_getSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
         public static event On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_Reset Reset {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
@@ -49,12 +49,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnEnter OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
@@ -63,12 +63,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnUpdate OnUpdate {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
@@ -78,12 +78,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_DoPauseAnimation DoPauseAnimation {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_DoPauseAnimation>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("DoPauseAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_DoPauseAnimation>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("DoPauseAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_DoPauseAnimation>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("DoPauseAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_DoPauseAnimation>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetMethod("DoPauseAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         
@@ -93,12 +93,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
-                        }, null), (global::System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.HutongGames.PlayMaker.Actions.Tk2dPauseAnimation.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.Tk2dPauseAnimation).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
+                        }, null), value);
             }
         }
         /// <summary>

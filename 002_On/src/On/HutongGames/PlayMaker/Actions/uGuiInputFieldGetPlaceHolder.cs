@@ -21,12 +21,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // Each add runs a fresh reflection lookup, so adding or removing hooks often pays
                 // that cost each time.
-                HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
                 // The delegate passed here must be the same instance that was added, or it is not
                 // detached.
-                HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -39,10 +39,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event hook_OnEnter OnEnter {
             add {
-                HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -55,10 +55,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event hook_DoGetValue DoGetValue {
             add {
-                HookEndpointManager.Add<hook_DoGetValue>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("DoGetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_DoGetValue>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("DoGetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_DoGetValue>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("DoGetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_DoGetValue>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("DoGetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -74,10 +74,10 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // Only a parameterless instance constructor matches; any other constructor
                 // overload is not hooked.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }
@@ -97,19 +97,19 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // Modify applies the manipulator to the method body found by the lookup, and is
                 // undone only by Unmodify with the same instance.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnEnter {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -119,10 +119,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator DoGetValue {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_DoGetValue>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("DoGetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_DoGetValue>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("DoGetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_DoGetValue>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("DoGetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_DoGetValue>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetMethod("DoGetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -132,10 +132,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldGetPlaceHolder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
     }

@@ -24,11 +24,11 @@ namespace On.HutongGames.PlayMaker.Actions
 			add
 			{
 				// Binds the parameterless instance Reset of any visibility.
-				HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 
 			}
 		}
@@ -48,11 +48,11 @@ namespace On.HutongGames.PlayMaker.Actions
 			{
 				// A handler added here wraps OnEnter; skipping orig skips all of the game's own
 				// OnEnter logic.
-				HookEndpointManager.Add<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_OnEnter>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 
 			}
 		}
@@ -71,11 +71,11 @@ namespace On.HutongGames.PlayMaker.Actions
 			add
 			{
 				// Only the parameterless instance OnExit is matched.
-				HookEndpointManager.Add<hook_OnExit>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_OnExit>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 
 			}
 		}
@@ -95,11 +95,11 @@ namespace On.HutongGames.PlayMaker.Actions
 			{
 				// If the game's DoOnEndEdit gains, loses or retypes a parameter, this lookup
 				// returns null and the hook fails.
-				HookEndpointManager.Add<hook_DoOnEndEdit>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("DoOnEndEdit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(string) }, null), (Delegate)value);
+				HookEndpointManager.Add<hook_DoOnEndEdit>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("DoOnEndEdit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(string) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_DoOnEndEdit>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("DoOnEndEdit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(string) }, null), (Delegate)value);
+				HookEndpointManager.Remove<hook_DoOnEndEdit>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetMethod("DoOnEndEdit", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(string) }, null), value);
 
 			}
 		}
@@ -121,11 +121,11 @@ namespace On.HutongGames.PlayMaker.Actions
 			add
 			{
 				// Hooks the default instance constructor only.
-				HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldOnEndEditEvent).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 
 			}
 		}

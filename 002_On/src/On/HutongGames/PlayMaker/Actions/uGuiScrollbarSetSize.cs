@@ -31,8 +31,8 @@ namespace On.HutongGames.PlayMaker.Actions {
 			// Both public and non-public instance methods are searched, so the hook still binds if
 			// the target's access changes, but not if it becomes static or gains parameters, since
 			// GetMethod then returns null.
-			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
@@ -46,8 +46,8 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// Installs a wrapper around the parameterless OnEnter instance method.
 		/// </summary>
 		public static event global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnEnter OnEnter {
-			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnEnter>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
@@ -62,8 +62,8 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// active, so work done in it adds to each frame.
 		/// </summary>
 		public static event global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnUpdate OnUpdate {
-			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
@@ -77,8 +77,8 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// Wraps the parameterless DoSetValue instance method.
 		/// </summary>
 		public static event global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_DoSetValue DoSetValue {
-			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_DoSetValue>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("DoSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_DoSetValue>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("DoSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_DoSetValue>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("DoSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_DoSetValue>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("DoSetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
@@ -92,8 +92,8 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// Wraps the parameterless OnExit instance method.
 		/// </summary>
 		public static event global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnExit OnExit {
-			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnExit>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetMethod("OnExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 
 		/// <summary>
@@ -109,8 +109,8 @@ namespace On.HutongGames.PlayMaker.Actions {
 		/// constructor with no arguments.
 		/// </summary>
 		public static event global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_ctor ctor {
-			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
-			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)value);
+			add => HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+			remove => HookEndpointManager.Remove<global::On.HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.uGuiScrollbarSetSize).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}
 	}
 }
