@@ -1,53 +1,46 @@
-using System;
-using System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using UnityEngine;
+using System;
+using System.Reflection;
 
-namespace IL;
-
-/// <summary>
-/// IL-style counterparts of On.SetRecoilSpeed; manipulators rewrite the bodies of the same three
-/// members.
-/// </summary>
-public static class SetRecoilSpeed
+namespace IL
 {
-	public static event ILContext.Manipulator Reset
-	{
-		add
-		{
-			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_Reset>(typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-		}
-		remove
-		{
-			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_Reset>(typeof(global::SetRecoilSpeed).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-		}
-	}
+    /// <summary>
+    /// IL-level hook points for global::SetRecoilSpeed; each event rewrites the target method's
+    /// instructions rather than wrapping the call.
+    /// </summary>
+    public static class SetRecoilSpeed
+    {
+        private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-	public static event ILContext.Manipulator OnEnter
-	{
-		add
-		{
-			// The On.SetRecoilSpeed.hook_OnEnter type argument ties this edit to the endpoint that
-			// On-style OnEnter hooks share.
-			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_OnEnter>(typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-		}
-		remove
-		{
-			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_OnEnter>(typeof(global::SetRecoilSpeed).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-		}
-	}
+        /// <summary>
+        /// The parameter types must match the target signature exactly, since GetMethod returns
+        /// null when no overload fits.
+        /// </summary>
+        private static MethodBase Method(string name, params Type[] parameters) =>
+            typeof(global::SetRecoilSpeed).GetMethod(name, InstanceFlags, null, parameters, null);
 
-	public static event ILContext.Manipulator ctor
-	{
-		add
-		{
-			// Only the parameterless instance constructor is edited.
-			HookEndpointManager.Modify<On.SetRecoilSpeed.hook_ctor>(typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-		}
-		remove
-		{
-			HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_ctor>(typeof(global::SetRecoilSpeed).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
-		}
-	}
+        private static MethodBase Constructor() =>
+            typeof(global::SetRecoilSpeed).GetConstructor(InstanceFlags, null, Type.EmptyTypes, null);
+
+        public static event ILContext.Manipulator Reset
+        {
+            // The On delegate type is only used to describe the signature; the manipulator edits
+            // the method body.
+            add => HookEndpointManager.Modify<On.SetRecoilSpeed.hook_Reset>(Method("Reset"), value);
+            remove => HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_Reset>(Method("Reset"), value);
+        }
+
+        public static event ILContext.Manipulator OnEnter
+        {
+            add => HookEndpointManager.Modify<On.SetRecoilSpeed.hook_OnEnter>(Method("OnEnter"), value);
+            remove => HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_OnEnter>(Method("OnEnter"), value);
+        }
+
+        public static event ILContext.Manipulator ctor
+        {
+            add => HookEndpointManager.Modify<On.SetRecoilSpeed.hook_ctor>(Constructor(), value);
+            remove => HookEndpointManager.Unmodify<On.SetRecoilSpeed.hook_ctor>(Constructor(), value);
+        }
+    }
 }
