@@ -11,7 +11,6 @@ namespace MMHOOK.Tests
     [Collection("hooks")]
     public class AssemblyCSharpHookTests
     {
-        // On.tk2dUITextInput is one of the On classes whose IL half stood alone.
         [Fact]
         public void OnHookOnAGameClassChangesTheArgumentAndTheResult()
         {
@@ -26,8 +25,8 @@ namespace MMHOOK.Tests
             Assert.Equal("name", input.FormatTextForDisplay("name"));
         }
 
-        // AddBinding's lookup is one of those mended to name global::InControl.BindingSource: with the hook class
-        // IL.InControl.BindingSource in its place it finds nothing and adding throws.
+        // AddBinding's lookup must name global::InControl.BindingSource: the hook class IL.InControl.BindingSource
+        // would bind in its place, find nothing and make adding throw.
         [Fact]
         public void IlHookOnAGameClassRewritesTheBodyAndMinusEqualsRestoresIt()
         {
