@@ -1,117 +1,103 @@
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
-using System;
-using System.Reflection;
-using System.ComponentModel;
-
 namespace IL
 {
-}
-
-namespace On
-{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Text;
+    using global::System.Threading.Tasks;
+    using global::MonoMod;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::On;
+    using global::IL;
+    using global::System.Reflection;
+    using global::System.Diagnostics;
     /// <summary>
-    /// Call hooks for SimpleSpriteFade; every hook receives orig and self and returns nothing, like
-    /// the methods it wraps.
+    /// IL-manipulation hook points for SimpleSpriteFade. Each event hands an ILContext.Manipulator
+    /// to HookEndpointManager, which rewrites the body of the matching method instead of wrapping
+    /// it.
     /// </summary>
     public static class SimpleSpriteFade
     {
-        /// <summary>
-        /// Kept out of editor completion because handlers receive orig and never build it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Awake(global::SimpleSpriteFade self);
-        /// <summary>
-        /// Not calling orig in a handler stops the original Awake from running for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Awake(orig_Awake orig, global::SimpleSpriteFade self);
-        public static event hook_Awake Awake
-        {
-            // With more than one handler attached, each handler's orig runs the next handler and
-            // finally the original body.
-            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        public static event global::MonoMod.Cil.ILContext.Manipulator Awake {
+            add {
+                // The generic argument is the On-side hook_Awake delegate, so this IL edit is
+                // keyed to the same endpoint as any detour on Awake and both apply to one method.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SimpleSpriteFade.hook_Awake>(typeof(global::SimpleSpriteFade).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
+            remove {
+                // Removal looks the method up again with the same name, flags and empty signature;
+                // only an identical MethodBase lookup reaches the endpoint that the add
+                // registered.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SimpleSpriteFade.hook_Awake>(typeof(global::SimpleSpriteFade).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
         }
 
         /// <summary>
-        /// Because OnEnable can repeat on re-enable, handlers should allow being called more than
-        /// once per object.
+        /// The empty Type array restricts the lookup to a parameterless OnEnable; if the game gave
+        /// it parameters, GetMethod would return null.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnEnable(global::SimpleSpriteFade self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnEnable(orig_OnEnable orig, global::SimpleSpriteFade self);
-        /// <summary>
-        /// The event's add and remove forward straight to the endpoint manager; nothing is stored
-        /// in this class.
-        /// </summary>
-        public static event hook_OnEnable OnEnable
-        {
-            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::SimpleSpriteFade self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::SimpleSpriteFade self);
-        /// <summary>
-        /// Handlers on Update run every frame, so their cost is multiplied by the number of active
-        /// instances.
-        /// </summary>
-        public static event hook_Update Update
-        {
-            // Public and non-public instance methods are searched, matching Unity's private
-            // message methods.
-            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FadeIn(global::SimpleSpriteFade self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FadeIn(orig_FadeIn orig, global::SimpleSpriteFade self);
-        /// <summary>
-        /// A handler may call orig once, several times or not at all, and each choice changes how
-        /// the fade-in runs.
-        /// </summary>
-        public static event hook_FadeIn FadeIn
-        {
-            // This lookup has to agree with the orig_FadeIn signature, which takes only the
-            // instance.
-            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("FadeIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        public static event global::MonoMod.Cil.ILContext.Manipulator OnEnable {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SimpleSpriteFade.hook_OnEnable>(typeof(global::SimpleSpriteFade).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SimpleSpriteFade.hook_OnEnable>(typeof(global::SimpleSpriteFade).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
         }
 
         /// <summary>
-        /// FadeOut hooks are separate from FadeIn hooks; attaching to one never wraps the other.
+        /// Update runs every frame, so any manipulator added here changes code that executes on
+        /// each frame while the component is active.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FadeOut(global::SimpleSpriteFade self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FadeOut(orig_FadeOut orig, global::SimpleSpriteFade self);
-        public static event hook_FadeOut FadeOut
-        {
-            // Detaching needs the same delegate instance; a new lambda with an identical body is
-            // not removed.
-            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetMethod("FadeOut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        public static event global::MonoMod.Cil.ILContext.Manipulator Update {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SimpleSpriteFade.hook_Update>(typeof(global::SimpleSpriteFade).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SimpleSpriteFade.hook_Update>(typeof(global::SimpleSpriteFade).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::SimpleSpriteFade self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::SimpleSpriteFade self);
         /// <summary>
-        /// Constructor hooks run once per new object and before its Awake.
+        /// Public and NonPublic are both set because Unity message and helper methods are often
+        /// private and would otherwise not be found.
         /// </summary>
-        public static event hook_ctor ctor
-        {
-            // Instance flags exclude the static constructor, so only object construction is
-            // wrapped.
-            add => HookEndpointManager.Add(typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove(typeof(global::SimpleSpriteFade).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+        public static event global::MonoMod.Cil.ILContext.Manipulator FadeIn {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SimpleSpriteFade.hook_FadeIn>(typeof(global::SimpleSpriteFade).GetMethod("FadeIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SimpleSpriteFade.hook_FadeIn>(typeof(global::SimpleSpriteFade).GetMethod("FadeIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
+        }
+
+        /// <summary>
+        /// Only instance methods are searched; a static FadeOut of the same name would not be
+        /// matched by these flags.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator FadeOut {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SimpleSpriteFade.hook_FadeOut>(typeof(global::SimpleSpriteFade).GetMethod("FadeOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SimpleSpriteFade.hook_FadeOut>(typeof(global::SimpleSpriteFade).GetMethod("FadeOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
+        }
+
+        /// <summary>
+        /// The constructor is reached through GetConstructor rather than GetMethod, and only a
+        /// parameterless instance constructor matches the empty Type array.
+        /// </summary>
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
+            add {
+                // The On-side hook_ctor type is reused as the key, keeping constructor IL edits
+                // and constructor detours on one endpoint.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.SimpleSpriteFade.hook_ctor>(typeof(global::SimpleSpriteFade).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.SimpleSpriteFade.hook_ctor>(typeof(global::SimpleSpriteFade).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {  }, null), value);
+            }
         }
     }
 }

@@ -1,39 +1,57 @@
-namespace On.HutongGames.PlayMaker.Actions {
-    using global::System;
-    using global::System.ComponentModel;
-    using global::System.Reflection;
-    using global::MonoMod.RuntimeDetour.HookGen;
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
 
-}
-namespace IL.HutongGames.PlayMaker.Actions {
-    using MonoMod.Cil;
-    using global::System;
-    using global::System.Reflection;
-    using global::MonoMod.RuntimeDetour.HookGen;
-
+namespace On.HutongGames.PlayMaker.Actions
+{
     /// <summary>
-    /// IL counterparts: a Manipulator rewrites the method body itself instead of wrapping it in a
-    /// call.
+    /// Detour hooks for the single-flag test; only the entry, reset and construction steps can be
+    /// hooked here.
     /// </summary>
-    public static class PlayerDataBoolTest {
-        public static event ILContext.Manipulator Reset {
-            // Modify takes the On hook delegate type as its type argument. The IL edit is keyed to
-            // the same method signature as the On hooks.
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTest.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            // Unmodify undoes only the manipulator instance that was given to Modify.
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTest.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+    public static class PlayerDataBoolTest
+    {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_OnEnter(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Reset(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
+        /// <summary>
+        /// The test's effect depends on the original running, so a handler that never calls orig
+        /// leaves it with no effect.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_OnEnter(orig_OnEnter orig, global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Reset(orig_Reset orig, global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest self);
+
+        /// <summary>
+        /// Every add and remove looks the method up again by name, so the name string has to match
+        /// the game method exactly.
+        /// </summary>
+        public static event hook_OnEnter OnEnter
+        {
+            add => HookEndpointManager.Add(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
-        public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTest.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTest.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        public static event hook_Reset Reset
+        {
+            add => HookEndpointManager.Add(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
         /// <summary>
-        /// Editing the constructor's IL changes every new instance, including how its fields start
-        /// out.
+        /// The constructor is found through GetConstructor, not GetMethod, because constructors are
+        /// not returned when methods are looked up by name.
         /// </summary>
-        public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTest.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.PlayerDataBoolTest.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        public static event hook_ctor ctor
+        {
+            add => HookEndpointManager.Add(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::HutongGames.PlayMaker.Actions.PlayerDataBoolTest).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
 }
