@@ -7,12 +7,12 @@ namespace On {
     /// </summary>
     public static class BossChallengeUI {
         /// <summary>
-        /// Value 1 is EditorBrowsableState.Never. It keeps the orig_ and hook_ delegate types out
+        /// EditorBrowsableState.Never keeps the orig_ and hook_ delegate types out
         /// of editor completion lists while leaving them usable in code.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::BossChallengeUI self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::BossChallengeUI self);
         /// <summary>
         /// Every handler added here wraps the constructor. A handler that does not call orig skips
@@ -37,13 +37,13 @@ namespace On {
         /// The static constructor gets orig and hook types but no event, so nothing here attaches a
         /// handler to it.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::BossChallengeUI self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Awake(orig_Awake orig, global::BossChallengeUI self);
         public static event hook_Awake Awake {
             add {
@@ -56,9 +56,9 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Awake>(typeof(global::BossChallengeUI).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::BossChallengeUI self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(orig_Start orig, global::BossChallengeUI self);
         public static event hook_Start Start {
             add {
@@ -70,9 +70,9 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::BossChallengeUI).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Setup(global::BossChallengeUI self, global::BossStatue bossStatue, string bossNameSheet, string bossNameKey, string descriptionSheet, string descriptionKey);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Setup(orig_Setup orig, global::BossChallengeUI self, global::BossStatue bossStatue, string bossNameSheet, string bossNameKey, string descriptionSheet, string descriptionKey);
         public static event hook_Setup Setup {
             add {
@@ -97,9 +97,9 @@ namespace On {
                 }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator orig_ShowUnlockEffect(global::BossChallengeUI self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator hook_ShowUnlockEffect(orig_ShowUnlockEffect orig, global::BossChallengeUI self);
         public static event hook_ShowUnlockEffect ShowUnlockEffect {
             add {
@@ -113,9 +113,9 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowUnlockEffect>(typeof(global::BossChallengeUI).GetMethod("ShowUnlockEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator orig_SetFirstSelected(global::BossChallengeUI self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator hook_SetFirstSelected(orig_SetFirstSelected orig, global::BossChallengeUI self);
         public static event hook_SetFirstSelected SetFirstSelected {
             add {
@@ -128,9 +128,9 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFirstSelected>(typeof(global::BossChallengeUI).GetMethod("SetFirstSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Hide(global::BossChallengeUI self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Hide(orig_Hide orig, global::BossChallengeUI self);
         public static event hook_Hide Hide {
             add {
@@ -143,9 +143,9 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Hide>(typeof(global::BossChallengeUI).GetMethod("Hide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Hide_bool(global::BossChallengeUI self, bool doAnim);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Hide_bool(orig_Hide_bool orig, global::BossChallengeUI self, bool doAnim);
         public static event hook_Hide_bool Hide_bool {
             add {
@@ -163,9 +163,9 @@ namespace On {
                 }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator orig_HideAnim(global::BossChallengeUI self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator hook_HideAnim(orig_HideAnim orig, global::BossChallengeUI self);
         public static event hook_HideAnim HideAnim {
             add {
@@ -177,9 +177,9 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HideAnim>(typeof(global::BossChallengeUI).GetMethod("HideAnim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LoadBoss_int(global::BossChallengeUI self, int level);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LoadBoss_int(orig_LoadBoss_int orig, global::BossChallengeUI self, int level);
         public static event hook_LoadBoss_int LoadBoss_int {
             add {
@@ -196,9 +196,9 @@ namespace On {
                 }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LoadBoss_int_bool(global::BossChallengeUI self, int level, bool doHideAnim);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LoadBoss_int_bool(orig_LoadBoss_int_bool orig, global::BossChallengeUI self, int level, bool doHideAnim);
         public static event hook_LoadBoss_int_bool LoadBoss_int_bool {
             add {
@@ -217,9 +217,9 @@ namespace On {
                 }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RecordLastSelected(global::BossChallengeUI self, int index);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RecordLastSelected(orig_RecordLastSelected orig, global::BossChallengeUI self, int index);
         public static event hook_RecordLastSelected RecordLastSelected {
             add {
@@ -242,9 +242,9 @@ namespace On {
         /// not the handlers it points to.
         /// </summary>
         public static class HideEvent {
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::BossChallengeUI.HideEvent self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::BossChallengeUI.HideEvent self, object @object, nint method);
             public static event hook_ctor ctor {
                 add {
@@ -263,9 +263,9 @@ namespace On {
                     }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::BossChallengeUI.HideEvent self);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::BossChallengeUI.HideEvent self);
             public static event hook_Invoke Invoke {
                 add {
@@ -278,9 +278,9 @@ namespace On {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::BossChallengeUI.HideEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossChallengeUI.HideEvent self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossChallengeUI.HideEvent self, global::System.AsyncCallback callback, object @object);
             public static event hook_BeginInvoke BeginInvoke {
                 add {
@@ -299,9 +299,9 @@ namespace On {
                     }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::BossChallengeUI.HideEvent self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossChallengeUI.HideEvent self, global::System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke {
                 add {
@@ -323,9 +323,9 @@ namespace On {
         /// no parameters, and the same rules for each member apply.
         /// </summary>
         public static class LevelSelectedEvent {
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::BossChallengeUI.LevelSelectedEvent self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::BossChallengeUI.LevelSelectedEvent self, object @object, nint method);
             public static event hook_ctor ctor {
                 add {
@@ -343,9 +343,9 @@ namespace On {
                     }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::BossChallengeUI.LevelSelectedEvent self);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::BossChallengeUI.LevelSelectedEvent self);
             public static event hook_Invoke Invoke {
                 add {
@@ -357,9 +357,9 @@ namespace On {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::BossChallengeUI.LevelSelectedEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::BossChallengeUI.LevelSelectedEvent self, global::System.AsyncCallback callback, object @object);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::BossChallengeUI.LevelSelectedEvent self, global::System.AsyncCallback callback, object @object);
             public static event hook_BeginInvoke BeginInvoke {
                 add {
@@ -375,9 +375,9 @@ namespace On {
                     }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::BossChallengeUI.LevelSelectedEvent self, global::System.IAsyncResult result);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::BossChallengeUI.LevelSelectedEvent self, global::System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke {
                 add {
@@ -393,9 +393,9 @@ namespace On {
             }
         }
         public static class ButtonDisplay {
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::BossChallengeUI.ButtonDisplay self);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::BossChallengeUI.ButtonDisplay self);
             public static event hook_ctor ctor {
                 add {
@@ -407,9 +407,9 @@ namespace On {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::BossChallengeUI.ButtonDisplay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_SetupNavigation(global::BossChallengeUI.ButtonDisplay self, bool isActive, global::BossChallengeUI.ButtonDisplay selectOnUp, global::BossChallengeUI.ButtonDisplay selectOnDown);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_SetupNavigation(orig_SetupNavigation orig, global::BossChallengeUI.ButtonDisplay self, bool isActive, global::BossChallengeUI.ButtonDisplay selectOnUp, global::BossChallengeUI.ButtonDisplay selectOnDown);
             public static event hook_SetupNavigation SetupNavigation {
                 add {
@@ -430,9 +430,9 @@ namespace On {
                     }, null), value);
                 }
             }
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_SetState(global::BossChallengeUI.ButtonDisplay self, bool isComplete);
-            [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_SetState(orig_SetState orig, global::BossChallengeUI.ButtonDisplay self, bool isComplete);
             public static event hook_SetState SetState {
                 add {

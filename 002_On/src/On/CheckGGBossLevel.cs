@@ -23,17 +23,17 @@ namespace On {
         /// The orig and hook pairs share the self parameter. A hook must pass self on to orig for
         /// the original to run on the right instance.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Reset(global::CheckGGBossLevel self);
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Reset(orig_Reset orig, global::CheckGGBossLevel self);
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnEnter(global::CheckGGBossLevel self);
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnEnter(orig_OnEnter orig, global::CheckGGBossLevel self);
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::CheckGGBossLevel self);
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::CheckGGBossLevel self);
         /// <summary>
         /// Reset is looked up with no parameters and any visibility. Add and remove use identical

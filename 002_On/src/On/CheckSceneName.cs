@@ -15,17 +15,16 @@ namespace On {
         public static event hook_Reset Reset {
             add {
                 // The empty Type array restricts the lookup to the parameterless Reset overload. A
-                // Reset that takes arguments is never matched. The trailing "| 0" leaves the flags
-                // unchanged.
+                // Reset that takes arguments is never matched.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(
-                    typeof(global::CheckSceneName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |  0, null, new global::System.Type[] { }, null)
+                    typeof(global::CheckSceneName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                 , value);
             }
             remove {
                 // Removal matches by delegate, so pass the same delegate instance that was added.
                 // A fresh lambda with the same body will not detach the hook.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(
-                    typeof(global::CheckSceneName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |  0, null, new global::System.Type[] { }, null)
+                    typeof(global::CheckSceneName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                 , value);
             }
         }
@@ -40,12 +39,12 @@ namespace On {
         public static event hook_OnEnter OnEnter {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(
-                    typeof(global::CheckSceneName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |  0, null, new global::System.Type[] { }, null)
+                    typeof(global::CheckSceneName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                 , value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(
-                    typeof(global::CheckSceneName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |  0, null, new global::System.Type[] { }, null)
+                    typeof(global::CheckSceneName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                 , value);
             }
         }
@@ -84,24 +83,24 @@ namespace IL {
                 // The manipulator receives the method's IL context. Add and remove must target the
                 // same method and the same manipulator instance.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CheckSceneName.hook_Reset>(
-                    typeof(global::CheckSceneName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |  0, null, new global::System.Type[] { }, null)
+                    typeof(global::CheckSceneName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                 , value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CheckSceneName.hook_Reset>(
-                    typeof(global::CheckSceneName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |  0, null, new global::System.Type[] { }, null)
+                    typeof(global::CheckSceneName).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                 , value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CheckSceneName.hook_OnEnter>(
-                    typeof(global::CheckSceneName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |  0, null, new global::System.Type[] { }, null)
+                    typeof(global::CheckSceneName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                 , value);
             }
             remove {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CheckSceneName.hook_OnEnter>(
-                    typeof(global::CheckSceneName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance |  0, null, new global::System.Type[] { }, null)
+                    typeof(global::CheckSceneName).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)
                 , value);
             }
         }

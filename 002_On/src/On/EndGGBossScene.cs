@@ -20,16 +20,16 @@ namespace On {
     /// </summary>
     public static class EndGGBossScene {
         /// <summary>
-        /// EditorBrowsableState value 1 is Never, which hides these delegate types from
+        /// EditorBrowsableState.Never hides these delegate types from
         /// IntelliSense. They stay public because hook signatures refer to them.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnEnter(global::EndGGBossScene self);
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnEnter(orig_OnEnter orig, global::EndGGBossScene self);
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::EndGGBossScene self);
-        [System.ComponentModel.EditorBrowsable((System.ComponentModel.EditorBrowsableState)1)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::EndGGBossScene self);
 
         /// <summary>

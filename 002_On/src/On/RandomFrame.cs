@@ -6,7 +6,7 @@ namespace On
         /// Hook signature: the handler receives the untouched Start as orig plus the instance, and
         /// must call orig(self) itself or Start's own body never runs.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(orig_Start orig, global::RandomFrame self);
         /// <summary>
         /// Each add resolves Start again by reflection with an empty parameter list, so only a
@@ -32,7 +32,7 @@ namespace On
         /// Wraps the parameterless constructor; a handler that skips orig leaves the fields without
         /// their initial values.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::RandomFrame self);
         public static event hook_ctor ctor
         {
@@ -49,9 +49,9 @@ namespace On
         /// <summary>
         /// Calling this runs Start as it was before any On hooks.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::RandomFrame self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RandomFrame self);
     }
 }

@@ -6,7 +6,7 @@ namespace On
         /// OnEnable may run each time the component is enabled again, so a hook here can fire many
         /// times for one instance.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnEnable(orig_OnEnable orig, global::RecycleAfter2dtkAnimation self);
         /// <summary>
         /// Only a parameterless instance OnEnable, public or not, is matched; an overload with
@@ -32,7 +32,7 @@ namespace On
         /// Runs once per frame while the component is active, so code in this hook costs time on
         /// every frame.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::RecycleAfter2dtkAnimation self);
         /// <summary>
         /// Matches only a parameterless Update; the empty type array rules out overloads with
@@ -53,7 +53,7 @@ namespace On
         /// <summary>
         /// Skipping orig in this hook leaves the object without its normal field setup.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::RecycleAfter2dtkAnimation self);
         public static event hook_ctor ctor
         {
@@ -70,11 +70,11 @@ namespace On
         /// <summary>
         /// Invokes OnEnable as it stood before these hooks; calling it twice runs the body twice.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnEnable(global::RecycleAfter2dtkAnimation self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::RecycleAfter2dtkAnimation self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RecycleAfter2dtkAnimation self);
     }
 }

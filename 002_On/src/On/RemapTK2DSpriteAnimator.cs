@@ -5,7 +5,7 @@ namespace On
         /// <summary>
         /// The handler must call orig(self) or Start's own setup for this instance never happens.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(orig_Start orig, global::RemapTK2DSpriteAnimator self);
         /// <summary>
         /// Only a parameterless instance Start, public or not, is matched by this lookup.
@@ -30,7 +30,7 @@ namespace On
         /// Update runs every frame, so work done in this hook repeats on every frame for each
         /// instance.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::RemapTK2DSpriteAnimator self);
         public static event hook_Update Update
         {
@@ -48,7 +48,7 @@ namespace On
         /// <summary>
         /// Handlers run around construction; field initial values exist only after orig returns.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::RemapTK2DSpriteAnimator self);
         public static event hook_ctor ctor
         {
@@ -65,11 +65,11 @@ namespace On
         /// <summary>
         /// Calls the unhooked Start.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::RemapTK2DSpriteAnimator self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::RemapTK2DSpriteAnimator self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::RemapTK2DSpriteAnimator self);
     }
 }

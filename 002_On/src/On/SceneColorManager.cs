@@ -22,9 +22,9 @@ namespace On
         /// the instance passed first as self for instance members. The EditorBrowsable state hides
         /// these delegate types from code completion, though they stay public and usable.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.SceneColorManager.orig_ctor orig, global::SceneColorManager self);
         /// <summary>
         /// Handlers on the constructor run for every SceneColorManager created, which makes this
@@ -51,9 +51,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetFactor(global::SceneColorManager self, float factor);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetFactor(global::On.SceneColorManager.orig_SetFactor orig, global::SceneColorManager self, float factor);
         /// <summary>
         /// A handler may change factor before passing it to orig, for example passing 0.5f when the
@@ -75,9 +75,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetSaturationA(global::SceneColorManager self, float saturationA);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetSaturationA(global::On.SceneColorManager.orig_SetSaturationA orig, global::SceneColorManager self, float saturationA);
         public static event global::On.SceneColorManager.hook_SetSaturationA SetSaturationA
         {
@@ -94,9 +94,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetSaturationB(global::SceneColorManager self, float saturationB);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetSaturationB(global::On.SceneColorManager.orig_SetSaturationB orig, global::SceneColorManager self, float saturationB);
         public static event global::On.SceneColorManager.hook_SetSaturationB SetSaturationB
         {
@@ -111,9 +111,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GameInit(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GameInit(global::On.SceneColorManager.orig_GameInit orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_GameInit GameInit
         {
@@ -132,9 +132,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SceneInit(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SceneInit(global::On.SceneColorManager.orig_SceneInit orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_SceneInit SceneInit
         {
@@ -149,9 +149,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(global::On.SceneColorManager.orig_Update orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_Update Update
         {
@@ -170,9 +170,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnLevelUnload(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnLevelUnload(global::On.SceneColorManager.orig_OnLevelUnload orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_OnLevelUnload OnLevelUnload
         {
@@ -187,9 +187,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnDisable(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnDisable(global::On.SceneColorManager.orig_OnDisable orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_OnDisable OnDisable
         {
@@ -209,9 +209,9 @@ namespace On
         /// orig only creates the enumerator; none of the game's body runs until that enumerator is
         /// advanced, so work placed after orig in a handler runs before any of it.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator orig_ForceRefresh(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator hook_ForceRefresh(global::On.SceneColorManager.orig_ForceRefresh orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_ForceRefresh ForceRefresh
         {
@@ -229,9 +229,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FinishBufferPeriod(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FinishBufferPeriod(global::On.SceneColorManager.orig_FinishBufferPeriod orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_FinishBufferPeriod FinishBufferPeriod
         {
@@ -246,9 +246,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_MarkerActive(global::SceneColorManager self, bool active);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_MarkerActive(global::On.SceneColorManager.orig_MarkerActive orig, global::SceneColorManager self, bool active);
         public static event global::On.SceneColorManager.hook_MarkerActive MarkerActive
         {
@@ -266,9 +266,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateScript(global::SceneColorManager self, bool forceUpdate);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateScript(global::On.SceneColorManager.orig_UpdateScript orig, global::SceneColorManager self, bool forceUpdate);
         public static event global::On.SceneColorManager.hook_UpdateScript UpdateScript
         {
@@ -283,9 +283,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EditorHasChanged(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EditorHasChanged(global::On.SceneColorManager.orig_EditorHasChanged orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_EditorHasChanged EditorHasChanged
         {
@@ -305,9 +305,9 @@ namespace On
         /// carry no self argument and a handler cannot reach a particular manager from these
         /// parameters alone.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.List<global::UnityEngine.Keyframe[]> orig_PairKeyframes(global::UnityEngine.AnimationCurve curveA, global::UnityEngine.AnimationCurve curveB);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.List<global::UnityEngine.Keyframe[]> hook_PairKeyframes(global::On.SceneColorManager.orig_PairKeyframes orig, global::UnityEngine.AnimationCurve curveA, global::UnityEngine.AnimationCurve curveB);
         public static event global::On.SceneColorManager.hook_PairKeyframes PairKeyframes
         {
@@ -329,9 +329,9 @@ namespace On
         /// separates the two lookups. A typo in either name string would resolve to nothing rather
         /// than to the other method.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.List<global::UnityEngine.Keyframe[]> orig_SimplePairKeyframes(global::UnityEngine.AnimationCurve curveA, global::UnityEngine.AnimationCurve curveB);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.List<global::UnityEngine.Keyframe[]> hook_SimplePairKeyframes(global::On.SceneColorManager.orig_SimplePairKeyframes orig, global::UnityEngine.AnimationCurve curveA, global::UnityEngine.AnimationCurve curveB);
         public static event global::On.SceneColorManager.hook_SimplePairKeyframes SimplePairKeyframes
         {
@@ -351,9 +351,9 @@ namespace On
         /// handler that replaces it must return a Keyframe value, because the delegate has no way
         /// to signal that no pair exists.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Keyframe orig_CreatePair(global::UnityEngine.Keyframe kf, global::UnityEngine.AnimationCurve curve);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Keyframe hook_CreatePair(global::On.SceneColorManager.orig_CreatePair orig, global::UnityEngine.Keyframe kf, global::UnityEngine.AnimationCurve curve);
         public static event global::On.SceneColorManager.hook_CreatePair CreatePair
         {
@@ -372,9 +372,9 @@ namespace On
         /// CreateCurveFromKeyframes takes an IList of Keyframe arrays, and the lookup must use that
         /// exact interface type. A method declared with List instead of IList would not match.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.AnimationCurve orig_CreateCurveFromKeyframes(global::System.Collections.Generic.IList<global::UnityEngine.Keyframe[]> keyframePairs, float factor);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.AnimationCurve hook_CreateCurveFromKeyframes(global::On.SceneColorManager.orig_CreateCurveFromKeyframes orig, global::System.Collections.Generic.IList<global::UnityEngine.Keyframe[]> keyframePairs, float factor);
         public static event global::On.SceneColorManager.hook_CreateCurveFromKeyframes CreateCurveFromKeyframes
         {
@@ -398,9 +398,9 @@ namespace On
         /// and must return a Keyframe; a plain linear blend at factor 0.25 with times 0 and 4 would
         /// give 1, though this wrapper does not state how the game's own method combines them.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Keyframe orig_AverageKeyframe(global::UnityEngine.Keyframe a, global::UnityEngine.Keyframe b, float factor);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::UnityEngine.Keyframe hook_AverageKeyframe(global::On.SceneColorManager.orig_AverageKeyframe orig, global::UnityEngine.Keyframe a, global::UnityEngine.Keyframe b, float factor);
         public static event global::On.SceneColorManager.hook_AverageKeyframe AverageKeyframe
         {
@@ -415,9 +415,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PairCurvesKeyframes(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PairCurvesKeyframes(global::On.SceneColorManager.orig_PairCurvesKeyframes orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_PairCurvesKeyframes PairCurvesKeyframes
         {
@@ -434,9 +434,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateScriptParameters(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateScriptParameters(global::On.SceneColorManager.orig_UpdateScriptParameters orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_UpdateScriptParameters UpdateScriptParameters
         {
@@ -456,9 +456,9 @@ namespace On
         /// result preserves the game's answer, and forcing true or false changes it for every
         /// caller.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_PairedListsInitiated(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_PairedListsInitiated(global::On.SceneColorManager.orig_PairedListsInitiated orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_PairedListsInitiated PairedListsInitiated
         {
@@ -476,9 +476,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateSceneType(global::SceneColorManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateSceneType(global::On.SceneColorManager.orig_UpdateSceneType orig, global::SceneColorManager self);
         public static event global::On.SceneColorManager.hook_UpdateSceneType UpdateSceneType
         {

@@ -5,7 +5,7 @@ namespace On
         /// <summary>
         /// The handler must call orig(self) each frame or the object stops updating its angle.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::SetAngleToVelocity self);
         /// <summary>
         /// Only a parameterless instance Update, public or not, is matched by the empty type array.
@@ -28,7 +28,7 @@ namespace On
         /// <summary>
         /// A hook that skips orig leaves the instance with none of its field initial values.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::SetAngleToVelocity self);
         public static event hook_ctor ctor
         {
@@ -42,9 +42,9 @@ namespace On
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::SetAngleToVelocity self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::SetAngleToVelocity self);
     }
 }

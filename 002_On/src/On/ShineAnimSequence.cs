@@ -8,7 +8,7 @@ namespace On
         /// ShineSequence returns an IEnumerator, so a hook must return one too; calling orig only
         /// creates the enumerator, and the body runs only as that enumerator is stepped.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate IEnumerator hook_ShineSequence(orig_ShineSequence orig, global::ShineAnimSequence self);
         public static event hook_ShineSequence ShineSequence
         {
@@ -26,7 +26,7 @@ namespace On
         /// <summary>
         /// A hook that skips orig leaves Start's setup undone for this instance.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(orig_Start orig, global::ShineAnimSequence self);
         public static event hook_Start Start
         {
@@ -43,7 +43,7 @@ namespace On
         /// <summary>
         /// Skipping orig here leaves the instance without its field initial values.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::ShineAnimSequence self);
         public static event hook_ctor ctor
         {
@@ -61,11 +61,11 @@ namespace On
         /// Returns the enumerator unhooked ShineSequence would return; nothing in its body runs
         /// until it is stepped.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate IEnumerator orig_ShineSequence(global::ShineAnimSequence self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::ShineAnimSequence self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::ShineAnimSequence self);
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace On
             /// Same enumerator rule as ShineSequence: return orig's result, or a wrapper around it,
             /// for the animation to run.
             /// </summary>
-            [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate IEnumerator hook_ShineAnim(orig_ShineAnim orig, global::ShineAnimSequence.ShineObject self);
             public static event hook_ShineAnim ShineAnim
             {
@@ -99,7 +99,7 @@ namespace On
             /// Wraps ShineObject's parameterless constructor; skipping orig leaves its fields
             /// without initial values.
             /// </summary>
-            [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::ShineAnimSequence.ShineObject self);
             public static event hook_ctor ctor
             {
@@ -113,9 +113,9 @@ namespace On
                 }
             }
 
-            [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate IEnumerator orig_ShineAnim(global::ShineAnimSequence.ShineObject self);
-            [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)1)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::ShineAnimSequence.ShineObject self);
         }
     }

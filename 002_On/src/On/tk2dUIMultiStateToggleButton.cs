@@ -96,40 +96,40 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.tk2dUIMultiStateToggleButton.hook_ctor>(typeof(global::tk2dUIMultiStateToggleButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
         /// <summary>
-        /// State value 1 is EditorBrowsableState.Never. It hides these delegate types from
+        /// EditorBrowsableState.Never hides these delegate types from
         /// IntelliSense, but they stay public and usable.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(global::On.tk2dUIMultiStateToggleButton.orig_Start orig, global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnEnable(global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnEnable(global::On.tk2dUIMultiStateToggleButton.orig_OnEnable orig, global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnDisable(global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnDisable(global::On.tk2dUIMultiStateToggleButton.orig_OnDisable orig, global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ButtonClick(global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ButtonClick(global::On.tk2dUIMultiStateToggleButton.orig_ButtonClick orig, global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ButtonDown(global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ButtonDown(global::On.tk2dUIMultiStateToggleButton.orig_ButtonDown orig, global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ButtonToggle(global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ButtonToggle(global::On.tk2dUIMultiStateToggleButton.orig_ButtonToggle orig, global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetState(global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetState(global::On.tk2dUIMultiStateToggleButton.orig_SetState orig, global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::tk2dUIMultiStateToggleButton self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.tk2dUIMultiStateToggleButton.orig_ctor orig, global::tk2dUIMultiStateToggleButton self);
     }
 }

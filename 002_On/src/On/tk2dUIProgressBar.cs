@@ -41,24 +41,24 @@ namespace On {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.tk2dUIProgressBar.hook_ctor>(typeof(global::tk2dUIProgressBar).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
         /// <summary>
-        /// State value 1 is EditorBrowsableState.Never. These delegate types are hidden from
+        /// With EditorBrowsableState.Never these delegate types are hidden from
         /// completion lists but remain public.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Start(global::tk2dUIProgressBar self);
         /// <summary>
         /// The hook receives the rest of the chain as orig. It should call orig(self) at most once,
         /// unless running the original more than once is wanted.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Start(global::On.tk2dUIProgressBar.orig_Start orig, global::tk2dUIProgressBar self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_InitializeSlicedSpriteDimensions(global::tk2dUIProgressBar self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_InitializeSlicedSpriteDimensions(global::On.tk2dUIProgressBar.orig_InitializeSlicedSpriteDimensions orig, global::tk2dUIProgressBar self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::tk2dUIProgressBar self);
-        [global::System.ComponentModel.EditorBrowsable((global::System.ComponentModel.EditorBrowsableState)(1))]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.tk2dUIProgressBar.orig_ctor orig, global::tk2dUIProgressBar self);
     }
 }
