@@ -2,7 +2,6 @@ namespace IL {
     using global::System;
     using On = global::On;
     using MonoMod.Cil;
-    using SMR = global::System.Reflection.MethodBase;
     using global::MonoMod.RuntimeDetour.HookGen;
     using global::System.Linq;
 
@@ -16,8 +15,8 @@ namespace IL {
         /// identifies the signature.
         /// </summary>
         public static event ILContext.Manipulator Contains {
-            add => HookEndpointManager.Modify<On.PlayMakerUtilsDotNetExtensions.hook_Contains>((SMR)typeof(global::PlayMakerUtilsDotNetExtensions).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.VariableType[]), typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUtilsDotNetExtensions.hook_Contains>((SMR)typeof(global::PlayMakerUtilsDotNetExtensions).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.VariableType[]), typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUtilsDotNetExtensions.hook_Contains>(typeof(global::PlayMakerUtilsDotNetExtensions).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.VariableType[]), typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUtilsDotNetExtensions.hook_Contains>(typeof(global::PlayMakerUtilsDotNetExtensions).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.VariableType[]), typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
         }
     }
 }

@@ -3,7 +3,6 @@ namespace IL {
     using global::System.Collections;
     using On = global::On;
     using MonoMod.Cil;
-    using SMR = global::System.Reflection.MethodBase;
     using global::MonoMod.RuntimeDetour.HookGen;
     using global::System.Linq;
 
@@ -20,44 +19,44 @@ namespace IL {
         public static event ILContext.Manipulator IndexOf_ArrayList_object {
             // Uses the same reflection lookup as the matching call hook, so both kinds of hook
             // land on the same overload.
-            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
             // Unmodify must receive the same manipulator instance that was passed to Modify.
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
         }
         /// <summary>
         /// IL rewrite of the start-index IndexOf overload.
         /// </summary>
         public static event ILContext.Manipulator IndexOf_ArrayList_object_int {
-            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
         }
         /// <summary>
         /// IL rewrite of the start-index and count IndexOf overload.
         /// </summary>
         public static event ILContext.Manipulator IndexOf_ArrayList_object_int_int {
-            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object_int_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object_int_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object_int_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_IndexOf_ArrayList_object_int_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
         }
         /// <summary>
         /// IL rewrite of the two-argument LastIndexOf.
         /// </summary>
         public static event ILContext.Manipulator LastIndexOf_ArrayList_object {
-            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
         }
         /// <summary>
         /// IL rewrite of the start-index LastIndexOf.
         /// </summary>
         public static event ILContext.Manipulator LastIndexOf_ArrayList_object_int {
-            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
         }
         /// <summary>
         /// IL rewrite of the start-index and count LastIndexOf.
         /// </summary>
         public static event ILContext.Manipulator LastIndexOf_ArrayList_object_int_int {
-            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object_int_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object_int_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object_int_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.PlayMakerUtils_Extensions.hook_LastIndexOf_ArrayList_object_int_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
         }
     }
 }

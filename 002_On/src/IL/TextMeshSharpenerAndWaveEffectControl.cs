@@ -16,13 +16,13 @@ namespace IL
                 // Modify registers an IL manipulator rather than a wrapping hook; the On
                 // hook_Start type argument only keys the endpoint, so IL edits and On hooks for
                 // the same method share one detour slot.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TextMeshSharpener.hook_Start>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TextMeshSharpener.hook_Start>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Unmodify must receive the same delegate instance passed to add; a new lambda
                 // with the same body will not match and leaves the manipulator installed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TextMeshSharpener.hook_Start>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TextMeshSharpener.hook_Start>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -34,11 +34,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TextMeshSharpener.hook_Update>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TextMeshSharpener.hook_Update>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TextMeshSharpener.hook_Update>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TextMeshSharpener.hook_Update>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -50,11 +50,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TextMeshSharpener.hook_resize>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("resize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TextMeshSharpener.hook_resize>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("resize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TextMeshSharpener.hook_resize>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("resize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TextMeshSharpener.hook_resize>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetMethod("resize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -68,11 +68,11 @@ namespace IL
             {
                 // The constructor is looked up with an empty parameter list, so only the
                 // parameterless instance constructor is rewritten.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TextMeshSharpener.hook_ctor>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TextMeshSharpener.hook_ctor>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TextMeshSharpener.hook_ctor>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TextMeshSharpener.hook_ctor>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::TextMeshSharpener)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -153,13 +153,13 @@ namespace On
                 // The method is resolved by name with no parameters across public and non-public
                 // instance members; if Start is renamed or given parameters, GetMethod returns
                 // null and the cast passes null on to Add.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_Start>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_Start>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 // Remove looks the handler up by delegate identity, so unsubscribe with the exact
                 // instance that was added, or the detour stays active.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_Start>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_Start>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -171,11 +171,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_OnEnable>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_OnEnable>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_OnEnable>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_OnEnable>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -187,11 +187,11 @@ namespace On
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_Update>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_Update>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_Update>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_Update>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -201,11 +201,11 @@ namespace On
             {
                 // FixedUpdate runs on the physics timestep rather than once per frame, so a
                 // handler here may run zero or several times between two Update calls.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_FixedUpdate>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_FixedUpdate>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_FixedUpdate>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_FixedUpdate>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -220,11 +220,11 @@ namespace On
                 // GetConstructor with an empty type array resolves only the parameterless instance
                 // constructor; if the type gains constructor overloads, the others are never
                 // hooked by this event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_ctor>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_ctor>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_ctor>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<WaveEffectControl.hook_ctor>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }
@@ -246,11 +246,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_Start>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_Start>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_Start>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_Start>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -261,11 +261,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_OnEnable>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_OnEnable>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_OnEnable>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_OnEnable>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -276,11 +276,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_Update>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_Update>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_Update>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_Update>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -291,11 +291,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_FixedUpdate>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_FixedUpdate>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_FixedUpdate>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_FixedUpdate>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("FixedUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -308,11 +308,11 @@ namespace IL
             {
                 // Keyed by On.WaveEffectControl.hook_ctor so this shares its endpoint with the
                 // wrapping constructor hook.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_ctor>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.WaveEffectControl.hook_ctor>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_ctor>((global::System.Reflection.MethodBase)global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.WaveEffectControl.hook_ctor>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 

@@ -23,7 +23,7 @@ namespace IL {
                 // keyed to one method and delegate shape.
                 HookEndpointManager.Modify<On.UpdateTextWithSliderValue.hook_Start>(
                     typeof(global::UpdateTextWithSliderValue).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Unmodify needs the same manipulator instance passed to Modify.
@@ -32,7 +32,7 @@ namespace IL {
                 // was applied to.
                 HookEndpointManager.Unmodify<On.UpdateTextWithSliderValue.hook_Start>(
                     typeof(global::UpdateTextWithSliderValue).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -46,7 +46,7 @@ namespace IL {
                 // with the On hook on the same method.
                 HookEndpointManager.Modify<On.UpdateTextWithSliderValue.hook_UpdateValue>(
                     typeof(global::UpdateTextWithSliderValue).GetMethod("UpdateValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Removing requires the delegate object that was added.
@@ -54,7 +54,7 @@ namespace IL {
                 // Mirrors the parameterless lookup in add.
                 HookEndpointManager.Unmodify<On.UpdateTextWithSliderValue.hook_UpdateValue>(
                     typeof(global::UpdateTextWithSliderValue).GetMethod("UpdateValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -68,7 +68,7 @@ namespace IL {
                 // Keyed by the On constructor hook type for the same constructor.
                 HookEndpointManager.Modify<On.UpdateTextWithSliderValue.hook_ctor>(
                     typeof(global::UpdateTextWithSliderValue).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Pass the original manipulator instance to undo the edit.
@@ -76,7 +76,7 @@ namespace IL {
                 // Must match the constructor lookup in add.
                 HookEndpointManager.Unmodify<On.UpdateTextWithSliderValue.hook_ctor>(
                     typeof(global::UpdateTextWithSliderValue).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -97,7 +97,7 @@ namespace IL {
                 // constructor hook.
                 HookEndpointManager.Modify<On.ButtonSkin.hook_ctor>(
                     typeof(global::ButtonSkin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Sprite), typeof(string), typeof(GlobalEnums.ButtonSkinType) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Remove with the same delegate instance that was added.
@@ -106,7 +106,7 @@ namespace IL {
                 // constructor.
                 HookEndpointManager.Unmodify<On.ButtonSkin.hook_ctor>(
                     typeof(global::ButtonSkin).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Sprite), typeof(string), typeof(GlobalEnums.ButtonSkinType) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -127,14 +127,14 @@ namespace IL {
                 // method's delegate shape.
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_Start>(
                     typeof(global::UIButtonSkins).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Unsubscribe with the stored manipulator, not a fresh lambda.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_Start>(
                     typeof(global::UIButtonSkins).GetMethod("Start", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -146,14 +146,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_OnEnable>(
                     typeof(global::UIButtonSkins).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // The lookup must match add so the edit is taken off the same method.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_OnEnable>(
                     typeof(global::UIButtonSkins).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -168,7 +168,7 @@ namespace IL {
                 // key.
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetButtonSkinFor_PlayerAction>(
                     typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Uses the PlayerAction parameter type again. Any other type would target a different
@@ -176,7 +176,7 @@ namespace IL {
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetButtonSkinFor_PlayerAction>(
                     typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -188,14 +188,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetKeyboardSkinFor>(
                     typeof(global::UIButtonSkins).GetMethod("GetKeyboardSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Remove with the delegate instance given to add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetKeyboardSkinFor>(
                     typeof(global::UIButtonSkins).GetMethod("GetKeyboardSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -207,14 +207,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetControllerButtonSkinFor>(
                     typeof(global::UIButtonSkins).GetMethod("GetControllerButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Must use the same signature as add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetControllerButtonSkinFor>(
                     typeof(global::UIButtonSkins).GetMethod("GetControllerButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.PlayerAction) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -229,14 +229,14 @@ namespace IL {
                 // GetButtonSkinFor overloads.
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetButtonSkinFor_HeroActionButton>(
                     typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.HeroActionButton) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // The HeroActionButton type must match add, or another overload would be named.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetButtonSkinFor_HeroActionButton>(
                     typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GlobalEnums.HeroActionButton) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -249,14 +249,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_ShowCurrentKeyboardMappings>(
                     typeof(global::UIButtonSkins).GetMethod("ShowCurrentKeyboardMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Unsubscribe with the same manipulator instance.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_ShowCurrentKeyboardMappings>(
                     typeof(global::UIButtonSkins).GetMethod("ShowCurrentKeyboardMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -268,14 +268,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_ShowCurrentButtonMappings>(
                     typeof(global::UIButtonSkins).GetMethod("ShowCurrentButtonMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Mirrors add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_ShowCurrentButtonMappings>(
                     typeof(global::UIButtonSkins).GetMethod("ShowCurrentButtonMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -287,14 +287,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_RefreshKeyMappings>(
                     typeof(global::UIButtonSkins).GetMethod("RefreshKeyMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Mirrors add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_RefreshKeyMappings>(
                     typeof(global::UIButtonSkins).GetMethod("RefreshKeyMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -306,14 +306,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_RefreshButtonMappings>(
                     typeof(global::UIButtonSkins).GetMethod("RefreshButtonMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Mirrors add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_RefreshButtonMappings>(
                     typeof(global::UIButtonSkins).GetMethod("RefreshButtonMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -325,14 +325,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_ListeningForKeyRebind>(
                     typeof(global::UIButtonSkins).GetMethod("ListeningForKeyRebind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(MappableKey) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Keep the MappableKey type identical to add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_ListeningForKeyRebind>(
                     typeof(global::UIButtonSkins).GetMethod("ListeningForKeyRebind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(MappableKey) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -344,14 +344,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_ListeningForButtonRebind>(
                     typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MappableControllerButton) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Keep the parameter type identical to add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_ListeningForButtonRebind>(
                     typeof(global::UIButtonSkins).GetMethod("ListeningForButtonRebind", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MappableControllerButton) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -363,14 +363,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_FinishedListeningForKey>(
                     typeof(global::UIButtonSkins).GetMethod("FinishedListeningForKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Mirrors add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_FinishedListeningForKey>(
                     typeof(global::UIButtonSkins).GetMethod("FinishedListeningForKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -382,14 +382,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_FinishedListeningForButton>(
                     typeof(global::UIButtonSkins).GetMethod("FinishedListeningForButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Mirrors add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_FinishedListeningForButton>(
                     typeof(global::UIButtonSkins).GetMethod("FinishedListeningForButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -403,14 +403,14 @@ namespace IL {
                 // The _InputControlType hook key is distinct from the other GetButtonSkinFor keys.
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetButtonSkinFor_InputControlType>(
                     typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.InputControlType) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Must name InputControlType again to reach the same overload.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetButtonSkinFor_InputControlType>(
                     typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::InControl.InputControlType) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -425,14 +425,14 @@ namespace IL {
                 // overloads.
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_GetButtonSkinFor_string>(
                     typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Must use typeof(string) again so removal targets the same overload.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_GetButtonSkinFor_string>(
                     typeof(global::UIButtonSkins).GetMethod("GetButtonSkinFor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -444,14 +444,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_SetupRefs>(
                     typeof(global::UIButtonSkins).GetMethod("SetupRefs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Mirrors add.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_SetupRefs>(
                     typeof(global::UIButtonSkins).GetMethod("SetupRefs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }
@@ -464,14 +464,14 @@ namespace IL {
             add {
                 HookEndpointManager.Modify<On.UIButtonSkins.hook_ctor>(
                     typeof(global::UIButtonSkins).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
             // Remove with the manipulator instance that was added.
             remove {
                 HookEndpointManager.Unmodify<On.UIButtonSkins.hook_ctor>(
                     typeof(global::UIButtonSkins).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null),
-                    (ILContext.Manipulator)value
+                    value
                 );
             }
         }

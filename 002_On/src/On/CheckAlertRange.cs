@@ -89,22 +89,22 @@ namespace On {
         /// original as orig, and leaving out orig(self) drops the original reset entirely.
         /// </summary>
         public static event hook_Reset Reset {
-            // The Func is built and invoked immediately, so each subscription repeats the
+            // Each subscription repeats the
             // reflection lookup. Public and non-public instance methods both match. The empty Type
             // array admits only the zero-parameter overload, so an overload with parameters is
             // never picked.
-            add => HookEndpointManager.Add<hook_Reset>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_Reset>(typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             // Unsubscribing uses the identical query, so it finds the same MethodBase the add
             // used. The handler passed must be the one that was added.
-            remove => HookEndpointManager.Remove<hook_Reset>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            remove => HookEndpointManager.Remove<hook_Reset>(typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
         /// Work placed before orig(self) runs before any state the original OnEnter sets up.
         /// </summary>
         public static event hook_OnEnter OnEnter {
-            add => HookEndpointManager.Add<hook_OnEnter>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_OnEnter>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_OnEnter>(typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace On {
         /// runs per frame and its cost adds to each one.
         /// </summary>
         public static event hook_OnUpdate OnUpdate {
-            add => HookEndpointManager.Add<hook_OnUpdate>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_OnUpdate>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_OnUpdate>(typeof(SelfType).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(SelfType).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -121,15 +121,15 @@ namespace On {
         /// caught at compile time. The query then yields null.
         /// </summary>
         public static event hook_Apply Apply {
-            add => HookEndpointManager.Add<hook_Apply>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_Apply>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_Apply>(typeof(SelfType).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_Apply>(typeof(SelfType).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event hook_ctor ctor {
             // Only the parameterless instance constructor is detoured. Skipping orig leaves field
             // initialisers and base construction undone for the new object.
-            add => HookEndpointManager.Add<hook_ctor>(new Func<MethodBase>(() => typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(new Func<MethodBase>(() => typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
     }
 }
@@ -142,34 +142,34 @@ namespace IL {
         public static event ILContext.Manipulator Reset {
             // Manipulators edit the IL of Reset directly. The hook_Reset type argument ties the
             // call to the On delegate for that same method.
-            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_Reset>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_Reset>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_Reset>(typeof(global::CheckAlertRange).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_Reset>(typeof(global::CheckAlertRange).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_OnEnter>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_OnEnter>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_OnEnter>(typeof(global::CheckAlertRange).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_OnEnter>(typeof(global::CheckAlertRange).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator OnUpdate {
             // An IL edit to OnUpdate takes effect on every frame the state is active, so any added
             // instructions run once per frame.
-            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_OnUpdate>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_OnUpdate>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_OnUpdate>(typeof(global::CheckAlertRange).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_OnUpdate>(typeof(global::CheckAlertRange).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator Apply {
-            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_Apply>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_Apply>(typeof(global::CheckAlertRange).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             // Unmodify repeats the lookup by name. The manipulator given must be the same instance
             // that was added.
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_Apply>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_Apply>(typeof(global::CheckAlertRange).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator ctor {
             // Constructor IL includes the emitted field initialisers, so edits here can change the
             // starting values of every new CheckAlertRange.
-            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_ctor>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_ctor>(new Func<MethodBase>(() => typeof(global::CheckAlertRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRange.hook_ctor>(typeof(global::CheckAlertRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRange.hook_ctor>(typeof(global::CheckAlertRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
     }

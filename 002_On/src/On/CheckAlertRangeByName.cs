@@ -90,13 +90,13 @@ namespace On {
         /// the whole method.
         /// </summary>
         public static event hook_Reset Reset {
-            // The immediately invoked lambda means nothing is deferred: reflection runs on each
+            // Nothing is deferred: reflection runs on each
             // add. Instance methods of any visibility match, and the empty Type array restricts
             // the match to the overload with no parameters.
-            add => HookEndpointManager.Add<hook_Reset>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_Reset>(typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             // The same query on removal yields the same MethodBase as the add. The handler must be
             // the instance that was subscribed.
-            remove => HookEndpointManager.Remove<hook_Reset>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            remove => HookEndpointManager.Remove<hook_Reset>(typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -104,8 +104,8 @@ namespace On {
         /// orig(self), and after it when they run behind.
         /// </summary>
         public static event hook_OnEnter OnEnter {
-            add => HookEndpointManager.Add<hook_OnEnter>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_OnEnter>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_OnEnter>(typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -113,8 +113,8 @@ namespace On {
         /// runs per frame, and any allocation or lookup in it repeats that often.
         /// </summary>
         public static event hook_OnUpdate OnUpdate {
-            add => HookEndpointManager.Add<hook_OnUpdate>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_OnUpdate>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_OnUpdate>(typeof(SelfType).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnUpdate>(typeof(SelfType).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -122,18 +122,18 @@ namespace On {
         /// goes unnoticed at compile time and the query returns null.
         /// </summary>
         public static event hook_Apply Apply {
-            add => HookEndpointManager.Add<hook_Apply>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_Apply>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_Apply>(typeof(SelfType).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_Apply>(typeof(SelfType).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event hook_ctor ctor {
             // GetConstructor with an empty Type array selects only the parameterless instance
             // constructor. A handler that omits orig leaves field initialisers and the base
             // constructor unrun.
-            add => HookEndpointManager.Add<hook_ctor>(new Func<MethodBase>(() => typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             // Removal repeats the constructor lookup, so it targets the same constructor the add
             // detoured.
-            remove => HookEndpointManager.Remove<hook_ctor>(new Func<MethodBase>(() => typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
     }
 }
@@ -146,34 +146,34 @@ namespace IL {
         public static event ILContext.Manipulator Reset {
             // Modify rewrites the IL of Reset in place instead of wrapping the call. The
             // hook_Reset type argument names the matching On delegate for this method.
-            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_Reset>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_Reset>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_Reset>(typeof(global::CheckAlertRangeByName).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_Reset>(typeof(global::CheckAlertRangeByName).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_OnEnter>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_OnEnter>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_OnEnter>(typeof(global::CheckAlertRangeByName).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_OnEnter>(typeof(global::CheckAlertRangeByName).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator OnUpdate {
             // An OnUpdate IL edit applies on every frame the state runs, so inserted instructions
             // execute once per frame.
-            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_OnUpdate>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_OnUpdate>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_OnUpdate>(typeof(global::CheckAlertRangeByName).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_OnUpdate>(typeof(global::CheckAlertRangeByName).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator Apply {
-            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_Apply>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_Apply>(typeof(global::CheckAlertRangeByName).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             // Unmodify repeats the lookup by name. The manipulator must be the same instance that
             // was passed to the add.
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_Apply>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_Apply>(typeof(global::CheckAlertRangeByName).GetMethod("Apply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator ctor {
             // The constructor body holds the emitted field initialisers, so IL edits here can
             // alter the starting values of each new CheckAlertRangeByName.
-            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_ctor>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_ctor>(new Func<MethodBase>(() => typeof(global::CheckAlertRangeByName).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.CheckAlertRangeByName.hook_ctor>(typeof(global::CheckAlertRangeByName).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.CheckAlertRangeByName.hook_ctor>(typeof(global::CheckAlertRangeByName).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
     }

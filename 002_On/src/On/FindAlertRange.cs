@@ -62,21 +62,21 @@ namespace On {
         /// skipped.
         /// </summary>
         public static event hook_Reset Reset {
-            // The lambda is invoked at once, so this reflection lookup runs on each subscribe and
+            // This reflection lookup runs on each subscribe and
             // is not cached. The empty Type array limits the match to the parameterless instance
             // overload, public or not.
-            add => HookEndpointManager.Add<hook_Reset>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_Reset>(typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             // Removal repeats the same query, so it resolves the same MethodBase the add used.
             // Pass the same handler instance that was subscribed.
-            remove => HookEndpointManager.Remove<hook_Reset>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            remove => HookEndpointManager.Remove<hook_Reset>(typeof(SelfType).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
         /// Work a handler does before orig(self) runs before any of the original OnEnter logic.
         /// </summary>
         public static event hook_OnEnter OnEnter {
-            add => HookEndpointManager.Add<hook_OnEnter>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_OnEnter>(new Func<MethodBase>(() => typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_OnEnter>(typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnEnter>(typeof(SelfType).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         /// <summary>
@@ -85,8 +85,8 @@ namespace On {
         /// so a handler that skips orig leaves them unrun.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>(new Func<MethodBase>(() => typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(new Func<MethodBase>(() => typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(SelfType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
     }
 }
@@ -99,20 +99,20 @@ namespace IL {
         public static event ILContext.Manipulator Reset {
             // A manipulator rewrites the IL of Reset itself rather than wrapping it. The
             // hook_Reset type argument names the On delegate for the same method.
-            add => HookEndpointManager.Modify<On.FindAlertRange.hook_Reset>(new Func<MethodBase>(() => typeof(global::FindAlertRange).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.FindAlertRange.hook_Reset>(new Func<MethodBase>(() => typeof(global::FindAlertRange).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.FindAlertRange.hook_Reset>(typeof(global::FindAlertRange).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.FindAlertRange.hook_Reset>(typeof(global::FindAlertRange).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator OnEnter {
-            add => HookEndpointManager.Modify<On.FindAlertRange.hook_OnEnter>(new Func<MethodBase>(() => typeof(global::FindAlertRange).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.FindAlertRange.hook_OnEnter>(new Func<MethodBase>(() => typeof(global::FindAlertRange).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.FindAlertRange.hook_OnEnter>(typeof(global::FindAlertRange).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.FindAlertRange.hook_OnEnter>(typeof(global::FindAlertRange).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
         public static event ILContext.Manipulator ctor {
             // Because field initialisers live in the constructor body, edits here can change the
             // starting state of every new FindAlertRange.
-            add => HookEndpointManager.Modify<On.FindAlertRange.hook_ctor>(new Func<MethodBase>(() => typeof(global::FindAlertRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
-            remove => HookEndpointManager.Unmodify<On.FindAlertRange.hook_ctor>(new Func<MethodBase>(() => typeof(global::FindAlertRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null)).Invoke(), value);
+            add => HookEndpointManager.Modify<On.FindAlertRange.hook_ctor>(typeof(global::FindAlertRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+            remove => HookEndpointManager.Unmodify<On.FindAlertRange.hook_ctor>(typeof(global::FindAlertRange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
 
     }

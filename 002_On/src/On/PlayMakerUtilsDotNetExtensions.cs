@@ -2,7 +2,6 @@ namespace On {
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
-    using SMR = global::System.Reflection.MethodBase;
     using global::MonoMod.RuntimeDetour.HookGen;
     using global::System.Linq;
 
@@ -16,8 +15,8 @@ namespace On {
         /// becomes the answer the game sees.
         /// </summary>
         public static event hook_Contains Contains {
-            add => HookEndpointManager.Add<hook_Contains>((SMR)typeof(global::PlayMakerUtilsDotNetExtensions).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.VariableType[]), typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Contains>((SMR)typeof(global::PlayMakerUtilsDotNetExtensions).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.VariableType[]), typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
+            add => HookEndpointManager.Add<hook_Contains>(typeof(global::PlayMakerUtilsDotNetExtensions).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.VariableType[]), typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Contains>(typeof(global::PlayMakerUtilsDotNetExtensions).GetMethod("Contains", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::HutongGames.PlayMaker.VariableType[]), typeof(global::HutongGames.PlayMaker.VariableType) }, null), value);
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ namespace On {
     using global::System.Collections;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
-    using SMR = global::System.Reflection.MethodBase;
     using global::MonoMod.RuntimeDetour.HookGen;
     using global::System.Linq;
 
@@ -22,49 +21,49 @@ namespace On {
             // BindingFlags include NonPublic so the lookup still finds the target if its
             // visibility differs from public; Static is required because the targets are static
             // helpers.
-            add => HookEndpointManager.Add<hook_IndexOf_ArrayList_object>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_IndexOf_ArrayList_object>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
             // Removal repeats the same lookup as add so the manager matches the handler to the
             // same method entry.
-            remove => HookEndpointManager.Remove<hook_IndexOf_ArrayList_object>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_IndexOf_ArrayList_object>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
         }
         /// <summary>
         /// Targets the IndexOf overload that also takes a start index; it is a separate method from
         /// the two-argument one, so hooking one never affects the other.
         /// </summary>
         public static event hook_IndexOf_ArrayList_object_int IndexOf_ArrayList_object_int {
-            add => HookEndpointManager.Add<hook_IndexOf_ArrayList_object_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_IndexOf_ArrayList_object_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_IndexOf_ArrayList_object_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_IndexOf_ArrayList_object_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
         }
         /// <summary>
         /// Targets the IndexOf overload with start index and count, the narrowest of the three
         /// forward searches.
         /// </summary>
         public static event hook_IndexOf_ArrayList_object_int_int IndexOf_ArrayList_object_int_int {
-            add => HookEndpointManager.Add<hook_IndexOf_ArrayList_object_int_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_IndexOf_ArrayList_object_int_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_IndexOf_ArrayList_object_int_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_IndexOf_ArrayList_object_int_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("IndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
         }
         /// <summary>
         /// Backward search counterpart of the two-argument IndexOf hook, resolved by the name
         /// LastIndexOf with the same parameter list.
         /// </summary>
         public static event hook_LastIndexOf_ArrayList_object LastIndexOf_ArrayList_object {
-            add => HookEndpointManager.Add<hook_LastIndexOf_ArrayList_object>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_LastIndexOf_ArrayList_object>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_LastIndexOf_ArrayList_object>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_LastIndexOf_ArrayList_object>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object) }, null), value);
         }
         /// <summary>
         /// LastIndexOf with a start index; the search runs backward from that index.
         /// </summary>
         public static event hook_LastIndexOf_ArrayList_object_int LastIndexOf_ArrayList_object_int {
-            add => HookEndpointManager.Add<hook_LastIndexOf_ArrayList_object_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_LastIndexOf_ArrayList_object_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_LastIndexOf_ArrayList_object_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_LastIndexOf_ArrayList_object_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int) }, null), value);
         }
         /// <summary>
         /// LastIndexOf with start index and count; parameter order must stay ArrayList, object,
         /// int, int to resolve this overload.
         /// </summary>
         public static event hook_LastIndexOf_ArrayList_object_int_int LastIndexOf_ArrayList_object_int_int {
-            add => HookEndpointManager.Add<hook_LastIndexOf_ArrayList_object_int_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_LastIndexOf_ArrayList_object_int_int>((SMR)typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_LastIndexOf_ArrayList_object_int_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_LastIndexOf_ArrayList_object_int_int>(typeof(global::PlayMakerUtils_Extensions).GetMethod("LastIndexOf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.ArrayList), typeof(object), typeof(int), typeof(int) }, null), value);
         }
 
         /// <summary>

@@ -28,10 +28,10 @@ namespace On {
             // Add registers an On hook that wraps tk2dUIToggleButton.Start. Unlike Modify in the
             // IL file, it receives orig and self at call time instead of editing the method body.
             // The empty Type array restricts it to the parameterless instance Start.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::tk2dUIToggleButton).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Remove needs the very delegate instance that was added. Subscribing a lambda and
             // later trying to remove a new one leaves the first hook in place.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::tk2dUIToggleButton).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         // OnEnable
@@ -58,9 +58,9 @@ namespace On {
         public static event hook_OnEnable OnEnable {
             // OnEnable is resolved as a parameterless instance method, public or not.
             // hook_OnEnable fixes the signature the handler must have: orig first, then self.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>(typeof(global::tk2dUIToggleButton).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>(typeof(global::tk2dUIToggleButton).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         // OnDisable
@@ -87,9 +87,9 @@ namespace On {
         public static event hook_OnDisable OnDisable {
             // OnDisable is resolved the same way as OnEnable. If a handler skips orig, the
             // original OnDisable body does not run.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>(typeof(global::tk2dUIToggleButton).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>(typeof(global::tk2dUIToggleButton).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         // ButtonClick
@@ -116,9 +116,9 @@ namespace On {
         public static event hook_ButtonClick ButtonClick {
             // ButtonClick is resolved as a parameterless instance method. Whether the original
             // runs depends on the handler calling orig(self).
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ButtonClick>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("ButtonClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ButtonClick>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above, using the same target and delegate instance.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ButtonClick>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("ButtonClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ButtonClick>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         // ButtonDown
@@ -144,9 +144,9 @@ namespace On {
         /// </summary>
         public static event hook_ButtonDown ButtonDown {
             // ButtonDown is resolved as a parameterless instance method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ButtonDown>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("ButtonDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ButtonDown>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ButtonDown>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("ButtonDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ButtonDown>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         // ButtonToggle
@@ -172,9 +172,9 @@ namespace On {
         /// </summary>
         public static event hook_ButtonToggle ButtonToggle {
             // ButtonToggle is resolved as a parameterless instance method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ButtonToggle>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("ButtonToggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ButtonToggle>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonToggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ButtonToggle>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("ButtonToggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ButtonToggle>(typeof(global::tk2dUIToggleButton).GetMethod("ButtonToggle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         // SetState
@@ -201,9 +201,9 @@ namespace On {
         public static event hook_SetState SetState {
             // This SetState is looked up on tk2dUIToggleButton, not on tk2dUITextInput. It is a
             // separate registration from the IL.tk2dUITextInput.SetState event.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetState>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetState>(typeof(global::tk2dUIToggleButton).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetState>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetState>(typeof(global::tk2dUIToggleButton).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
         // ctor
@@ -231,9 +231,9 @@ namespace On {
             // The parameterless instance constructor is hooked, so the handler sees self before
             // orig has run the constructor body. Calling orig first leaves the fields set up as
             // the constructor sets them.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::tk2dUIToggleButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above, targeting the same parameterless constructor.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase?)typeof(global::tk2dUIToggleButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::tk2dUIToggleButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 }

@@ -20,16 +20,14 @@ namespace IL.InControl
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            // The cast gives the exact manipulator type the manager expects; the value itself is
-            // unchanged.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.Touch.hook_ctor>(
                 typeof(global::InControl.Touch).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[] { }, null)
-                ,(ILContext.Manipulator) value
+                ,value
             );
             // Unmodify needs the same manipulator instance that was added, or the rewrite is kept.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.Touch.hook_ctor>(
                 typeof(global::InControl.Touch).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[] { }, null)
-                ,(ILContext.Manipulator) value
+                ,value
             );
         }
         /// <summary>
@@ -38,9 +36,9 @@ namespace IL.InControl
         public static event ILContext.Manipulator Reset
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.Touch.hook_Reset>(typeof(global::InControl.Touch).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[] { }, null)
-            , (ILContext.Manipulator)value);
+            , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.Touch.hook_Reset>(typeof(global::InControl.Touch).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[] { }, null)
-            , (ILContext.Manipulator)value);
+            , value);
         }
         /// <summary>
         /// The parameter types must stay in step with the On event, or the two hook kinds target
@@ -49,9 +47,9 @@ namespace IL.InControl
         public static event ILContext.Manipulator SetWithTouchData
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.Touch.hook_SetWithTouchData>(typeof(global::InControl.Touch).GetMethod("SetWithTouchData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[] { typeof(global::UnityEngine.Touch), typeof(ulong), typeof(float) }, null)
-            , (ILContext.Manipulator)value);
+            , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.Touch.hook_SetWithTouchData>(typeof(global::InControl.Touch).GetMethod("SetWithTouchData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[] { typeof(global::UnityEngine.Touch), typeof(ulong), typeof(float) }, null)
-            , (ILContext.Manipulator)value);
+            , value);
         }
         /// <summary>
         /// Matches only the (int, ulong, float) overload, the same one the On event hooks.
@@ -59,9 +57,9 @@ namespace IL.InControl
         public static event ILContext.Manipulator SetWithMouseData
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.Touch.hook_SetWithMouseData>(typeof(global::InControl.Touch).GetMethod("SetWithMouseData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[] { typeof(int), typeof(ulong), typeof(float) }, null)
-            , (ILContext.Manipulator)value);
+            , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.Touch.hook_SetWithMouseData>(typeof(global::InControl.Touch).GetMethod("SetWithMouseData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, CallingConventions.Any, new Type[] { typeof(int), typeof(ulong), typeof(float) }, null)
-            , (ILContext.Manipulator)value);
+            , value);
         }
 
     }

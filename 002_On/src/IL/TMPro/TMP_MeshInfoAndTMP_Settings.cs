@@ -9,7 +9,7 @@ namespace IL.TMPro
     {
         /// <summary>
         /// The (Mesh, int) constructor overload. A constructor is resolved with GetConstructor, not
-        /// GetMethod, so the result is typed as MethodBase rather than MethodInfo. The Instance
+        /// GetMethod, so the result is a ConstructorInfo rather than a MethodInfo. The Instance
         /// flag is required; a constructor is never found with the Static flag.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor_Mesh_int
@@ -20,26 +20,20 @@ namespace IL.TMPro
                 // parameter list change in one, they must change in the other, or remove will
                 // target a different overload from the one add attached to.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_ctor_Mesh_int>(
-                    new global::System.Reflection.MethodBase[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(global::UnityEngine.Mesh), typeof(int)
-                        }, null)
-                    }[0], value);
+                        typeof(global::UnityEngine.Mesh), typeof(int)
+                    }, null), value);
             }
             // Detaching must name the same method that add resolved. Pass the same manipulator
             // instance that was added; a new lambda with the same body is a different delegate.
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_ctor_Mesh_int>(
-                    new global::System.Reflection.MethodBase[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(global::UnityEngine.Mesh), typeof(int)
-                        }, null)
-                    }[0], value);
+                        typeof(global::UnityEngine.Mesh), typeof(int)
+                    }, null), value);
             }
         }
         /// <summary>
@@ -51,24 +45,18 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_ctor_Mesh_int_bool>(
-                    new global::System.Reflection.MethodBase[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(global::UnityEngine.Mesh), typeof(int), typeof(bool)
-                        }, null)
-                    }[0], value);
+                        typeof(global::UnityEngine.Mesh), typeof(int), typeof(bool)
+                    }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_ctor_Mesh_int_bool>(
-                    new global::System.Reflection.MethodBase[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(global::UnityEngine.Mesh), typeof(int), typeof(bool)
-                        }, null)
-                    }[0], value);
+                        typeof(global::UnityEngine.Mesh), typeof(int), typeof(bool)
+                    }, null), value);
             }
         }
         /// <summary>
@@ -81,24 +69,18 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_ResizeMeshInfo_int>(
-                    new global::System.Reflection.MethodInfo[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ResizeMeshInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ResizeMeshInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(int)
-                        }, null)
-                    }[0], value);
+                        typeof(int)
+                    }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_ResizeMeshInfo_int>(
-                    new global::System.Reflection.MethodInfo[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ResizeMeshInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ResizeMeshInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(int)
-                        }, null)
-                    }[0], value);
+                        typeof(int)
+                    }, null), value);
             }
         }
         /// <summary>
@@ -110,24 +92,18 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_ResizeMeshInfo_int_bool>(
-                    new global::System.Reflection.MethodInfo[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ResizeMeshInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ResizeMeshInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(int), typeof(bool)
-                        }, null)
-                    }[0], value);
+                        typeof(int), typeof(bool)
+                    }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_ResizeMeshInfo_int_bool>(
-                    new global::System.Reflection.MethodInfo[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ResizeMeshInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ResizeMeshInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(int), typeof(bool)
-                        }, null)
-                    }[0], value);
+                        typeof(int), typeof(bool)
+                    }, null), value);
             }
         }
         /// <summary>
@@ -139,20 +115,14 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_Clear>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                        null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_Clear>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                        null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -164,26 +134,20 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_Clear_bool>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
-                            new global::System.Type[]
-                            {
-                                typeof(bool)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
+                        new global::System.Type[]
+                        {
+                            typeof(bool)
+                        }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_Clear_bool>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
-                            new global::System.Type[]
-                            {
-                                typeof(bool)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null,
+                        new global::System.Type[]
+                        {
+                            typeof(bool)
+                        }, null), value);
             }
         }
         /// <summary>
@@ -195,20 +159,14 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_ClearUnusedVertices>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_ClearUnusedVertices>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -220,26 +178,20 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_ClearUnusedVertices_int>(
-                    new global::System.Reflection.MethodInfo[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(int)
-                        }, null)
-                    }[0], value);
+                        typeof(int)
+                    }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_ClearUnusedVertices_int>(
-                    new global::System.Reflection.MethodInfo[1]
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                     {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                        {
-                            typeof(int)
-                        }, null)
-                    }[0], value);
+                        typeof(int)
+                    }, null), value);
             }
         }
         /// <summary>
@@ -251,28 +203,22 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_ClearUnusedVertices_int_bool>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(int),
-                                typeof(bool)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                        {
+                            typeof(int),
+                            typeof(bool)
+                        }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_ClearUnusedVertices_int_bool>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(int),
-                                typeof(bool)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"ClearUnusedVertices", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                        {
+                            typeof(int),
+                            typeof(bool)
+                        }, null), value);
             }
         }
         /// <summary>
@@ -284,26 +230,20 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_SortGeometry_VertexSortingOrder>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SortGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(global::TMPro.VertexSortingOrder)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SortGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                        {
+                            typeof(global::TMPro.VertexSortingOrder)
+                        }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_SortGeometry_VertexSortingOrder>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SortGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(global::TMPro.VertexSortingOrder)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SortGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                        {
+                            typeof(global::TMPro.VertexSortingOrder)
+                        }, null), value);
             }
         }
         /// <summary>
@@ -316,26 +256,20 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_SortGeometry_IList1>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SortGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(global::System.Collections.Generic.IList<int>)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SortGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                        {
+                            typeof(global::System.Collections.Generic.IList<int>)
+                        }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_SortGeometry_IList1>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SortGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(global::System.Collections.Generic.IList<int>)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SortGeometry", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                        {
+                            typeof(global::System.Collections.Generic.IList<int>)
+                        }, null), value);
             }
         }
         /// <summary>
@@ -347,28 +281,22 @@ namespace IL.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TMPro.TMP_MeshInfo.hook_SwapVertexData>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SwapVertexData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(int),
-                                typeof(int)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SwapVertexData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                        {
+                            typeof(int),
+                            typeof(int)
+                        }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.TMPro.TMP_MeshInfo.hook_SwapVertexData>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SwapVertexData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(int),
-                                typeof(int)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_MeshInfo).GetMethod(@"SwapVertexData", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                        {
+                            typeof(int),
+                            typeof(int)
+                        }, null), value);
             }
         }
     }
@@ -392,20 +320,14 @@ namespace On.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.hook_LoadDefaultSettings>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadDefaultSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadDefaultSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.hook_LoadDefaultSettings>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadDefaultSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadDefaultSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -417,20 +339,14 @@ namespace On.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.hook_GetSettings>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.hook_GetSettings>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSettings", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -442,20 +358,14 @@ namespace On.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.hook_GetFontAsset>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.hook_GetFontAsset>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetFontAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -466,20 +376,14 @@ namespace On.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.hook_GetSpriteAsset>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.hook_GetSpriteAsset>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetSpriteAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -490,20 +394,14 @@ namespace On.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.hook_GetStyleSheet>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetStyleSheet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetStyleSheet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.hook_GetStyleSheet>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetStyleSheet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetStyleSheet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -515,20 +413,14 @@ namespace On.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.hook_LoadLinebreakingRules>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadLinebreakingRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadLinebreakingRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.hook_LoadLinebreakingRules>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadLinebreakingRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                            global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"LoadLinebreakingRules", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                        global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
             }
         }
         /// <summary>
@@ -541,26 +433,20 @@ namespace On.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.hook_GetCharacters>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetCharacters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[1]
-                            {
-                                typeof(global::UnityEngine.TextAsset)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetCharacters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[1]
+                        {
+                            typeof(global::UnityEngine.TextAsset)
+                        }, null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.hook_GetCharacters>(
-                    new global::System.Reflection.MethodInfo[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetMethod(@"GetCharacters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
-                            null, new global::System.Type[1]
-                            {
-                                typeof(global::UnityEngine.TextAsset)
-                            }, null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetMethod(@"GetCharacters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
+                        null, new global::System.Type[1]
+                        {
+                            typeof(global::UnityEngine.TextAsset)
+                        }, null), value);
             }
         }
         /// <summary>
@@ -573,20 +459,14 @@ namespace On.TMPro
             add
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.hook_ctor>(
-                    new global::System.Reflection.MethodBase[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                        null, new global::System.Type[0], null), value);
             }
             remove
             {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.hook_ctor>(
-                    new global::System.Reflection.MethodBase[1]
-                    {
-                        typeof(global::TMPro.TMP_Settings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
-                            null, new global::System.Type[0], null)
-                    }[0], value);
+                    typeof(global::TMPro.TMP_Settings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
+                        null, new global::System.Type[0], null), value);
             }
         }
 
@@ -605,20 +485,14 @@ namespace On.TMPro
                 add
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<TMP_Settings.LineBreakingTable.hook_ctor>(
-                        new global::System.Reflection.MethodBase[1]
-                        {
-                            typeof(global::TMPro.TMP_Settings.LineBreakingTable).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                                global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)
-                        }[0], value);
+                        typeof(global::TMPro.TMP_Settings.LineBreakingTable).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<TMP_Settings.LineBreakingTable.hook_ctor>(
-                        new global::System.Reflection.MethodBase[1]
-                        {
-                            typeof(global::TMPro.TMP_Settings.LineBreakingTable).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
-                                global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null)
-                        }[0], value);
+                        typeof(global::TMPro.TMP_Settings.LineBreakingTable).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                            global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 

@@ -11,10 +11,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // Shares the endpoint keyed by hook_Reset with the On hooks, so both kinds of
                 // change land on the same method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (global::MonoMod.Cil.ILContext.Manipulator)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (global::MonoMod.Cil.ILContext.Manipulator)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -23,10 +23,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (global::MonoMod.Cil.ILContext.Manipulator)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (global::MonoMod.Cil.ILContext.Manipulator)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetMethod("OnEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
             }
         }
         /// <summary>
@@ -35,12 +35,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (global::MonoMod.Cil.ILContext.Manipulator)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
             }
             remove {
                 // Unmodify matches by delegate instance, so keep the manipulator that was passed
                 // to add.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (global::MonoMod.Cil.ILContext.Manipulator)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.GetMeshRendererBounds.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.GetMeshRendererBounds).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), value);
             }
         }
     }
