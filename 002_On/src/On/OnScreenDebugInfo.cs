@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Reflection;
 using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine.SceneManagement;
-using ORIG = On.OnScreenDebugInfo;
+using HookEvents = On.OnScreenDebugInfo;
 
 
 namespace On {
@@ -15,7 +15,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> Awake method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Awake(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.Awake"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.Awake"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -33,7 +33,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> Start method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate IEnumerator orig_Start(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.Start"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.Start"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -51,7 +51,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> LevelActivated method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_LevelActivated(global::OnScreenDebugInfo self, Scene sceneFrom, Scene sceneTo);
-        /// <summary>Delegate type for hooking <see cref="ORIG.LevelActivated"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.LevelActivated"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -68,7 +68,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> OnEnable method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnEnable(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.OnEnable"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.OnEnable"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -84,7 +84,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> OnDisable method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnDisable(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.OnDisable"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.OnDisable"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -100,7 +100,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> OnGUI method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnGUI(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.OnGUI"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.OnGUI"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -117,7 +117,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> ShowFPS method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ShowFPS(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.ShowFPS"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.ShowFPS"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -133,7 +133,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> ShowGameInfo method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ShowGameInfo(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.ShowGameInfo"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.ShowGameInfo"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -149,7 +149,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> ShowInput method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ShowInput(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.ShowInput"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.ShowInput"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -165,7 +165,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> ShowLoadingTime method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ShowLoadingTime(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.ShowLoadingTime"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.ShowLoadingTime"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -181,7 +181,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> ShowTargetFrameRate method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ShowTargetFrameRate(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.ShowTargetFrameRate"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.ShowTargetFrameRate"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -197,7 +197,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> OnLevelUnload method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnLevelUnload(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.OnLevelUnload"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.OnLevelUnload"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -214,7 +214,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> RetrieveInfo method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_RetrieveInfo(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.RetrieveInfo"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.RetrieveInfo"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -230,7 +230,7 @@ namespace On {
         /// <summary>Delegate type for the original <see cref="global::OnScreenDebugInfo"/> ReadInput method.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_ReadInput(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.ReadInput"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.ReadInput"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -247,7 +247,7 @@ namespace On {
         /// <summary>Delegate type for the original constructor of <see cref="global::OnScreenDebugInfo"/>.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::OnScreenDebugInfo self);
-        /// <summary>Delegate type for hooking <see cref="ORIG.ctor"/>.</summary>
+        /// <summary>Delegate type for hooking <see cref="HookEvents.ctor"/>.</summary>
         /// <param name="orig">A delegate that calls the original method.</param>
         /// <param name="self">The instance of the <see cref="global::OnScreenDebugInfo"/> being manipulated.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -4,7 +4,7 @@ namespace IL.InControl.UnityDeviceProfiles
 	using System.Reflection;
 	using MonoMod.RuntimeDetour.HookGen;
 	using MonoMod.Cil;
-	using OnOrig = On.InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile;
+	using OnHooks = On.InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile;
 
 	/// <summary>
 	/// IL hook points that rewrite the instructions of the same Chrome profile members instead of
@@ -16,16 +16,16 @@ namespace IL.InControl.UnityDeviceProfiles
 		{
 			// The generic argument ties this rewrite to the same hook delegate type that the
 			// matching On hook uses.
-			add => HookEndpointManager.Modify<OnOrig.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<OnOrig.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify<OnHooks.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<OnHooks.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		public static event ILContext.Manipulator ctor
 		{
 			// Unmodify must receive the same manipulator instance that was added, or nothing is
 			// removed.
-			add => HookEndpointManager.Modify<OnOrig.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<OnOrig.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify<OnHooks.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<OnHooks.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsChromeUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 }

@@ -4,7 +4,7 @@ namespace IL.InControl.UnityDeviceProfiles
 	using System.Reflection;
 	using MonoMod.RuntimeDetour.HookGen;
 	using MonoMod.Cil;
-	using OnOrig = On.InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile;
+	using OnHooks = On.InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile;
 
 	/// <summary>
 	/// IL hook points that patch the instruction body of the Firefox profile members rather than
@@ -16,15 +16,15 @@ namespace IL.InControl.UnityDeviceProfiles
 		{
 			// The delegate type argument matches the On hook for the same member, which keeps both
 			// kinds of hook keyed alike.
-			add => HookEndpointManager.Modify<OnOrig.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<OnOrig.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify<OnHooks.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<OnHooks.hook_Define>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile).GetMethod("Define", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		public static event ILContext.Manipulator ctor
 		{
 			// Removal depends on passing the exact manipulator instance that was added earlier.
-			add => HookEndpointManager.Modify<OnOrig.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Unmodify<OnOrig.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Modify<OnHooks.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<OnHooks.hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.XInputWindowsFirefoxUnityProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 	}
 }

@@ -8,7 +8,7 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Runtime.CompilerServices;
 using System.Reflection;
-using With = System.IDisposable;
+using Disposable = System.IDisposable;
 using InControl;
 using InControl.NativeDeviceProfiles;
 

@@ -12,8 +12,8 @@ using System.Runtime.CompilerServices;
 using UnityEngine.UI;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using OD = On.HutongGames.PlayMaker.Actions;
-using ID = IL.HutongGames.PlayMaker.Actions;
+using OnActions = On.HutongGames.PlayMaker.Actions;
+using ILActions = IL.HutongGames.PlayMaker.Actions;
 namespace IL.HutongGames.PlayMaker.Actions
 {
 	/// <summary>
@@ -28,11 +28,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 				// The flags have no DeclaredOnly, so the lookup also accepts an inherited
 				// non-private Reset. If AudioPlay does not declare Reset itself, the edit lands on
 				// the shared base method.
-				HookEndpointManager.Modify<OD.AudioPlay.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlay.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlay.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlay.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator OnEnter
@@ -41,11 +41,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				// The method is looked up again on every add and remove, and nothing is cached
 				// between them.
-				HookEndpointManager.Modify<OD.AudioPlay.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlay.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlay.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlay.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator OnUpdate
@@ -54,22 +54,22 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				// PlayMaker calls OnUpdate every frame while the state is active, so a manipulator
 				// here affects every frame.
-				HookEndpointManager.Modify<OD.AudioPlay.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlay.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlay.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlay.hook_OnUpdate>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetMethod("OnUpdate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator ctor
 		{
 			add
 			{
-				HookEndpointManager.Modify<OD.AudioPlay.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlay.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlay.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlay.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlay).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

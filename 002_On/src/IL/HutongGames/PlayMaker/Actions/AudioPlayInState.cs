@@ -12,8 +12,8 @@ using System.Runtime.CompilerServices;
 using UnityEngine.UI;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using OD = On.HutongGames.PlayMaker.Actions;
-using ID = IL.HutongGames.PlayMaker.Actions;
+using OnActions = On.HutongGames.PlayMaker.Actions;
+using ILActions = IL.HutongGames.PlayMaker.Actions;
 namespace IL.HutongGames.PlayMaker.Actions
 {
 	/// <summary>
@@ -26,11 +26,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				HookEndpointManager.Modify<OD.AudioPlayInState.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlayInState.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlayInState.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlayInState.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator OnEnter
@@ -39,11 +39,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				// Attach and detach resolve the target separately. Both must keep the same name,
 				// flags and empty parameter list so they hit the same method.
-				HookEndpointManager.Modify<OD.AudioPlayInState.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlayInState.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlayInState.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlayInState.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator OnExit
@@ -52,11 +52,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				// OnExit is the hook point that runs when the FSM leaves the state. An edit here
 				// changes what happens on every exit.
-				HookEndpointManager.Modify<OD.AudioPlayInState.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlayInState.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlayInState.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlayInState.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetMethod("OnExit", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator ctor
@@ -65,11 +65,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				// A constructor manipulator edits the body that runs for every new
 				// AudioPlayInState instance.
-				HookEndpointManager.Modify<OD.AudioPlayInState.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlayInState.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlayInState.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlayInState.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlayInState).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -12,8 +12,8 @@ using System.Runtime.CompilerServices;
 using UnityEngine.UI;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using OD = On.HutongGames.PlayMaker.Actions;
-using ID = IL.HutongGames.PlayMaker.Actions;
+using OnActions = On.HutongGames.PlayMaker.Actions;
+using ILActions = IL.HutongGames.PlayMaker.Actions;
 namespace IL.HutongGames.PlayMaker.Actions
 {
 	/// <summary>
@@ -28,24 +28,24 @@ namespace IL.HutongGames.PlayMaker.Actions
 			{
 				// The On hook type only identifies the target. The empty Type array matches only
 				// the parameterless Reset overload.
-				HookEndpointManager.Modify<OD.AudioPlaySimple.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlaySimple.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
 				// Detaching needs the same delegate instance that was attached. A new lambda with
 				// the same body is a different delegate.
-				HookEndpointManager.Unmodify<OD.AudioPlaySimple.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlaySimple.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator OnEnter
 		{
 			add
 			{
-				HookEndpointManager.Modify<OD.AudioPlaySimple.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlaySimple.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlaySimple.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlaySimple.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		public static event ILContext.Manipulator ctor
@@ -53,11 +53,11 @@ namespace IL.HutongGames.PlayMaker.Actions
 			add
 			{
 				// An empty parameter list targets only the parameterless instance constructor.
-				HookEndpointManager.Modify<OD.AudioPlaySimple.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify<OnActions.AudioPlaySimple.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OD.AudioPlaySimple.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify<OnActions.AudioPlaySimple.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.AudioPlaySimple).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -13,8 +13,8 @@ using System.Collections.Generic;
 using Steamworks;
 using System.Runtime.CompilerServices;
 using UnityEngine.UI;
-using ID = IL.HutongGames.PlayMaker.Actions;
-using OD = On.HutongGames.PlayMaker.Actions;
+using ILActions = IL.HutongGames.PlayMaker.Actions;
+using OnActions = On.HutongGames.PlayMaker.Actions;
 namespace On.HutongGames.PlayMaker.Actions
 {
 	/// <summary>

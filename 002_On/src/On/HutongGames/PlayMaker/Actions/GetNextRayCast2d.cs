@@ -13,8 +13,8 @@ using UnityEngine.UI;
 using MonoMod;
 using MonoMod.RuntimeDetour.HookGen;
 using System.Reflection.Emit;
-using SF = System.Runtime.CompilerServices.SuppressIldasmAttribute;
-using RCE = System.Runtime.ConstrainedExecution;
+using SuppressIldasm = System.Runtime.CompilerServices.SuppressIldasmAttribute;
+using ConstrainedExecution = System.Runtime.ConstrainedExecution;
 
 namespace On.HutongGames.PlayMaker.Actions
 {

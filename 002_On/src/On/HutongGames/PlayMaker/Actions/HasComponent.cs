@@ -120,8 +120,8 @@ namespace IL.HutongGames.PlayMaker.Actions {
             remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HasComponent.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.HasComponent).GetMethod("OnExit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
         public static event ILContext.Manipulator DoHasComponent {
-            // The GameObject parameter type must stay in step with line 79. Otherwise the IL and
-            // On hooks would resolve to different overloads.
+            // The GameObject parameter type must stay in step with the On DoHasComponent lookup.
+            // Otherwise the IL and On hooks would resolve to different overloads.
             add => HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.HasComponent.hook_DoHasComponent>(typeof(global::HutongGames.PlayMaker.Actions.HasComponent).GetMethod("DoHasComponent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameObject) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.HasComponent.hook_DoHasComponent>(typeof(global::HutongGames.PlayMaker.Actions.HasComponent).GetMethod("DoHasComponent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameObject) }, null), value);
         }
