@@ -15,11 +15,11 @@ namespace IL {
             // method is still found. The generic argument names the matching On hook delegate type
             // that MonoMod uses for this method, so it has to stay in step with
             // On.tk2dUITextInput.hook_Awake.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_Awake>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_Awake>(typeof(global::tk2dUITextInput).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Removal has to resolve the same MethodBase and pass the same delegate instance that
             // was added. A new lambda with the same body is a different delegate and will not
             // match the manipulator already registered.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_Awake>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_Awake>(typeof(global::tk2dUITextInput).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // Start
@@ -32,10 +32,10 @@ namespace IL {
             // Start is looked up the same way as Awake: instance only, public or not, with no
             // parameters. If the game method ever takes parameters, this empty Type array no
             // longer matches and GetMethod returns null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_Start>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_Start>(typeof(global::tk2dUITextInput).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This mirrors the add accessor exactly. Changing the flags or the parameter list on
             // one side only would make add and remove refer to different methods.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_Start>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_Start>(typeof(global::tk2dUITextInput).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // OnEnable
@@ -47,10 +47,10 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator OnEnable {
             // OnEnable is resolved by name plus an empty parameter list. Leaving out Instance from
             // the flags would miss it, because it is not static.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_OnEnable>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_OnEnable>(typeof(global::tk2dUITextInput).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Unmodify takes the same target and delegate pair as Modify, so keep the manipulator
             // in a field if it needs to be removed later.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_OnEnable>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_OnEnable>(typeof(global::tk2dUITextInput).GetMethod("OnEnable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // OnDisable
@@ -62,9 +62,9 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator OnDisable {
             // OnDisable is a parameterless instance method. The hook_OnDisable type argument must
             // match the delegate declared for this method in the On namespace.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_OnDisable>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_OnDisable>(typeof(global::tk2dUITextInput).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above. Both sides must build an identical lookup.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_OnDisable>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_OnDisable>(typeof(global::tk2dUITextInput).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // SetFocus
@@ -77,10 +77,10 @@ namespace IL {
             // tk2dUITextInput has two SetFocus overloads, so the empty Type array is what picks
             // the parameterless one. A lookup by name alone would be ambiguous and throw instead
             // of returning a method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_SetFocus>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("SetFocus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_SetFocus>(typeof(global::tk2dUITextInput).GetMethod("SetFocus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             // This is the same parameterless SetFocus target as the add accessor. The
             // SetFocus_bool event below is a separate registration on a different overload.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_SetFocus>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("SetFocus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_SetFocus>(typeof(global::tk2dUITextInput).GetMethod("SetFocus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
         
         // SetFocus-1
@@ -93,10 +93,10 @@ namespace IL {
             // The event name gets the _bool suffix because C# cannot declare two events both
             // called SetFocus. The typeof(bool) array selects the overload with one bool
             // parameter, and its hook type is hook_SetFocus_bool rather than hook_SetFocus.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_SetFocus_bool>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("SetFocus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_SetFocus_bool>(typeof(global::tk2dUITextInput).GetMethod("SetFocus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             // Removal must also pass typeof(bool). Without it, this would unregister from the
             // parameterless overload instead.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_SetFocus_bool>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("SetFocus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_SetFocus_bool>(typeof(global::tk2dUITextInput).GetMethod("SetFocus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
         }
         
         // FormatTextForDisplay
@@ -108,9 +108,9 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator FormatTextForDisplay {
             // FormatTextForDisplay is matched on exactly one string parameter. If the parameter
             // type or count changes, GetMethod yields null rather than a near match.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_FormatTextForDisplay>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("FormatTextForDisplay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_FormatTextForDisplay>(typeof(global::tk2dUITextInput).GetMethod("FormatTextForDisplay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             // This is the same single-string signature as the add accessor.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_FormatTextForDisplay>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("FormatTextForDisplay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_FormatTextForDisplay>(typeof(global::tk2dUITextInput).GetMethod("FormatTextForDisplay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
         
         // ListenForKeyboardTextUpdate
@@ -122,9 +122,9 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator ListenForKeyboardTextUpdate {
             // ListenForKeyboardTextUpdate is looked up as a parameterless instance method, public
             // or not.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_ListenForKeyboardTextUpdate>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("ListenForKeyboardTextUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_ListenForKeyboardTextUpdate>(typeof(global::tk2dUITextInput).GetMethod("ListenForKeyboardTextUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This mirrors the add accessor. The delegate instance must be the one that was added.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_ListenForKeyboardTextUpdate>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("ListenForKeyboardTextUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_ListenForKeyboardTextUpdate>(typeof(global::tk2dUITextInput).GetMethod("ListenForKeyboardTextUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // InputSelected
@@ -136,9 +136,9 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator InputSelected {
             // InputSelected is resolved with no parameters. The hook_InputSelected type argument
             // ties it to the matching On delegate.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_InputSelected>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("InputSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_InputSelected>(typeof(global::tk2dUITextInput).GetMethod("InputSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_InputSelected>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("InputSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_InputSelected>(typeof(global::tk2dUITextInput).GetMethod("InputSelected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // InputDeselected
@@ -149,9 +149,9 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InputDeselected {
             // InputDeselected is resolved as a parameterless instance method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_InputDeselected>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("InputDeselected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_InputDeselected>(typeof(global::tk2dUITextInput).GetMethod("InputDeselected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above, using the same target and delegate.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_InputDeselected>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("InputDeselected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_InputDeselected>(typeof(global::tk2dUITextInput).GetMethod("InputDeselected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // AnyPress
@@ -162,9 +162,9 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AnyPress {
             // AnyPress is resolved by name with an empty parameter list.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_AnyPress>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("AnyPress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_AnyPress>(typeof(global::tk2dUITextInput).GetMethod("AnyPress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_AnyPress>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("AnyPress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_AnyPress>(typeof(global::tk2dUITextInput).GetMethod("AnyPress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // SetState
@@ -177,9 +177,9 @@ namespace IL {
             // This SetState belongs to tk2dUITextInput and is separate from the SetState on
             // tk2dUIToggleButton in the On file. The typeof(global::tk2dUITextInput) is what keeps
             // them apart.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_SetState>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_SetState>(typeof(global::tk2dUITextInput).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_SetState>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_SetState>(typeof(global::tk2dUITextInput).GetMethod("SetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // SetCursorPosition
@@ -190,9 +190,9 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetCursorPosition {
             // SetCursorPosition is resolved as a parameterless instance method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_SetCursorPosition>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("SetCursorPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_SetCursorPosition>(typeof(global::tk2dUITextInput).GetMethod("SetCursorPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_SetCursorPosition>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("SetCursorPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_SetCursorPosition>(typeof(global::tk2dUITextInput).GetMethod("SetCursorPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // ShowDisplayText
@@ -203,9 +203,9 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ShowDisplayText {
             // ShowDisplayText is resolved as a parameterless instance method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_ShowDisplayText>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("ShowDisplayText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_ShowDisplayText>(typeof(global::tk2dUITextInput).GetMethod("ShowDisplayText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_ShowDisplayText>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("ShowDisplayText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_ShowDisplayText>(typeof(global::tk2dUITextInput).GetMethod("ShowDisplayText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // HideDisplayText
@@ -216,9 +216,9 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator HideDisplayText {
             // HideDisplayText is resolved as a parameterless instance method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_HideDisplayText>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("HideDisplayText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_HideDisplayText>(typeof(global::tk2dUITextInput).GetMethod("HideDisplayText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_HideDisplayText>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("HideDisplayText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_HideDisplayText>(typeof(global::tk2dUITextInput).GetMethod("HideDisplayText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         
         // LayoutReshaped
@@ -231,9 +231,9 @@ namespace IL {
             // The two Vector3 entries must stay in the declared parameter order. Only an exact
             // sequence of two Vector3 parameters matches; one Vector3, or a different type, finds
             // nothing.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_LayoutReshaped>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("LayoutReshaped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_LayoutReshaped>(typeof(global::tk2dUITextInput).GetMethod("LayoutReshaped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
             // This is the same two-Vector3 signature as the add accessor.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_LayoutReshaped>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetMethod("LayoutReshaped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_LayoutReshaped>(typeof(global::tk2dUITextInput).GetMethod("LayoutReshaped", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, null), value);
         }
         
         // ctor
@@ -246,10 +246,10 @@ namespace IL {
             // GetConstructor with Instance and an empty Type array selects the parameterless
             // instance constructor. The static constructor is excluded because Static is not in
             // the flags.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_ctor>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.tk2dUITextInput.hook_ctor>(typeof(global::tk2dUITextInput).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This pairs with the add above. The constructor target is resolved the same way on
             // both sides.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_ctor>((global::System.Reflection.MethodBase?)typeof(global::tk2dUITextInput).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.tk2dUITextInput.hook_ctor>(typeof(global::tk2dUITextInput).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 }

@@ -19,15 +19,15 @@ namespace On {
                 // non-public instance methods but not static ones, so a static Awake would not
                 // match. If no method matches, GetMethod returns null and the endpoint manager
                 // gets no target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_Awake>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_Awake>(typeof(global::GrassSpriteBehaviour).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
                 // Removal repeats the same lookup so it resolves to the same MethodBase as add. It
                 // only detaches a hook when given the same delegate that was added. A new lambda
                 // with identical code is a different delegate and removes nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_Awake>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_Awake>(typeof(global::GrassSpriteBehaviour).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -40,12 +40,12 @@ namespace On {
         /// </summary>
         public static event global::On.GrassSpriteBehaviour.hook_Start Start {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_Start>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Start", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_Start>(typeof(global::GrassSpriteBehaviour).GetMethod("Start", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_Start>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Start", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_Start>(typeof(global::GrassSpriteBehaviour).GetMethod("Start", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -54,12 +54,12 @@ namespace On {
         public delegate void hook_OnBecameVisible(global::On.GrassSpriteBehaviour.orig_OnBecameVisible orig, global::GrassSpriteBehaviour self);
         public static event global::On.GrassSpriteBehaviour.hook_OnBecameVisible OnBecameVisible {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_OnBecameVisible>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameVisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_OnBecameVisible>(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameVisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_OnBecameVisible>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameVisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_OnBecameVisible>(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameVisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -68,12 +68,12 @@ namespace On {
         public delegate void hook_OnBecameInvisible(global::On.GrassSpriteBehaviour.orig_OnBecameInvisible orig, global::GrassSpriteBehaviour self);
         public static event global::On.GrassSpriteBehaviour.hook_OnBecameInvisible OnBecameInvisible {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_OnBecameInvisible>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameInvisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_OnBecameInvisible>(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameInvisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_OnBecameInvisible>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameInvisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_OnBecameInvisible>(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameInvisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -84,14 +84,14 @@ namespace On {
             add {
                 // The single Collider2D entry keeps this bound to the overload taking exactly that
                 // parameter. Another parameter type in this array would miss it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_OnTriggerEnter2D>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_OnTriggerEnter2D>(typeof(global::GrassSpriteBehaviour).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                             typeof(global::UnityEngine.Collider2D),
-                        }, null))), value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_OnTriggerEnter2D>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_OnTriggerEnter2D>(typeof(global::GrassSpriteBehaviour).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                             typeof(global::UnityEngine.Collider2D),
-                        }, null))), value);
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -104,12 +104,12 @@ namespace On {
         /// </summary>
         public static event global::On.GrassSpriteBehaviour.hook_Init Init {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_Init>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Init", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_Init>(typeof(global::GrassSpriteBehaviour).GetMethod("Init", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_Init>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Init", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_Init>(typeof(global::GrassSpriteBehaviour).GetMethod("Init", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -122,12 +122,12 @@ namespace On {
         /// </summary>
         public static event global::On.GrassSpriteBehaviour.hook_SetWindy SetWindy {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_SetWindy>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("SetWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_SetWindy>(typeof(global::GrassSpriteBehaviour).GetMethod("SetWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_SetWindy>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("SetWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_SetWindy>(typeof(global::GrassSpriteBehaviour).GetMethod("SetWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -136,12 +136,12 @@ namespace On {
         public delegate void hook_SetNotWindy(global::On.GrassSpriteBehaviour.orig_SetNotWindy orig, global::GrassSpriteBehaviour self);
         public static event global::On.GrassSpriteBehaviour.hook_SetNotWindy SetNotWindy {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_SetNotWindy>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_SetNotWindy>(typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_SetNotWindy>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_SetNotWindy>(typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         /// <summary>
@@ -157,12 +157,12 @@ namespace On {
                 // GetConstructor is used instead of GetMethod because constructors are not found
                 // by name. The empty array picks the parameterless instance constructor. A static
                 // constructor is excluded by the Instance flag.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassSpriteBehaviour.hook_ctor>(typeof(global::GrassSpriteBehaviour).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassSpriteBehaviour.hook_ctor>(typeof(global::GrassSpriteBehaviour).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
     }
@@ -180,86 +180,86 @@ namespace IL {
                 // The manipulator itself is an ILContext.Manipulator that edits the method's
                 // instructions, not a wrapper delegate. Keep this type argument paired with the
                 // same method lookup as the On event.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_Awake>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_Awake>(typeof(global::GrassSpriteBehaviour).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_Awake>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_Awake>(typeof(global::GrassSpriteBehaviour).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Start {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_Start>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Start", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_Start>(typeof(global::GrassSpriteBehaviour).GetMethod("Start", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_Start>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Start", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_Start>(typeof(global::GrassSpriteBehaviour).GetMethod("Start", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBecameVisible {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_OnBecameVisible>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameVisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_OnBecameVisible>(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameVisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_OnBecameVisible>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameVisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_OnBecameVisible>(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameVisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBecameInvisible {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_OnBecameInvisible>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameInvisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_OnBecameInvisible>(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameInvisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_OnBecameInvisible>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameInvisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_OnBecameInvisible>(typeof(global::GrassSpriteBehaviour).GetMethod("OnBecameInvisible", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnTriggerEnter2D {
             add {
                 // The manipulator edits the Collider2D overload only. Any other OnTriggerEnter2D
                 // overload is untouched.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_OnTriggerEnter2D>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_OnTriggerEnter2D>(typeof(global::GrassSpriteBehaviour).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                             typeof(global::UnityEngine.Collider2D),
-                        }, null))), value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_OnTriggerEnter2D>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_OnTriggerEnter2D>(typeof(global::GrassSpriteBehaviour).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                             typeof(global::UnityEngine.Collider2D),
-                        }, null))), value);
+                        }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Init {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_Init>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Init", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_Init>(typeof(global::GrassSpriteBehaviour).GetMethod("Init", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_Init>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("Init", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_Init>(typeof(global::GrassSpriteBehaviour).GetMethod("Init", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator SetWindy {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_SetWindy>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("SetWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_SetWindy>(typeof(global::GrassSpriteBehaviour).GetMethod("SetWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_SetWindy>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("SetWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_SetWindy>(typeof(global::GrassSpriteBehaviour).GetMethod("SetWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator SetNotWindy {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_SetNotWindy>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_SetNotWindy>(typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_SetNotWindy>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_SetNotWindy>(typeof(global::GrassSpriteBehaviour).GetMethod("SetNotWindy", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
@@ -267,12 +267,12 @@ namespace IL {
                 // The IL edit applies to the parameterless instance constructor body. Field
                 // initialisers are part of that body, so removing or moving their instructions
                 // changes the initial state of each instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GrassSpriteBehaviour.hook_ctor>(typeof(global::GrassSpriteBehaviour).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::GrassSpriteBehaviour).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GrassSpriteBehaviour.hook_ctor>(typeof(global::GrassSpriteBehaviour).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
     }
@@ -290,12 +290,12 @@ namespace On {
         public delegate void hook_Awake(global::On.GrassWind.orig_Awake orig, global::GrassWind self);
         public static event global::On.GrassWind.hook_Awake Awake {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassWind.hook_Awake>(((global::System.Reflection.MethodBase)(typeof(global::GrassWind).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassWind.hook_Awake>(typeof(global::GrassWind).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassWind.hook_Awake>(((global::System.Reflection.MethodBase)(typeof(global::GrassWind).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassWind.hook_Awake>(typeof(global::GrassWind).GetMethod("Awake", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -304,14 +304,14 @@ namespace On {
         public delegate void hook_OnTriggerEnter2D(global::On.GrassWind.orig_OnTriggerEnter2D orig, global::GrassWind self, global::UnityEngine.Collider2D collision);
         public static event global::On.GrassWind.hook_OnTriggerEnter2D OnTriggerEnter2D {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassWind.hook_OnTriggerEnter2D>(((global::System.Reflection.MethodBase)(typeof(global::GrassWind).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassWind.hook_OnTriggerEnter2D>(typeof(global::GrassWind).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                             typeof(global::UnityEngine.Collider2D),
-                        }, null))), value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassWind.hook_OnTriggerEnter2D>(((global::System.Reflection.MethodBase)(typeof(global::GrassWind).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassWind.hook_OnTriggerEnter2D>(typeof(global::GrassWind).GetMethod("OnTriggerEnter2D", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                             typeof(global::UnityEngine.Collider2D),
-                        }, null))), value);
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -329,16 +329,16 @@ namespace On {
                 // Both parameter types must match in order. Swapping GrassBehaviour and
                 // Collider2D, or dropping one, makes GetMethod find nothing, and the hook cannot
                 // be attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassWind.hook_DelayReact>(((global::System.Reflection.MethodBase)(typeof(global::GrassWind).GetMethod("DelayReact", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassWind.hook_DelayReact>(typeof(global::GrassWind).GetMethod("DelayReact", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                             typeof(global::GrassBehaviour),
                             typeof(global::UnityEngine.Collider2D),
-                        }, null))), value);
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassWind.hook_DelayReact>(((global::System.Reflection.MethodBase)(typeof(global::GrassWind).GetMethod("DelayReact", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassWind.hook_DelayReact>(typeof(global::GrassWind).GetMethod("DelayReact", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                             typeof(global::GrassBehaviour),
                             typeof(global::UnityEngine.Collider2D),
-                        }, null))), value);
+                        }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -349,12 +349,12 @@ namespace On {
             add {
                 // The parameterless instance constructor of GrassWind is resolved the same way as
                 // for GrassSpriteBehaviour. It must exist for add and remove to find a target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassWind.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::GrassWind).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.GrassWind.hook_ctor>(typeof(global::GrassWind).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassWind.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::GrassWind).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
-                        }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.GrassWind.hook_ctor>(typeof(global::GrassWind).GetConstructor((global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
+                        }, null), value);
             }
         }
     }

@@ -29,13 +29,13 @@ namespace On {
                 // string checked at run time, so a rename in the game is not caught when
                 // compiling. When nothing matches, GetMethod returns null, and that null is what
                 // HookEndpointManager.Add receives.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_CancelFlash>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("CancelFlash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_CancelFlash>(typeof(global::SpriteFlash).GetMethod("CancelFlash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
                 // This lookup is a copy of the one in add. Both must name the same method with the
                 // same flags and types. The delegate passed here must also be the one that was
                 // added, or the hook stays attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_CancelFlash>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("CancelFlash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_CancelFlash>(typeof(global::SpriteFlash).GetMethod("CancelFlash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -46,10 +46,10 @@ namespace On {
 
         public static event global::On.SpriteFlash.hook_FlashGrimmHit FlashGrimmHit {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashGrimmHit>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashGrimmHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashGrimmHit>(typeof(global::SpriteFlash).GetMethod("FlashGrimmHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashGrimmHit>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashGrimmHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashGrimmHit>(typeof(global::SpriteFlash).GetMethod("FlashGrimmHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -65,10 +65,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_FlashGrimmflame FlashGrimmflame {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashGrimmflame>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashGrimmflame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashGrimmflame>(typeof(global::SpriteFlash).GetMethod("FlashGrimmflame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashGrimmflame>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashGrimmflame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashGrimmflame>(typeof(global::SpriteFlash).GetMethod("FlashGrimmflame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -78,10 +78,10 @@ namespace On {
         public delegate void hook_FlashShadowRecharge(global::On.SpriteFlash.orig_FlashShadowRecharge orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_FlashShadowRecharge FlashShadowRecharge {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashShadowRecharge>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashShadowRecharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashShadowRecharge>(typeof(global::SpriteFlash).GetMethod("FlashShadowRecharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashShadowRecharge>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashShadowRecharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashShadowRecharge>(typeof(global::SpriteFlash).GetMethod("FlashShadowRecharge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -91,10 +91,10 @@ namespace On {
         public delegate void hook_FlashingFury(global::On.SpriteFlash.orig_FlashingFury orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_FlashingFury FlashingFury {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingFury>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingFury", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingFury>(typeof(global::SpriteFlash).GetMethod("FlashingFury", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingFury>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingFury", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingFury>(typeof(global::SpriteFlash).GetMethod("FlashingFury", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -104,10 +104,10 @@ namespace On {
         public delegate void hook_FlashingGhostWounded(global::On.SpriteFlash.orig_FlashingGhostWounded orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_FlashingGhostWounded FlashingGhostWounded {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingGhostWounded>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingGhostWounded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingGhostWounded>(typeof(global::SpriteFlash).GetMethod("FlashingGhostWounded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingGhostWounded>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingGhostWounded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingGhostWounded>(typeof(global::SpriteFlash).GetMethod("FlashingGhostWounded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -117,10 +117,10 @@ namespace On {
         public delegate void hook_FlashingOrange(global::On.SpriteFlash.orig_FlashingOrange orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_FlashingOrange FlashingOrange {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingOrange>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingOrange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingOrange>(typeof(global::SpriteFlash).GetMethod("FlashingOrange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingOrange>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingOrange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingOrange>(typeof(global::SpriteFlash).GetMethod("FlashingOrange", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -130,10 +130,10 @@ namespace On {
         public delegate void hook_FlashingSuperDash(global::On.SpriteFlash.orig_FlashingSuperDash orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_FlashingSuperDash FlashingSuperDash {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingSuperDash>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingSuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingSuperDash>(typeof(global::SpriteFlash).GetMethod("FlashingSuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingSuperDash>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingSuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingSuperDash>(typeof(global::SpriteFlash).GetMethod("FlashingSuperDash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -143,10 +143,10 @@ namespace On {
         public delegate void hook_FlashingWhiteStay(global::On.SpriteFlash.orig_FlashingWhiteStay orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_FlashingWhiteStay FlashingWhiteStay {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingWhiteStay>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingWhiteStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingWhiteStay>(typeof(global::SpriteFlash).GetMethod("FlashingWhiteStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingWhiteStay>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingWhiteStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingWhiteStay>(typeof(global::SpriteFlash).GetMethod("FlashingWhiteStay", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -156,10 +156,10 @@ namespace On {
         public delegate void hook_FlashingWhiteStayMoth(global::On.SpriteFlash.orig_FlashingWhiteStayMoth orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_FlashingWhiteStayMoth FlashingWhiteStayMoth {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingWhiteStayMoth>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingWhiteStayMoth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_FlashingWhiteStayMoth>(typeof(global::SpriteFlash).GetMethod("FlashingWhiteStayMoth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingWhiteStayMoth>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("FlashingWhiteStayMoth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_FlashingWhiteStayMoth>(typeof(global::SpriteFlash).GetMethod("FlashingWhiteStayMoth", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -169,10 +169,10 @@ namespace On {
         public delegate void hook_GeoFlash(global::On.SpriteFlash.orig_GeoFlash orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_GeoFlash GeoFlash {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_GeoFlash>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("GeoFlash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_GeoFlash>(typeof(global::SpriteFlash).GetMethod("GeoFlash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_GeoFlash>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("GeoFlash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_GeoFlash>(typeof(global::SpriteFlash).GetMethod("GeoFlash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -189,10 +189,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_OnDisable OnDisable {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_OnDisable>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_OnDisable>(typeof(global::SpriteFlash).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_OnDisable>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_OnDisable>(typeof(global::SpriteFlash).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -209,10 +209,10 @@ namespace On {
             add {
                 // The one-element array selects the overload that takes a System.Action. If the
                 // game's parameter type changes to any other type, this lookup finds nothing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_SendToChildren>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("SendToChildren", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action) }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_SendToChildren>(typeof(global::SpriteFlash).GetMethod("SendToChildren", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_SendToChildren>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("SendToChildren", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action) }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_SendToChildren>(typeof(global::SpriteFlash).GetMethod("SendToChildren", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action) }, null), value);
             }
         }
 
@@ -226,10 +226,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_Start Start {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_Start>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_Start>(typeof(global::SpriteFlash).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_Start>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_Start>(typeof(global::SpriteFlash).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -243,10 +243,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_Update Update {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_Update>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_Update>(typeof(global::SpriteFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_Update>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_Update>(typeof(global::SpriteFlash).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -267,10 +267,10 @@ namespace On {
                 // GetMethod never returns constructors, so this one goes through GetConstructor.
                 // The Instance flag excludes any static constructor, and the empty Type array
                 // selects only the parameterless instance constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_ctor>(typeof(global::SpriteFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_ctor>(typeof(global::SpriteFlash).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -298,12 +298,12 @@ namespace On {
                 // fall back to a near match. If the game adds, removes or reorders a parameter,
                 // the lookup returns null, and orig_flash and hook_flash then no longer fit the
                 // target either.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flash>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color), typeof(float), typeof(float), typeof(float), typeof(float) }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flash>(typeof(global::SpriteFlash).GetMethod("flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove {
                 // This must stay identical to the lookup in add. A remove that resolves a
                 // different method, or null, cannot detach the hook that add attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flash>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color), typeof(float), typeof(float), typeof(float), typeof(float) }, null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flash>(typeof(global::SpriteFlash).GetMethod("flash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.Color), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -317,10 +317,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_flashArmoured flashArmoured {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashArmoured>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashArmoured", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashArmoured>(typeof(global::SpriteFlash).GetMethod("flashArmoured", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashArmoured>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashArmoured", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashArmoured>(typeof(global::SpriteFlash).GetMethod("flashArmoured", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -330,10 +330,10 @@ namespace On {
         public delegate void hook_flashBenchRest(global::On.SpriteFlash.orig_flashBenchRest orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashBenchRest flashBenchRest {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashBenchRest>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashBenchRest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashBenchRest>(typeof(global::SpriteFlash).GetMethod("flashBenchRest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashBenchRest>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashBenchRest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashBenchRest>(typeof(global::SpriteFlash).GetMethod("flashBenchRest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -343,10 +343,10 @@ namespace On {
         public delegate void hook_flashDreamImpact(global::On.SpriteFlash.orig_flashDreamImpact orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashDreamImpact flashDreamImpact {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashDreamImpact>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashDreamImpact", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashDreamImpact>(typeof(global::SpriteFlash).GetMethod("flashDreamImpact", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashDreamImpact>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashDreamImpact", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashDreamImpact>(typeof(global::SpriteFlash).GetMethod("flashDreamImpact", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -356,10 +356,10 @@ namespace On {
         public delegate void hook_flashDung(global::On.SpriteFlash.orig_flashDung orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashDung flashDung {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashDung>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashDung", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashDung>(typeof(global::SpriteFlash).GetMethod("flashDung", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashDung>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashDung", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashDung>(typeof(global::SpriteFlash).GetMethod("flashDung", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -373,10 +373,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_flashDungQuick flashDungQuick {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashDungQuick>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashDungQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashDungQuick>(typeof(global::SpriteFlash).GetMethod("flashDungQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashDungQuick>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashDungQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashDungQuick>(typeof(global::SpriteFlash).GetMethod("flashDungQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -386,10 +386,10 @@ namespace On {
         public delegate void hook_flashSporeQuick(global::On.SpriteFlash.orig_flashSporeQuick orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashSporeQuick flashSporeQuick {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashSporeQuick>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashSporeQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashSporeQuick>(typeof(global::SpriteFlash).GetMethod("flashSporeQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashSporeQuick>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashSporeQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashSporeQuick>(typeof(global::SpriteFlash).GetMethod("flashSporeQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -403,10 +403,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_flashWhiteQuick flashWhiteQuick {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashWhiteQuick>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashWhiteQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashWhiteQuick>(typeof(global::SpriteFlash).GetMethod("flashWhiteQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashWhiteQuick>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashWhiteQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashWhiteQuick>(typeof(global::SpriteFlash).GetMethod("flashWhiteQuick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -416,10 +416,10 @@ namespace On {
         public delegate void hook_flashInfected(global::On.SpriteFlash.orig_flashInfected orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashInfected flashInfected {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashInfected>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashInfected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashInfected>(typeof(global::SpriteFlash).GetMethod("flashInfected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashInfected>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashInfected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashInfected>(typeof(global::SpriteFlash).GetMethod("flashInfected", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -433,10 +433,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_flashInfectedLong flashInfectedLong {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashInfectedLong>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashInfectedLong", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashInfectedLong>(typeof(global::SpriteFlash).GetMethod("flashInfectedLong", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashInfectedLong>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashInfectedLong", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashInfectedLong>(typeof(global::SpriteFlash).GetMethod("flashInfectedLong", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -446,10 +446,10 @@ namespace On {
         public delegate void hook_flashInfectedLoop(global::On.SpriteFlash.orig_flashInfectedLoop orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashInfectedLoop flashInfectedLoop {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashInfectedLoop>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashInfectedLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashInfectedLoop>(typeof(global::SpriteFlash).GetMethod("flashInfectedLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashInfectedLoop>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashInfectedLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashInfectedLoop>(typeof(global::SpriteFlash).GetMethod("flashInfectedLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -459,10 +459,10 @@ namespace On {
         public delegate void hook_flashMothDepart(global::On.SpriteFlash.orig_flashMothDepart orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashMothDepart flashMothDepart {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashMothDepart>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashMothDepart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashMothDepart>(typeof(global::SpriteFlash).GetMethod("flashMothDepart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashMothDepart>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashMothDepart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashMothDepart>(typeof(global::SpriteFlash).GetMethod("flashMothDepart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -472,10 +472,10 @@ namespace On {
         public delegate void hook_flashOvercharmed(global::On.SpriteFlash.orig_flashOvercharmed orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashOvercharmed flashOvercharmed {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashOvercharmed>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashOvercharmed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashOvercharmed>(typeof(global::SpriteFlash).GetMethod("flashOvercharmed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashOvercharmed>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashOvercharmed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashOvercharmed>(typeof(global::SpriteFlash).GetMethod("flashOvercharmed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -485,10 +485,10 @@ namespace On {
         public delegate void hook_flashShadeGet(global::On.SpriteFlash.orig_flashShadeGet orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashShadeGet flashShadeGet {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashShadeGet>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashShadeGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashShadeGet>(typeof(global::SpriteFlash).GetMethod("flashShadeGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashShadeGet>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashShadeGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashShadeGet>(typeof(global::SpriteFlash).GetMethod("flashShadeGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -498,10 +498,10 @@ namespace On {
         public delegate void hook_flashSoulGet(global::On.SpriteFlash.orig_flashSoulGet orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashSoulGet flashSoulGet {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashSoulGet>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashSoulGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashSoulGet>(typeof(global::SpriteFlash).GetMethod("flashSoulGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashSoulGet>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashSoulGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashSoulGet>(typeof(global::SpriteFlash).GetMethod("flashSoulGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -511,10 +511,10 @@ namespace On {
         public delegate void hook_flashWhiteLong(global::On.SpriteFlash.orig_flashWhiteLong orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashWhiteLong flashWhiteLong {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashWhiteLong>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashWhiteLong", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashWhiteLong>(typeof(global::SpriteFlash).GetMethod("flashWhiteLong", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashWhiteLong>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashWhiteLong", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashWhiteLong>(typeof(global::SpriteFlash).GetMethod("flashWhiteLong", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -524,10 +524,10 @@ namespace On {
         public delegate void hook_flashWhitePulse(global::On.SpriteFlash.orig_flashWhitePulse orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashWhitePulse flashWhitePulse {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashWhitePulse>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashWhitePulse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashWhitePulse>(typeof(global::SpriteFlash).GetMethod("flashWhitePulse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashWhitePulse>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashWhitePulse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashWhitePulse>(typeof(global::SpriteFlash).GetMethod("flashWhitePulse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -541,10 +541,10 @@ namespace On {
         /// </summary>
         public static event global::On.SpriteFlash.hook_flashFocusHeal flashFocusHeal {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashFocusHeal>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashFocusHeal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashFocusHeal>(typeof(global::SpriteFlash).GetMethod("flashFocusHeal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashFocusHeal>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashFocusHeal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashFocusHeal>(typeof(global::SpriteFlash).GetMethod("flashFocusHeal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -554,10 +554,10 @@ namespace On {
         public delegate void hook_flashFocusGet(global::On.SpriteFlash.orig_flashFocusGet orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashFocusGet flashFocusGet {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashFocusGet>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashFocusGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashFocusGet>(typeof(global::SpriteFlash).GetMethod("flashFocusGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashFocusGet>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashFocusGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashFocusGet>(typeof(global::SpriteFlash).GetMethod("flashFocusGet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -567,10 +567,10 @@ namespace On {
         public delegate void hook_flashHealBlue(global::On.SpriteFlash.orig_flashHealBlue orig, global::SpriteFlash self);
         public static event global::On.SpriteFlash.hook_flashHealBlue flashHealBlue {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashHealBlue>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashHealBlue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.SpriteFlash.hook_flashHealBlue>(typeof(global::SpriteFlash).GetMethod("flashHealBlue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashHealBlue>(((global::System.Reflection.MethodBase)(typeof(global::SpriteFlash).GetMethod("flashHealBlue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null))), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.SpriteFlash.hook_flashHealBlue>(typeof(global::SpriteFlash).GetMethod("flashHealBlue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
     }

@@ -26,13 +26,13 @@ namespace IL.HutongGames.PlayMaker.Actions
                 // The lookup covers public and non-public instance methods with no parameters. If
                 // the target method is renamed or gains parameters, GetMethod returns null and the
                 // failure only shows when a mod subscribes.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_Reset>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("Reset", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("Reset", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
                 // The remove side repeats the exact lookup of the add side, so both must name the
                 // same method and signature or the edit cannot be undone.
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_Reset>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("Reset", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("Reset", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -44,11 +44,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_OnEnter>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("OnEnter", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("OnEnter", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_OnEnter>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("OnEnter", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("OnEnter", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -60,11 +60,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_OnExit>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("OnExit", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("OnExit", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_OnExit>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("OnExit", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_OnExit>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("OnExit", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -78,13 +78,13 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // The one-element type array selects the overload taking exactly one Collider2D.
                 // Any change to the parameter list makes this lookup yield null.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_StoreCollisionInfo>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("StoreCollisionInfo", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(global::UnityEngine.Collider2D)}, null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_StoreCollisionInfo>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("StoreCollisionInfo", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
+                                typeof(global::UnityEngine.Collider2D)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_StoreCollisionInfo>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("StoreCollisionInfo", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(global::UnityEngine.Collider2D)}, null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_StoreCollisionInfo>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("StoreCollisionInfo", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
+                                typeof(global::UnityEngine.Collider2D)}, null), value);
             }
         }
         
@@ -96,13 +96,13 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerEnter2D>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerEnter2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(global::UnityEngine.Collider2D)}, null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerEnter2D>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerEnter2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
+                                typeof(global::UnityEngine.Collider2D)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerEnter2D>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerEnter2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(global::UnityEngine.Collider2D)}, null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerEnter2D>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerEnter2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
+                                typeof(global::UnityEngine.Collider2D)}, null), value);
             }
         }
         
@@ -114,13 +114,13 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerStay2D>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerStay2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(global::UnityEngine.Collider2D)}, null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerStay2D>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerStay2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
+                                typeof(global::UnityEngine.Collider2D)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerStay2D>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerStay2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(global::UnityEngine.Collider2D)}, null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerStay2D>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerStay2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
+                                typeof(global::UnityEngine.Collider2D)}, null), value);
             }
         }
         
@@ -131,13 +131,13 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerExit2D>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerExit2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(global::UnityEngine.Collider2D)}, null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerExit2D>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerExit2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
+                                typeof(global::UnityEngine.Collider2D)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerExit2D>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerExit2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
-                                typeof(global::UnityEngine.Collider2D)}, null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_DoTriggerExit2D>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("DoTriggerExit2D", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[] {
+                                typeof(global::UnityEngine.Collider2D)}, null), value);
             }
         }
         
@@ -148,11 +148,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_ErrorCheck>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("ErrorCheck", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_ErrorCheck>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("ErrorCheck", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_ErrorCheck>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("ErrorCheck", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_ErrorCheck>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetMethod("ErrorCheck", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -165,11 +165,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_ctor>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetConstructor((BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetConstructor((BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_ctor>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetConstructor((BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SendTrigger2DEventByName.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SendTrigger2DEventByName).GetConstructor((BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
     }

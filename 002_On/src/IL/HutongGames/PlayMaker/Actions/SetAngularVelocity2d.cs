@@ -24,11 +24,11 @@ namespace IL.HutongGames.PlayMaker.Actions
             {
                 // This lookup accepts only a parameterless instance method of any visibility. If
                 // it resolves to null, the error surfaces only when a mod subscribes.
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_Reset>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("Reset", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("Reset", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_Reset>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("Reset", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("Reset", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -39,11 +39,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_Awake>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("Awake", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("Awake", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_Awake>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("Awake", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_Awake>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("Awake", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -54,11 +54,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnPreprocess>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnPreprocess", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnPreprocess", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnPreprocess>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnPreprocess", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnPreprocess>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnPreprocess", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -69,11 +69,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnEnter>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnEnter", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnEnter", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnEnter>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnEnter", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnEnter", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -84,11 +84,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnFixedUpdate>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnFixedUpdate", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnFixedUpdate", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnFixedUpdate>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnFixedUpdate", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_OnFixedUpdate>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("OnFixedUpdate", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -99,11 +99,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_DoSetVelocity>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("DoSetVelocity", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_DoSetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("DoSetVelocity", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_DoSetVelocity>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("DoSetVelocity", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_DoSetVelocity>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetMethod("DoSetVelocity", (BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
         
@@ -115,11 +115,11 @@ namespace IL.HutongGames.PlayMaker.Actions
         {
             add
             {
-                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_ctor>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetConstructor((BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetConstructor((BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_ctor>(((System.Reflection.MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetConstructor((BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null))), value);
+                HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.SetAngularVelocity2d.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.SetAngularVelocity2d).GetConstructor((BindingFlags.Public | (BindingFlags.NonPublic | BindingFlags.Instance)), null, new System.Type[0], null), value);
             }
         }
     }

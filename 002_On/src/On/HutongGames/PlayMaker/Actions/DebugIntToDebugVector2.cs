@@ -16,13 +16,13 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // set, so an inherited non-private Reset also matches. In that case the detour
                 // lands on the base class method, not one that belongs to DebugInt alone.
                 // GetMethod returns null when nothing matches.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
                 // Removal repeats the lookup and must be given the same delegate instance that was
                 // added. A newly written lambda with an identical body is a different delegate and
                 // leaves the earlier hook in place.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -33,10 +33,10 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // The name string is checked only at run time. If the action renames OnEnter, this
                 // still compiles and the lookup yields null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event hook_ctor ctor {
@@ -44,12 +44,12 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // Each DebugInt's construction fires this hook. Field initializers are compiled
                 // into the constructor body, so until the hook calls orig, every field of self
                 // still holds its default value. Read or set fields only after orig returns.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
                 // The constructor lookup takes no name. EmptyTypes limits it to the parameterless
                 // constructor, and the Instance flag excludes a static constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -83,22 +83,22 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // this class depends on the names of the delegates in On.DebugInt. Renaming
                 // hook_Reset there breaks this line too. The manipulator edits the body of Reset
                 // itself rather than wrapping calls to it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
                 // Unmodify needs the same manipulator instance that Modify received. A different
                 // instance with the same code removes nothing.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
                 // Changes to the OnEnter body made here apply to all DebugInt instances at once,
                 // not only to those created after the event is added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -108,10 +108,10 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // Like the On version, this finds only the parameterless instance constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugInt.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugInt).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
     }
@@ -126,18 +126,18 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // The lookup has the same binding flags and empty parameter list as for DebugInt.
                 // A DebugLog Reset that takes parameters would not be found.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event hook_OnEnter OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -146,10 +146,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -177,27 +177,27 @@ namespace IL.HutongGames.PlayMaker.Actions {
             add {
                 // Modify is keyed by the hook delegate type together with the looked-up method, so
                 // the type argument must name the DebugLog delegate, not the DebugInt one.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
                 // Remove with the same manipulator instance that was added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugLog.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugLog).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
     }
@@ -212,18 +212,18 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // Only a parameterless instance Reset matches. The same note about inherited
                 // methods applies without DeclaredOnly.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event hook_OnEnter OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -231,10 +231,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -260,27 +260,27 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event global::MonoMod.Cil.ILContext.Manipulator Reset {
             add {
                 // The type argument ties this event to On.DebugObject.hook_Reset.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // The constructor rewrite affects every DebugObject created after it is applied.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugObject.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugObject).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
     }
@@ -294,18 +294,18 @@ namespace On.HutongGames.PlayMaker.Actions {
             add {
                 // The name is resolved by reflection at each add and remove, so a renamed method
                 // surfaces only at run time.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event hook_OnEnter OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         /// <summary>
@@ -313,10 +313,10 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -342,27 +342,27 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event global::MonoMod.Cil.ILContext.Manipulator Reset {
             add {
                 // The type argument ties this event to On.DebugVector2.hook_Reset.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("Reset", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnter {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_OnEnter>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetMethod("OnEnter", (global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
             remove {
                 // Pass the same manipulator instance that was given to add.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), (global::System.Reflection.Binder?)null, global::System.Type.EmptyTypes, (global::System.Reflection.ParameterModifier[]?)null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HutongGames.PlayMaker.Actions.DebugVector2.hook_ctor>(typeof(global::HutongGames.PlayMaker.Actions.DebugVector2).GetConstructor((global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic), null, global::System.Type.EmptyTypes, null), value);
             }
         }
     }

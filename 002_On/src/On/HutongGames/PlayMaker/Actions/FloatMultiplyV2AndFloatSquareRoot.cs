@@ -20,7 +20,7 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // parameters. Public and NonPublic together let a protected or private override
                 // match as well as a public one.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatMultiplyV2.hook_OnEnter>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
@@ -28,7 +28,7 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // or method group that was added, because a new lambda with the same body will not
                 // match.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatMultiplyV2.hook_OnEnter>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -43,12 +43,12 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // The handler wraps the action's fixed-step update. Calling orig runs the unhooked
                 // logic, or the next handler in the chain when several are attached.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatMultiplyV2.hook_OnFixedUpdate>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatMultiplyV2.hook_OnFixedUpdate>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -63,12 +63,12 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // Each add attaches one more handler. Adding the same delegate twice registers it
                 // twice, and each registration needs its own remove.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatMultiplyV2.hook_OnPreprocess>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatMultiplyV2.hook_OnPreprocess>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -81,12 +81,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event FloatMultiplyV2.hook_Reset Reset {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatMultiplyV2.hook_Reset>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatMultiplyV2.hook_Reset>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -102,12 +102,12 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // before or after calling orig decides whether the change is seen by the original
                 // logic.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatMultiplyV2.hook_OnUpdate>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatMultiplyV2.hook_OnUpdate>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -124,12 +124,12 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // constructor. Constructors that take arguments cannot be hooked through this
                 // event.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatMultiplyV2.hook_ctor>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatMultiplyV2.hook_ctor>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -240,14 +240,14 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // registered against one method and delegate type. Keep the two in step if either
                 // is renamed.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_OnEnter>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             // Unmodify must receive the same manipulator instance that was passed to Modify,
             // otherwise nothing is undone.
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_OnEnter>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -260,12 +260,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // active at once on one method.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_OnFixedUpdate>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_OnFixedUpdate>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnFixedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -278,12 +278,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // event.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_OnPreprocess>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_OnPreprocess>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnPreprocess", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -295,12 +295,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator Reset {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_Reset>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_Reset>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -313,12 +313,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // again each frame.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_OnUpdate>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_OnUpdate>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -331,14 +331,14 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // as in the On ctor event.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_ctor>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             // Passing a different manipulator than the one added leaves the original edit in
             // place.
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatMultiplyV2.hook_ctor>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatMultiplyV2).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -363,13 +363,13 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The empty Type array binds OnEnter only if it takes no parameters.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatSquareRoot.hook_OnEnter>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             // Remove needs the same delegate instance that was given to add.
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatSquareRoot.hook_OnEnter>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -381,12 +381,12 @@ namespace On.HutongGames.PlayMaker.Actions {
         public static event FloatSquareRoot.hook_Reset Reset {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatSquareRoot.hook_Reset>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatSquareRoot.hook_Reset>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -398,12 +398,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             // The handler runs every update for each active instance of the square root action.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatSquareRoot.hook_OnUpdate>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatSquareRoot.hook_OnUpdate>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -418,12 +418,12 @@ namespace On.HutongGames.PlayMaker.Actions {
                 // A handler that never calls orig prevents the square root from being computed for
                 // that call.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatSquareRoot.hook_DoFloatSquareRoot>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("DoFloatSquareRoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("DoFloatSquareRoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatSquareRoot.hook_DoFloatSquareRoot>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("DoFloatSquareRoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("DoFloatSquareRoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -436,12 +436,12 @@ namespace On.HutongGames.PlayMaker.Actions {
             // parameterless constructor.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FloatSquareRoot.hook_ctor>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FloatSquareRoot.hook_ctor>(
-                            ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                            typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                             value);
             }
         }
@@ -529,12 +529,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // to this class's OnEnter.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_OnEnter>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_OnEnter>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnEnter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -546,12 +546,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
         public static event ILContext.Manipulator Reset {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_Reset>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_Reset>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -564,12 +564,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // removed.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_OnUpdate>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_OnUpdate>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("OnUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -583,12 +583,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
                 // Modify edits the body of DoFloatSquareRoot that is found by name with no
                 // parameters.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_DoFloatSquareRoot>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("DoFloatSquareRoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("DoFloatSquareRoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_DoFloatSquareRoot>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("DoFloatSquareRoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetMethod("DoFloatSquareRoot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
@@ -600,12 +600,12 @@ namespace IL.HutongGames.PlayMaker.Actions {
             // The IL edit targets the parameterless constructor only.
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_ctor>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
             remove {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HutongGames.PlayMaker.Actions.FloatSquareRoot.hook_ctor>(
-                    ((MethodBase)(typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null))), 
+                    typeof(global::HutongGames.PlayMaker.Actions.FloatSquareRoot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), 
                     value);
             }
         }
