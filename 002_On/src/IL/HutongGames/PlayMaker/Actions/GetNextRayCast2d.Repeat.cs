@@ -12,8 +12,8 @@ using MonoMod.RuntimeDetour.HookGen;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using SF = System.Runtime.CompilerServices.SuppressIldasmAttribute;
-using RCE = System.Runtime.ConstrainedExecution;
+using SuppressIldasm = System.Runtime.CompilerServices.SuppressIldasmAttribute;
+using ConstrainedExecution = System.Runtime.ConstrainedExecution;
 
 namespace IL.HutongGames.PlayMaker.Actions
 {
