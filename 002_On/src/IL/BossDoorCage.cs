@@ -12,7 +12,6 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator Awake { //BossDoorCage
             add {
                 // The generic argument to Modify is the On hook delegate type for the same method.
-                // The MethodBase cast lets method and constructor lookups use the same call shape.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.BossDoorCage.hook_Awake>(typeof(global::BossDoorCage).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             }
             // Unmodify must get the same method and the same delegate instance that was passed to

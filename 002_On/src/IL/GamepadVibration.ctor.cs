@@ -14,8 +14,7 @@ namespace IL
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
-			// The ConstructorInfo cast matches the Modify overload used. A null result occurs if
-			// no such constructor exists.
+			// GetConstructor returns null if no such constructor exists.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.GamepadVibration.hook_ctor>(typeof(global::GamepadVibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.GamepadVibration.hook_ctor>(typeof(global::GamepadVibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}

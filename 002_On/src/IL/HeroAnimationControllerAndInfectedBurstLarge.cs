@@ -146,13 +146,12 @@ typeof(int)
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HeroAnimationController).GetMethod("GetClipDuration", (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(string) }, null), value);
         }
         /// <summary>
-        /// The constructor is hooked through GetConstructor and cast to MethodBase, so Modify and
-        /// Unmodify accept it like any other method. The Instance flag selects the parameterless
+        /// The constructor is hooked through GetConstructor, and Modify and Unmodify accept the
+        /// ConstructorInfo like any other method. The Instance flag selects the parameterless
         /// instance constructor and never the static type initializer.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // If the type has no parameterless instance constructor, GetConstructor returns null.
-            // The cast keeps that null rather than throwing.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HeroAnimationController).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HeroAnimationController).GetConstructor((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { }, null), value);
         }

@@ -134,7 +134,7 @@ namespace IL {
 		/// The constructor is looked up with an empty parameter array, so only a parameterless
 		/// instance constructor matches. Static constructors are excluded because
 		/// BindingFlags.Static is not set. If the component gains only constructors that take
-		/// parameters, GetConstructor returns null, and that null is cast and passed on as is.
+		/// parameters, GetConstructor returns null, and that null is passed on as is.
 		/// </summary>
 		public static event MonoMod.Cil.ILContext.Manipulator ctor { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::PlayMakerUnity2DProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::PlayMakerUnity2DProxy).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value); }
 		// PlayMakerUnity2DProxy.OnCollisionEnter2dDelegate

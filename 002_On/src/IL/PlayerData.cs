@@ -39,9 +39,9 @@ namespace IL {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator UpdateGameMap { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.PlayerData.hook_UpdateGameMap>(typeof(global::PlayerData).GetMethod("UpdateGameMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.PlayerData.hook_UpdateGameMap>(typeof(global::PlayerData).GetMethod("UpdateGameMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } }
     /// <summary>
-    /// GetMethod returns MethodInfo and GetConstructor returns ConstructorInfo. Both are cast to
-    /// MethodBase so a single Modify and Unmodify signature serves methods and constructors alike.
-    /// The manipulator is cast to Delegate for the same reason.
+    /// GetMethod returns MethodInfo and GetConstructor returns ConstructorInfo. Both derive from
+    /// MethodBase, so a single Modify and Unmodify signature serves methods and constructors alike.
+    /// The manipulator is taken as a plain Delegate for the same reason.
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CheckAllMaps { add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.PlayerData.hook_CheckAllMaps>(typeof(global::PlayerData).GetMethod("CheckAllMaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.PlayerData.hook_CheckAllMaps>(typeof(global::PlayerData).GetMethod("CheckAllMaps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); } }
     /// <summary>

@@ -14,8 +14,7 @@ namespace IL
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
-			// The ConstructorInfo cast selects the constructor overload of Modify. It matches
-			// instance constructors only.
+			// The GetConstructor lookup matches instance constructors only.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.PreloadVibration.hook_ctor>(typeof(global::PreloadVibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.PreloadVibration.hook_ctor>(typeof(global::PreloadVibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}

@@ -152,7 +152,7 @@ namespace On
             {
                 // The method is resolved by name with no parameters across public and non-public
                 // instance members; if Start is renamed or given parameters, GetMethod returns
-                // null and the cast passes null on to Add.
+                // null and that null is passed on to Add.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<WaveEffectControl.hook_Start>(global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::WaveEffectControl)).GetMethod("Start", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove

@@ -16,9 +16,8 @@ namespace IL
         {
             add
             {
-                // The cast to MethodBase is needed because Modify takes a MethodBase; the generic
-                // argument names the On delegate type so the manager files this manipulator under
-                // the same endpoint as On hooks for the method.
+                // The generic argument names the On delegate type so the manager files this
+                // manipulator under the same endpoint as On hooks for the method.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.TrackTriggerObjects.hook_OnDisable>(typeof(global::TrackTriggerObjects).GetMethod("OnDisable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove
@@ -137,8 +136,8 @@ namespace IL
             }
         }
         /// <summary>
-        /// Constructor events use GetConstructor instead of GetMethod, and the result is already a
-        /// ConstructorInfo, so no MethodBase cast is needed; only the parameterless instance
+        /// Constructor events use GetConstructor instead of GetMethod, and the ConstructorInfo it
+        /// returns is a MethodBase just as a MethodInfo is; only the parameterless instance
         /// constructor is matched.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
@@ -227,8 +226,8 @@ namespace On
         {
             add
             {
-                // GetConstructor already returns a ConstructorInfo, which is a MethodBase, so
-                // unlike the method events no cast is needed.
+                // GetConstructor returns a ConstructorInfo, which is a MethodBase, so it goes to
+                // Add as is, just like the MethodInfo in the method events.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.AddTrackTrigger.hook_ctor>(typeof(global::AddTrackTrigger).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0],  null), value);
             }
             remove

@@ -13,8 +13,7 @@ namespace IL
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
-			// The cast to ConstructorInfo selects the constructor overload of Modify. Add and
-			// remove must resolve the same constructor.
+			// Add and remove must resolve the same constructor.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.VibrationEffect.hook_ctor>(typeof(global::VibrationEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.VibrationEffect.hook_ctor>(typeof(global::VibrationEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
 		}

@@ -120,8 +120,8 @@ namespace On
     {
       add
       {
-        // The cast to Delegate matches the untyped Add overload; the type argument still ties the
-        // call to the hook_CopyFrom signature so a mismatched handler fails at compile time.
+        // Add takes the handler as a plain Delegate; the type argument still ties the call to the
+        // hook_CopyFrom signature so a mismatched handler fails at compile time.
         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.tk2dSpriteAnimationClip.hook_CopyFrom>(typeof(global::tk2dSpriteAnimationClip).GetMethod("CopyFrom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::tk2dSpriteAnimationClip)}, null), value);
       }
       remove

@@ -109,8 +109,8 @@ namespace IL {
         /// Manual IL editor for <see cref="M:tk2dSpriteCollectionSize..ctor"/>.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
-            // The parameterless instance constructor is found with GetConstructor, then cast to
-            // MethodBase as the other lookups are.
+            // The parameterless instance constructor is found with GetConstructor and passed to
+            // Modify as the other lookups are.
             add => HookEndpointManager.Modify<global::On.tk2dSpriteCollectionSize.hook_ctor>(typeof(global::tk2dSpriteCollectionSize).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             // Removal resolves the same constructor, so the manipulator is taken off what it was
             // put on.

@@ -127,8 +127,8 @@ namespace IL {
         }
 
         /// <summary>
-        /// GetConstructor returns a ConstructorInfo, so the cast lets it share the MethodBase
-        /// parameter used for methods. Static constructors are not matched by these flags.
+        /// GetConstructor returns a ConstructorInfo, which is already a MethodBase, so it fits
+        /// the parameter used for methods. Static constructors are not matched by these flags.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor { //BossDoorCompletionStates
             add {

@@ -16,8 +16,8 @@ namespace On {
 			// Add and Remove take the same MethodBase, resolved identically. Unsubscribing with a
 			// different lookup would leave the hook attached.
 			add {
-				// The cast to MethodBase lets methods and constructors share one registration
-				// call.
+				// GetMethod's MethodInfo is already a MethodBase, so methods and constructors
+				// share one registration call.
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Awake>(typeof(global::BreakableInfectedVine).GetMethod("Awake", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			remove {

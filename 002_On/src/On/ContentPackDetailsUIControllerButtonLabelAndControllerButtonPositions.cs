@@ -85,8 +85,8 @@ namespace On {
         /// </summary>
         public static event ContentPackDetailsUI.hook_ctor ctor {
             add {
-                // The MethodBase cast lets methods and constructors go through the same Add
-                // overload.
+                // The ConstructorInfo is already a MethodBase, so methods and constructors go
+                // through the same Add overload.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ContentPackDetailsUI.hook_ctor>(typeof(global::ContentPackDetailsUI).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {

@@ -11,8 +11,8 @@ namespace On {
         public static event global::On.DamageEnemies.hook_Reset Reset {
             add {
                 // The lookup matches on name, instance binding and an empty parameter list, so
-                // only a parameterless instance Reset is found. If GetMethod returns null, the
-                // cast passes null through to the manager.
+                // only a parameterless instance Reset is found. If GetMethod returns null, that
+                // null is passed straight through to the manager.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.DamageEnemies.hook_Reset>(typeof(global::DamageEnemies).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {

@@ -14,8 +14,7 @@ public static partial class HeroController {
 	public static event hook_CanWallSlide CanWallSlide {
 		add {
 			// Instance methods are matched both public and non-public, with an empty type array
-			// selecting the parameterless overload. The cast through object lets the typed hook
-			// pass as a plain Delegate.
+			// selecting the parameterless overload.
 			HookEndpointManager.Add<hook_CanWallSlide>(typeof(global::HeroController).GetMethod("CanWallSlide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{ }, null), value);
 		}
 		remove {

@@ -27,11 +27,11 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			// The generic argument is the matching On hook delegate type, while the value is an
-			// ILContext.Manipulator cast to Delegate. Both the add and remove sides must use the
-			// same generic argument and the same MethodBase, or removal targets a different entry
-			// than the one added. Static, Public and NonPublic together reach the member whatever
-			// its access level.
+			// The generic argument is the matching On hook delegate type, while the value is the
+			// ILContext.Manipulator itself. Both the add and remove sides must use the same generic
+			// argument and the same MethodBase, or removal targets a different entry than the one
+			// added. Static, Public and NonPublic together reach the member whatever its access
+			// level.
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_CreateInstanceOfType_Type>(typeof(global::InControl.InputDeviceProfile).GetMethod("CreateInstanceOfType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::System.Type) }, null), value);
 		}
 		// Removal looks the method up again with the same name, flags and parameter types as add.
@@ -87,7 +87,7 @@ public static class InputDeviceProfile
 	{
 		add
 		{
-			// The cast to MethodBase only widens the MethodInfo type that GetMethod returns.
+			// The MethodInfo that GetMethod returns is already a MethodBase and goes in as is.
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.InputDeviceProfile.hook_Matches_InputDeviceInfo>(typeof(global::InControl.InputDeviceProfile).GetMethod("Matches", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[1] { typeof(global::InControl.InputDeviceInfo) }, null), value);
 		}
 		remove

@@ -16,8 +16,8 @@ namespace IL.InControl {
 
         /// <summary>
         /// Targets the instance constructor that takes one InputDeviceTransportType. If the
-        /// constructor signature changes, GetConstructor returns null and the cast MethodBase is
-        /// null, so adding a manipulator no longer reaches that constructor.
+        /// constructor signature changes, GetConstructor returns null, so adding a manipulator no
+        /// longer reaches that constructor.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {

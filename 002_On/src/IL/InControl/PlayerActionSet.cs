@@ -136,7 +136,7 @@ namespace IL.InControl
 	    {
 	    	add
 	    	{
-	    		// If GetMethod returns null, the cast still yields null and the error comes from
+	    		// If GetMethod returns null, that null is passed on and the error comes from
 	    		// HookEndpointManager, not from this line.
 	    		MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::InControl.PlayerActionSet).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(float) }, null), value);
 	    	}

@@ -55,8 +55,8 @@ namespace IL.TMPro
             {
                 add
                 {
-                    // The value is cast to Delegate because the manager takes any delegate type,
-                    // and the hook type is fixed by the generic argument.
+                    // The value goes in as a plain Delegate because the manager takes any delegate
+                    // type, and the hook type is fixed by the generic argument.
                     HookEndpointManager.Modify<On.TMPro.TMP_Dropdown.DropdownItem.hook_OnCancel>(typeof(global::TMPro.TMP_Dropdown.DropdownItem).GetMethod("OnCancel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::UnityEngine.EventSystems.BaseEventData) }, null), value);
                 }
                 remove

@@ -15,7 +15,7 @@ namespace On.InControl
         {
             add
             {
-                // The cast to MethodBase makes the ConstructorInfo fit the parameter type of Add.
+                // The ConstructorInfo fits the MethodBase parameter of Add without a cast.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.TouchInputDevice).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove

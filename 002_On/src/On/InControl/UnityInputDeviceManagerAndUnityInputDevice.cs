@@ -10,7 +10,7 @@ namespace On.InControl {
             add {
             // The empty Type array selects only the parameterless instance constructor; a
             // constructor with any parameters is not matched. If no such constructor exists, the
-            // lookup returns null and the cast passes null on to HookEndpointManager.
+            // lookup returns null and that null is passed on to HookEndpointManager.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityInputDeviceManager).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {  }, null), value);
             }
             remove {

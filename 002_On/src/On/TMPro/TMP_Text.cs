@@ -40,7 +40,7 @@ namespace On.TMPro {
             add
             {
                 // The target is looked up again on every add and remove; nothing is cached. The
-                // cast lets the generic endpoint API accept the typed handler.
+                // generic endpoint API accepts the typed handler directly.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.TMPro.TMP_Text.hook_LoadFontAsset>(FindMethod("LoadFontAsset"), value);
             }
             remove

@@ -22,8 +22,8 @@ namespace IL.InControl.NativeDeviceProfiles
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            // The cast to MethodBase lets the constructor go through the same Modify path as
-            // ordinary methods. The empty Type array limits this to the parameterless constructor.
+            // The constructor goes through the same Modify path as ordinary methods. The empty
+            // Type array limits this to the parameterless constructor.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.PowerAMiniXboxOneControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PowerAMiniXboxOneControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // The lookup must match the add accessor exactly so that removal finds the registered
             // edit.

@@ -21,8 +21,8 @@ namespace IL.InControl.NativeDeviceProfiles
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            // The constructor is cast to MethodBase so that Modify accepts it like a method. The
-            // empty Type array selects the parameterless constructor.
+            // Modify accepts the constructor like a method. The empty Type array selects the
+            // parameterless constructor.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.PowerASpectraIlluminatedControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // The arguments must mirror the add accessor, or removal will miss the registered
             // edit.

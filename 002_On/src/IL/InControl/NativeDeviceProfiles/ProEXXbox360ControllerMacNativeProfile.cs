@@ -21,7 +21,7 @@ namespace IL.InControl.NativeDeviceProfiles
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            // The constructor is cast to MethodBase for Modify. The empty Type array limits this
+            // The constructor is passed to Modify like a method. The empty Type array limits this
             // to the parameterless constructor.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.ProEXXbox360ControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.ProEXXbox360ControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // Must match the lookup in the add accessor so that the edit is found and removed.

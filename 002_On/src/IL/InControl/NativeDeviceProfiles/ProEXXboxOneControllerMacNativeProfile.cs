@@ -21,8 +21,8 @@ namespace IL.InControl.NativeDeviceProfiles
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            // The cast to MethodBase lets the constructor use Modify, and the empty Type array
-            // selects the no-argument constructor.
+            // The constructor uses Modify like a method, and the empty Type array selects the
+            // no-argument constructor.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // The lookup must equal the add accessor's so that the edit is removed.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.ProEXXboxOneControllerMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);

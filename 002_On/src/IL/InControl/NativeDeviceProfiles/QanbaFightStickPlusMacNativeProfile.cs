@@ -21,7 +21,7 @@ namespace IL.InControl.NativeDeviceProfiles
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            // The constructor is cast to MethodBase for Modify, and the empty Type array picks the
+            // The constructor is passed to Modify like a method, and the empty Type array picks the
             // parameterless constructor.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile.hook_ctor>(typeof(global::InControl.NativeDeviceProfiles.QanbaFightStickPlusMacNativeProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             // Must match the add lookup exactly so that the edit is undone.

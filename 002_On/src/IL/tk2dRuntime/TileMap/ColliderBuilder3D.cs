@@ -22,8 +22,8 @@ namespace IL.tk2dRuntime.TileMap
             }
             remove
             {
-                // Unmodify takes a plain Delegate, hence the cast. The lookup repeats the add
-                // accessor's arguments so both resolve the same method.
+                // Unmodify takes a plain Delegate, so the manipulator goes in as is. The lookup
+                // repeats the add accessor's arguments so both resolve the same method.
                 HookEndpointManager.Unmodify<On.tk2dRuntime.TileMap.ColliderBuilder3D.hook_Build>(typeof(global::tk2dRuntime.TileMap.ColliderBuilder3D).GetMethod("Build", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::tk2dTileMap), typeof(bool) }, null), value);
             }
         }

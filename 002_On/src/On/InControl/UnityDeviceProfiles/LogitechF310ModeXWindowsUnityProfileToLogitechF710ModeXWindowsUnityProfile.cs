@@ -53,9 +53,9 @@ namespace On.InControl.UnityDeviceProfiles {
         /// <summary>Triggers when <see cref="ctor(global::InControl.UnityDeviceProfiles.LogitechF310ModeXWindowsUnityProfile)"/> is invoked.</summary>
         public static event hook_ctor ctor {
             // With Instance and no Static flag, plus an empty type array, only the parameterless
-            // instance constructor can be picked; the static type initializer never can. The cast
-            // to MethodBase lets Add accept the ConstructorInfo through the same parameter that
-            // takes a MethodInfo.
+            // instance constructor can be picked; the static type initializer never can. Add
+            // accepts the ConstructorInfo as is, through the same MethodBase parameter that takes
+            // a MethodInfo.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::InControl.UnityDeviceProfiles.LogitechF310ModeXWindowsUnityProfile).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             // This must mirror the constructor lookup in add. A handler removed against a
             // different MethodBase would stay attached to the constructor.

@@ -79,9 +79,9 @@ namespace On.HutongGames.PlayMaker.Actions
             add
             {
                 // GetMethod returns MethodInfo and GetConstructor returns ConstructorInfo. Both
-                // are cast to MethodBase so methods and constructors go through one call. The
-                // handler is cast to Delegate because the manager takes hooks of any delegate
-                // type.
+                // derive from MethodBase, so methods and constructors go through one call. The
+                // handler is passed as a plain Delegate because the manager takes hooks of any
+                // delegate type.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove
@@ -198,7 +198,8 @@ namespace IL.HutongGames.PlayMaker.Actions
             add
             {
                 // Modify takes the On hook type as its type argument even though the value is a
-                // Manipulator. The cast to Delegate lets one method accept both kinds of handler.
+                // Manipulator. Its value parameter is a plain Delegate, so one method accepts both
+                // kinds of handler.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HutongGames.PlayMaker.Actions.FindClosest.hook_Reset > (typeof(global::HutongGames.PlayMaker.Actions.FindClosest).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
             remove

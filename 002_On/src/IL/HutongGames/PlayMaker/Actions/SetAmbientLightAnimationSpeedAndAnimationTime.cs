@@ -92,9 +92,7 @@ namespace On.HutongGames.PlayMaker.Actions
         public static event On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset Reset
         {
             add {
-                    // Add registers a detour whose delegate must match hook_Reset exactly. The
-                    // cast to Delegate only satisfies the endpoint manager's signature and does
-                    // not convert between delegate types.
+                    // Add registers a detour whose delegate must match hook_Reset exactly.
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.HutongGames.PlayMaker.Actions.SetAnimationSpeed.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetAnimationSpeed).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value); 
                 }
             remove {

@@ -148,8 +148,9 @@ namespace On.HutongGames.PlayMaker.Actions {
         /// </summary>
         public static event hook_Reset Reset {
             add {
-                // The delegate is cast to Delegate because the endpoint manager stores hooks of
-                // every signature together. Its generic argument carries the concrete hook type.
+                // Add takes the handler as a plain Delegate because the endpoint manager stores
+                // hooks of every signature together. Its generic argument carries the concrete
+                // hook type.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(
                     typeof(global::HutongGames.PlayMaker.Actions.iTweenScaleTo).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),
                     value

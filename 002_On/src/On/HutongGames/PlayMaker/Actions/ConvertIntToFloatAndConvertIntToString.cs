@@ -15,8 +15,7 @@ namespace On.HutongGames.PlayMaker.Actions {
         public delegate void hook_Reset(ConvertIntToFloat.orig_Reset orig, global::HutongGames.PlayMaker.Actions.ConvertIntToFloat self);
         public static event global::On.HutongGames.PlayMaker.Actions.ConvertIntToFloat.hook_Reset Reset {
             add {
-                // HookEndpointManager.Add registers the delegate on the reflected Reset; the cast
-                // through object lets the typed hook be passed as a plain Delegate.
+                // HookEndpointManager.Add registers the delegate on the reflected Reset.
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.HutongGames.PlayMaker.Actions.ConvertIntToFloat.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.ConvertIntToFloat).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
             remove {

@@ -315,7 +315,6 @@ namespace IL.HutongGames.PlayMaker.Actions {
         {
             add
             {
-                // The cast to MethodBase selects the Modify overload that takes a method handle;
                 // GetMethod returns null if no parameterless Reset exists, and the failure then
                 // comes from HookEndpointManager rather than here.
                 HookEndpointManager.Modify<On.HutongGames.PlayMaker.Actions.GetMaterialTexture.hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.GetMaterialTexture).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);

@@ -78,8 +78,8 @@ namespace IL.HutongGames.PlayMaker.Actions {
   /// </summary>
   public static class ReflectAngle {
     public static event ILContext.Manipulator Reset {
-      // The value is cast to Delegate because Modify takes the general type; the manipulator must
-      // still match ILContext.Manipulator to be applied.
+      // Modify takes the general Delegate type, which value converts to implicitly; the
+      // manipulator must still match ILContext.Manipulator to be applied.
       add => HookEndpointManager.Modify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
       remove => HookEndpointManager.Unmodify(typeof(global::HutongGames.PlayMaker.Actions.ReflectAngle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0] { }, null), value);
     }

@@ -34,8 +34,7 @@ namespace On.HutongGames.PlayMaker.Actions {
       // type argument must match the delegate's shape (orig plus self), or the manager cannot bind
       // it to the method.
       add {
-        // The MethodBase cast selects the manager overload that takes a reflected member. The
-        // lookup runs on every subscribe because nothing is cached.
+        // The lookup runs on every subscribe because nothing is cached.
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.SetMaterial).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[0], null), value);
       }
       // Removal identifies the detour by delegate reference. Keep the exact delegate that was

@@ -85,8 +85,8 @@ namespace IL.HutongGames.PlayMaker.Actions {
     /// <summary>
     /// IL-style counterparts of the events above. These pass an ILContext.Manipulator that rewrites
     /// the method body instead of wrapping the call. The On hook delegate type is supplied only as
-    /// the generic argument that keys the endpoint, and the manipulator is cast to Delegate to fit
-    /// the Modify and Unmodify signatures.
+    /// the generic argument that keys the endpoint, and the manipulator is passed to Modify and
+    /// Unmodify as is.
     /// </summary>
     public static class uGuiInputFieldGetSelectionColor {
 

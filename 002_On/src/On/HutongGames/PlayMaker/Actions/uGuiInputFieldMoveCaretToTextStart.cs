@@ -23,8 +23,8 @@ namespace On.HutongGames.PlayMaker.Actions
 		{
 			add
 			{
-				// Reflection binds to the parameterless instance Reset of any visibility; the cast
-				// to MethodBase is what HookEndpointManager takes.
+				// Reflection binds to the parameterless instance Reset of any visibility, and the
+				// resulting MethodInfo goes to HookEndpointManager as is.
 				HookEndpointManager.Add<hook_Reset>(typeof(global::HutongGames.PlayMaker.Actions.uGuiInputFieldMoveCaretToTextStart).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
