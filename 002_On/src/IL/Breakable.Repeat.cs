@@ -69,8 +69,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator Hit
         {
-            add => HookEndpointManager.Modify<On.Breakable.hook_Hit>(typeof(global::Breakable).GetMethod("Hit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(HitInstance) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Breakable.hook_Hit>(typeof(global::Breakable).GetMethod("Hit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(HitInstance) }, null), value);
+            add => HookEndpointManager.Modify<On.Breakable.hook_Hit>(typeof(global::Breakable).GetMethod("Hit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::HitInstance) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Breakable.hook_Hit>(typeof(global::Breakable).GetMethod("Hit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::HitInstance) }, null), value);
         }
         /// <summary>
         /// Static lookup. The parameter order Transform, Vector3, float must match the wrapping
